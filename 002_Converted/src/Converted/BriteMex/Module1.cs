@@ -1,0 +1,286 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+internal partial class Module1
+{
+	internal unsafe static void ConstructArrayHandle(aoh* _Ptr, aoh* _Val)
+	{
+		IntPtr intPtr;
+		aoh* ptr = _Ptr;
+		aoh* ptr2 = _Ptr;
+		bool flag = false;
+		try
+		{
+			if (_Ptr == null)
+			{
+				flag = true;
+			}
+			else
+			{
+				intPtr = new IntPtr(*(int*)_Val);
+				IntPtr value;
+				value = (IntPtr)GCHandle.Alloc(((GCHandle)intPtr).Target);
+				*(int*)_Ptr = value.ToInt32();
+				flag = true;
+			}
+		}
+		finally
+		{
+			if (!flag)
+			{
+				delete(ptr, ptr2);
+			}
+		}
+	}
+
+	internal unsafe static void DestroyArrayHandle(aoh* _Ptr)
+	{
+		IntPtr value;
+		((GCHandle)(value = new IntPtr(*(int*)_Ptr))).Free();
+		*(int*)_Ptr = 0;
+	}
+
+	internal unsafe static void* DeleteNodeVisitorRef(osg.nv* l, uint m)
+	{
+		uint num = (uint)(*(int*)l);
+		if (num != 0)
+		{
+			fub((osg.Referenced*)num);
+		}
+		*(int*)l = 0;
+		if ((m & 1) != 0)
+		{
+			delete(l);
+		}
+		return l;
+	}
+
+	internal unsafe static void* DeleteComponentHandle(aod* l, uint m)
+	{
+		IntPtr value;
+		((GCHandle)(value = new IntPtr(*(int*)l))).Free();
+		*(int*)l = 0;
+		if ((m & 1) != 0)
+		{
+			delete(l);
+		}
+		return l;
+	}
+
+	internal unsafe static void* DeleteImageHandle(aof* l, uint m)
+	{
+		IntPtr value;
+		((GCHandle)(value = new IntPtr(*(int*)l))).Free();
+		*(int*)l = 0;
+		if ((m & 1) != 0)
+		{
+			delete(l);
+		}
+		return l;
+	}
+
+	internal unsafe static void* DeleteArrayHandle(aoh* l, uint m)
+	{
+		IntPtr value;
+		((GCHandle)(value = new IntPtr(*(int*)l))).Free();
+		*(int*)l = 0;
+		if ((m & 1) != 0)
+		{
+			delete(l);
+		}
+		return l;
+	}
+
+	internal unsafe static aod* CopyComponentsBackward(aod* _First, aod* _Last, aod* _Dest, std.forward_iterator_tag __unnamed003, std._Nonscalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
+	{
+		if (_First != _Last)
+		{
+			do
+			{
+				_Last = (aod*)((nint)_Last - 4);
+				_Dest = (aod*)((nint)_Dest - 4);
+				IntPtr value;
+				IntPtr value2;
+				BriteMex.GeComponent target = (BriteMex.GeComponent)((GCHandle)(value = new IntPtr(*(int*)_Last))).Target;
+				GCHandle handle = (GCHandle)(value2 = new IntPtr(*(int*)_Dest));
+				handle.Target = target;
+			}
+			while (_Last != _First);
+		}
+		return _Dest;
+	}
+
+	internal unsafe static aof* CopyImagesBackward(aof* _First, aof* _Last, aof* _Dest, std.forward_iterator_tag __unnamed003, std._Nonscalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
+	{
+		if (_First != _Last)
+		{
+			do
+			{
+				_Last = (aof*)((nint)_Last - 4);
+				_Dest = (aof*)((nint)_Dest - 4);
+				IntPtr value;
+				IntPtr value2;
+				BriteMex.GeImage target = (BriteMex.GeImage)((GCHandle)(value = new IntPtr(*(int*)_Last))).Target;
+				GCHandle handle = (GCHandle)(value2 = new IntPtr(*(int*)_Dest));
+				handle.Target = target;
+			}
+			while (_Last != _First);
+		}
+		return _Dest;
+	}
+
+	internal unsafe static aoh* CopyArraysBackward(aoh* _First, aoh* _Last, aoh* _Dest, std.forward_iterator_tag __unnamed003, std._Nonscalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
+	{
+		if (_First != _Last)
+		{
+			do
+			{
+				_Last = (aoh*)((nint)_Last - 4);
+				_Dest = (aoh*)((nint)_Dest - 4);
+				IntPtr value;
+				IntPtr value2;
+				System.Array target = (System.Array)((GCHandle)(value = new IntPtr(*(int*)_Last))).Target;
+				GCHandle handle = (GCHandle)(value2 = new IntPtr(*(int*)_Dest));
+				handle.Target = target;
+			}
+			while (_Last != _First);
+		}
+		return _Dest;
+	}
+
+	internal unsafe static std.apf* InitStringVector(std.apf* l)
+	{
+		*(int*)((nint)l + 4) = 0;
+		*(int*)((nint)l + 8) = 0;
+		*(int*)((nint)l + 12) = 0;
+		return l;
+	}
+
+	internal unsafe static void DestroyStringVector(std.apf* l)
+	{
+		TidyStringVector(l);
+	}
+
+	internal unsafe static bool AllocateStringVector(std.apf* l, uint _Capacity)
+	{
+		*(int*)((nint)l + 4) = 0;
+		*(int*)((nint)l + 8) = 0;
+		*(int*)((nint)l + 12) = 0;
+		if (_Capacity == 0)
+		{
+			return false;
+		}
+		if (153391689u < _Capacity)
+		{
+			fsy();
+		}
+		pelvitor.XString* ptr = fta((std.aph*)l, _Capacity);
+		*(int*)((nint)l + 4) = (int)ptr;
+		*(int*)((nint)l + 8) = (int)ptr;
+		*(int*)((nint)l + 12) = (int)((int)_Capacity * 28 + (nint)ptr);
+		return true;
+	}
+
+	internal unsafe static void TidyStringVector(std.apf* l)
+	{
+		uint num = (uint)(*(int*)((nint)l + 4));
+		if (num != 0)
+		{
+			pelvitor.XString* ptr = (pelvitor.XString*)num;
+			for (pelvitor.XString* ptr2 = (pelvitor.XString*)(*(int*)((nint)l + 8)); ptr != ptr2; ptr = (pelvitor.XString*)((nint)ptr + 28))
+			{
+				fty(ptr);
+			}
+			delete((void*)*(int*)((nint)l + 4));
+		}
+		*(int*)((nint)l + 4) = 0;
+		*(int*)((nint)l + 8) = 0;
+		*(int*)((nint)l + 12) = 0;
+	}
+
+	internal unsafe static std.apj* InitContainerBase(std.apj* l, std.aph* _Al)
+	{
+		return l;
+	}
+
+	internal unsafe static std.aph* InitStringAllocator(std.aph* l)
+	{
+		return l;
+	}
+
+	[SpecialName]
+	internal unsafe static std.aph* AssignStringAllocator(std.aph* l, std.aph* m)
+	{
+		return l;
+	}
+
+	internal unsafe static uint StringVectorMaxSize(std.apf* l)
+	{
+		return 153391689u;
+	}
+
+	internal unsafe static void DestroyStringRange(std.apf* l, pelvitor.XString* _First, pelvitor.XString* _Last)
+	{
+		for (pelvitor.XString* ptr = _First; ptr != _Last; ptr = (pelvitor.XString*)((nint)ptr + 28))
+		{
+			fty(ptr);
+		}
+	}
+
+	internal unsafe static void DeallocateStrings(std.aph* l, pelvitor.XString* _Ptr, uint __unnamed001)
+	{
+		delete(_Ptr);
+	}
+
+	internal unsafe static uint StringAllocatorMaxSize(std.aph* l)
+	{
+		return 153391689u;
+	}
+
+	internal unsafe static void DestroyStrings(pelvitor.XString* _First, pelvitor.XString* _Last, std.aph* _Al)
+	{
+		for (pelvitor.XString* ptr = _First; ptr != _Last; ptr = (pelvitor.XString*)((nint)ptr + 28))
+		{
+			fty(ptr);
+		}
+	}
+
+	internal unsafe static std._Nonscalar_ptr_iterator_tag GetPointerCategory(pelvitor.XString** l, pelvitor.XString** m)
+	{
+		return default(std._Nonscalar_ptr_iterator_tag);
+	}
+
+	internal unsafe static void DestroyStrings(pelvitor.XString* _First, pelvitor.XString* _Last, std.aph* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003)
+	{
+		if (_First != _Last)
+		{
+			do
+			{
+				fty(_First);
+				_First = (pelvitor.XString*)((nint)_First + 28);
+			}
+			while (_First != _Last);
+		}
+	}
+
+	internal unsafe static void DestroyStringAt(std.aph* l, pelvitor.XString* _Ptr)
+	{
+		fty(_Ptr);
+	}
+
+	internal unsafe static void DestroyString(pelvitor.XString* _Ptr)
+	{
+		fty(_Ptr);
+	}
+
+	internal unsafe static void* DeleteString(pelvitor.XString* l, uint m)
+	{
+		fty(l);
+		if ((m & 1) != 0)
+		{
+			delete(l);
+		}
+		return l;
+	}
+}

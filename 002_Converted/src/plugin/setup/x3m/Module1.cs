@@ -1,0 +1,941 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Runtime.InteropServices;
+
+internal partial class Module1
+{
+    internal static unsafe void AllocatorConstructMatrix(std.aie* l, osg.Matrixf* _Ptr, osg.Matrixf* _Val)
+    {
+        osg.Matrixf* target = _Ptr;
+        void* buffer = _Ptr;
+        bool constructed = false;
+        try
+        {
+            if (_Ptr == null)
+            {
+                constructed = true;
+                return;
+            }
+            fuz(_Ptr, _Val);
+            constructed = true;
+        }
+        finally
+        {
+            if (!constructed)
+            {
+                delete((void*)target, buffer);
+            }
+        }
+    }
+
+    internal static unsafe osg.Vec3d* Unchecked(std.dv* _It, std._Different_checked_iterator_base_type_tag tag)
+    {
+        return (osg.Vec3d*)*(int*)((byte*)_It + 4);
+    }
+
+    internal static unsafe osg.Vec4f* Unchecked(std.dw* _It, std._Different_checked_iterator_base_type_tag tag)
+    {
+        return (osg.Vec4f*)*(int*)((byte*)_It + 4);
+    }
+
+    internal static unsafe osg.Matrixf* Unchecked(std.dx* _It, std._Different_checked_iterator_base_type_tag tag)
+    {
+        return (osg.Matrixf*)*(int*)((byte*)_It + 4);
+    }
+
+    internal static unsafe osg.Vec4d* Unchecked(std.dy* _It, std._Different_checked_iterator_base_type_tag tag)
+    {
+        return (osg.Vec4d*)*(int*)((byte*)_It + 4);
+    }
+
+    internal static unsafe osg.Vec2d* Unchecked(std.dz* _It, std._Different_checked_iterator_base_type_tag tag)
+    {
+        return (osg.Vec2d*)*(int*)((byte*)_It + 4);
+    }
+
+    internal static unsafe osg.Vec4s* Unchecked(std.ea* _It, std._Different_checked_iterator_base_type_tag tag)
+    {
+        return (osg.Vec4s*)*(int*)((byte*)_It + 4);
+    }
+
+    internal static unsafe osg.Vec3s* Unchecked(std.eb* _It, std._Different_checked_iterator_base_type_tag tag)
+    {
+        return (osg.Vec3s*)*(int*)((byte*)_It + 4);
+    }
+
+    internal static unsafe osg.Vec2s* Unchecked(std.ec* _It, std._Different_checked_iterator_base_type_tag tag)
+    {
+        return (osg.Vec2s*)*(int*)((byte*)_It + 4);
+    }
+
+    internal static unsafe osg.Vec4b* Unchecked(std.ed* _It, std._Different_checked_iterator_base_type_tag tag)
+    {
+        return (osg.Vec4b*)*(int*)((byte*)_It + 4);
+    }
+
+    internal static unsafe osg.Vec3b* Unchecked(std.ee* _It, std._Different_checked_iterator_base_type_tag tag)
+    {
+        return (osg.Vec3b*)*(int*)((byte*)_It + 4);
+    }
+
+    internal static unsafe osg.Vec2b* Unchecked(std.ef* _It, std._Different_checked_iterator_base_type_tag tag)
+    {
+        return (osg.Vec2b*)*(int*)((byte*)_It + 4);
+    }
+
+    internal static unsafe osg.Vec4ub* Unchecked(std.eg* _It, std._Different_checked_iterator_base_type_tag tag)
+    {
+        return (osg.Vec4ub*)*(int*)((byte*)_It + 4);
+    }
+
+    internal static unsafe osg.Vec2f* Unchecked(std.eh* _It, std._Different_checked_iterator_base_type_tag tag)
+    {
+        return (osg.Vec2f*)*(int*)((byte*)_It + 4);
+    }
+
+    internal static unsafe double* Unchecked(std.ei* _It, std._Different_checked_iterator_base_type_tag tag)
+    {
+        return (double*)*(int*)((byte*)_It + 4);
+    }
+
+    internal static unsafe short* Unchecked(std.ej* _It, std._Different_checked_iterator_base_type_tag tag)
+    {
+        return (short*)*(int*)((byte*)_It + 4);
+    }
+
+    internal static unsafe sbyte* Unchecked(std.ek* _It, std._Different_checked_iterator_base_type_tag tag)
+    {
+        return (sbyte*)*(int*)((byte*)_It + 4);
+    }
+
+    internal static unsafe void ConstructMatrix(osg.Matrixf* _Ptr, osg.Matrixf* _Val)
+    {
+        osg.Matrixf* target = _Ptr;
+        void* buffer = _Ptr;
+        bool constructed = false;
+        try
+        {
+            if (_Ptr == null)
+            {
+                constructed = true;
+                return;
+            }
+            fuz(_Ptr, _Val);
+            constructed = true;
+        }
+        finally
+        {
+            if (!constructed)
+            {
+                delete((void*)target, buffer);
+            }
+        }
+    }
+
+    internal static unsafe osg.Vec3d* IteratorPointer(std.dv* l)
+    {
+        return (osg.Vec3d*)*(int*)((byte*)l + 4);
+    }
+
+    internal static unsafe osg.Vec4f* IteratorPointer(std.dw* l)
+    {
+        return (osg.Vec4f*)*(int*)((byte*)l + 4);
+    }
+
+    internal static unsafe osg.Matrixf* IteratorPointer(std.dx* l)
+    {
+        return (osg.Matrixf*)*(int*)((byte*)l + 4);
+    }
+
+    internal static unsafe osg.Vec4d* IteratorPointer(std.dy* l)
+    {
+        return (osg.Vec4d*)*(int*)((byte*)l + 4);
+    }
+
+    internal static unsafe osg.Vec2d* IteratorPointer(std.dz* l)
+    {
+        return (osg.Vec2d*)*(int*)((byte*)l + 4);
+    }
+
+    internal static unsafe osg.Vec4s* IteratorPointer(std.ea* l)
+    {
+        return (osg.Vec4s*)*(int*)((byte*)l + 4);
+    }
+
+    internal static unsafe osg.Vec3s* IteratorPointer(std.eb* l)
+    {
+        return (osg.Vec3s*)*(int*)((byte*)l + 4);
+    }
+
+    internal static unsafe osg.Vec2s* IteratorPointer(std.ec* l)
+    {
+        return (osg.Vec2s*)*(int*)((byte*)l + 4);
+    }
+
+    internal static unsafe osg.Vec4b* IteratorPointer(std.ed* l)
+    {
+        return (osg.Vec4b*)*(int*)((byte*)l + 4);
+    }
+
+    internal static unsafe osg.Vec3b* IteratorPointer(std.ee* l)
+    {
+        return (osg.Vec3b*)*(int*)((byte*)l + 4);
+    }
+
+    internal static unsafe osg.Vec2b* IteratorPointer(std.ef* l)
+    {
+        return (osg.Vec2b*)*(int*)((byte*)l + 4);
+    }
+
+    internal static unsafe osg.Vec4ub* IteratorPointer(std.eg* l)
+    {
+        return (osg.Vec4ub*)*(int*)((byte*)l + 4);
+    }
+
+    internal static unsafe osg.Vec2f* IteratorPointer(std.eh* l)
+    {
+        return (osg.Vec2f*)*(int*)((byte*)l + 4);
+    }
+
+    internal static unsafe double* IteratorPointer(std.ei* l)
+    {
+        return (double*)*(int*)((byte*)l + 4);
+    }
+
+    internal static unsafe short* IteratorPointer(std.ej* l)
+    {
+        return (short*)*(int*)((byte*)l + 4);
+    }
+
+    internal static unsafe sbyte* IteratorPointer(std.ek* l)
+    {
+        return (sbyte*)*(int*)((byte*)l + 4);
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool StringEquals(pelvitor.XString* pXString, sbyte* pChars)
+    {
+        sbyte* left = fyv(pXString);
+        sbyte* right = pChars;
+        sbyte leftChar = *left;
+        sbyte rightChar = *right;
+        while (leftChar >= rightChar)
+        {
+            if (leftChar > rightChar)
+            {
+                return false;
+            }
+            if (leftChar == 0)
+            {
+                return true;
+            }
+            left++;
+            right++;
+            leftChar = *left;
+            rightChar = *right;
+        }
+        return false;
+    }
+
+    internal static int GetCount(IList list)
+    {
+        int num;
+        if (list != null)
+        {
+            num = list.Count;
+        }
+        else
+        {
+            num = 0;
+        }
+        return num;
+    }
+
+    internal static unsafe osg.Vec2f* Zero(osg.Vec2f* l)
+    {
+        *(float*)l = 0f;
+        *(float*)((byte*)l + 4) = 0f;
+        return l;
+    }
+
+    internal static unsafe float* GetX(osg.Vec2f* l)
+    {
+        return (float*)l;
+    }
+
+    internal static unsafe float* GetY(osg.Vec2f* l)
+    {
+        return (float*)((byte*)l + 4);
+    }
+
+    internal static unsafe osg.Vec4f* Zero(osg.Vec4f* l)
+    {
+        *(float*)l = 0f;
+        *(float*)((byte*)l + 4) = 0f;
+        *(float*)((byte*)l + 8) = 0f;
+        *(float*)((byte*)l + 12) = 0f;
+        return l;
+    }
+
+    internal static unsafe float* GetX(osg.Vec4f* l)
+    {
+        return (float*)l;
+    }
+
+    internal static unsafe float* GetY(osg.Vec4f* l)
+    {
+        return (float*)((byte*)l + 4);
+    }
+
+    internal static unsafe float* GetZ(osg.Vec4f* l)
+    {
+        return (float*)((byte*)l + 8);
+    }
+
+    internal static unsafe float* GetW(osg.Vec4f* l)
+    {
+        return (float*)((byte*)l + 12);
+    }
+
+    internal static unsafe osg.Vec2d* Zero(osg.Vec2d* l)
+    {
+        *(double*)l = 0.0;
+        *(double*)((byte*)l + 8) = 0.0;
+        return l;
+    }
+
+    internal static unsafe double* GetX(osg.Vec2d* l)
+    {
+        return (double*)l;
+    }
+
+    internal static unsafe double* GetY(osg.Vec2d* l)
+    {
+        return (double*)((byte*)l + 8);
+    }
+
+    internal static unsafe osg.Vec3d* Zero(osg.Vec3d* l)
+    {
+        *(double*)l = 0.0;
+        *(double*)((byte*)l + 8) = 0.0;
+        *(double*)((byte*)l + 16) = 0.0;
+        return l;
+    }
+
+    internal static unsafe double* GetX(osg.Vec3d* l)
+    {
+        return (double*)l;
+    }
+
+    internal static unsafe double* GetY(osg.Vec3d* l)
+    {
+        return (double*)((byte*)l + 8);
+    }
+
+    internal static unsafe double* GetZ(osg.Vec3d* l)
+    {
+        return (double*)((byte*)l + 16);
+    }
+
+    internal static unsafe void WriteVec4f(pelvitor.sg.BinaryOutStreamEx* l, osg.Vec4f* v)
+    {
+        gag((pelvitor.util.BinaryOutStream*)l, (void*)v, 16);
+    }
+
+    internal static unsafe void WriteMatrixd(pelvitor.sg.BinaryOutStreamEx* l, osg.Matrixd* v)
+    {
+        gag((pelvitor.util.BinaryOutStream*)l, (void*)v, 128);
+    }
+
+    internal static unsafe osg.Vec4f* ReadVec4f(pelvitor.sg.BinaryInStreamEx* l, osg.Vec4f* m)
+    {
+        *(float*)m = 0f;
+        *(float*)((byte*)m + 4) = 0f;
+        *(float*)((byte*)m + 8) = 0f;
+        *(float*)((byte*)m + 12) = 0f;
+        gac((pelvitor.util.BinaryInStream*)l, (void*)m, 16);
+        return m;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool IsWriteError(osgDB.ReaderWriter.WriteResult* l)
+    {
+        return *(int*)l == 2;
+    }
+
+    internal static unsafe void DestroyWriteResult(osgDB.ReaderWriter.WriteResult* l)
+    {
+        fwa((std.ff*)((byte*)l + 4));
+    }
+
+    internal static unsafe List<string> ReadStringList(BriteMex.GeBinaryIStream* l)
+    {
+        int num = fzo((pelvitor.util.BinaryInStream*)l);
+        List<string> result = new List<string>();
+        if (0 < num)
+        {
+            uint num2 = (uint)num;
+            do
+            {
+                result.Add(btn(l));
+                num2 -= 1u;
+            }
+            while (num2 > 0u);
+        }
+        return result;
+    }
+
+    internal static unsafe void ReadDrawable(BriteMex.GeBinaryIStream* l, BriteMex.GeDrawable pDrawable)
+    {
+        pDrawable.Layer = btn(l);
+    }
+
+    internal static unsafe void ReadGeometry(BriteMex.GeBinaryIStream* l, BriteMex.GeGeometry pGeometry)
+    {
+        pGeometry.Layer = btn(l);
+        Color color = fea(l);
+        pGeometry.Color = color;
+    }
+
+    internal static unsafe BriteMex.GePoints ReadPoints(BriteMex.GeBinaryIStream* l)
+    {
+        BriteMex.GePoints result = new BriteMex.GePoints();
+        result.Layer = btn(l);
+        Color color = fea(l);
+        result.Color = color;
+        result.Vertices = fef(l);
+        return result;
+    }
+
+    internal static unsafe BriteMex.GePolylines ReadPolylines(BriteMex.GeBinaryIStream* l)
+    {
+        BriteMex.GePolylines result = new BriteMex.GePolylines();
+        result.Layer = btn(l);
+        Color color = fea(l);
+        result.Color = color;
+        result.Vertices = fef(l);
+        result.Lengths = fej(l);
+        return result;
+    }
+
+    internal static unsafe BriteMex.GeMesh ReadMesh(BriteMex.GeBinaryIStream* l)
+    {
+        BriteMex.GeMesh result = new BriteMex.GeMesh();
+        result.Layer = btn(l);
+        Color color = fea(l);
+        result.Color = color;
+        result.Material = btn(l);
+        result.Vertices = fef(l);
+        result.Normals = fef(l);
+        result.TexCoords = feh(l);
+        result.EdgeVisibilities = fej(l);
+        return result;
+    }
+
+    internal static unsafe BriteMex.GePicture ReadPicture(BriteMex.GeBinaryIStream* l)
+    {
+        BriteMex.GePicture result = new BriteMex.GePicture();
+        result.Layer = btn(l);
+        BriteMex.GeVec3f origin = default(BriteMex.GeVec3f);
+        origin.x = fzm((pelvitor.util.BinaryInStream*)l);
+        origin.y = fzm((pelvitor.util.BinaryInStream*)l);
+        origin.z = fzm((pelvitor.util.BinaryInStream*)l);
+        result.mOrigin = origin;
+        BriteMex.GeVec3f u = default(BriteMex.GeVec3f);
+        u.x = fzm((pelvitor.util.BinaryInStream*)l);
+        u.y = fzm((pelvitor.util.BinaryInStream*)l);
+        u.z = fzm((pelvitor.util.BinaryInStream*)l);
+        result.mU = u;
+        BriteMex.GeVec3f v = default(BriteMex.GeVec3f);
+        v.x = fzm((pelvitor.util.BinaryInStream*)l);
+        v.y = fzm((pelvitor.util.BinaryInStream*)l);
+        v.z = fzm((pelvitor.util.BinaryInStream*)l);
+        result.mV = v;
+        result.Image = fdz(l);
+        return result;
+    }
+
+    internal static unsafe BriteMex.DbMaterial ReadMaterial(BriteMex.GeBinaryIStream* l)
+    {
+        BriteMex.DbMaterial result = new BriteMex.DbMaterial();
+        result.Name = btn(l);
+        result.OfmlName = btn(l);
+        result.OfmlLabel = btn(l);
+        Color color = fea(l);
+        result.DiffuseColor = color;
+        color = fea(l);
+        result.AmbientColor = color;
+        color = fea(l);
+        result.EmissiveColor = color;
+        color = fea(l);
+        result.SpecularColor = color;
+        result.DiffuseTextureImage = fdz(l);
+        result.DiffuseTextureMatrix = fec(l);
+        result.BumpTextureImage = fdz(l);
+        result.BumpTextureMatrix = fec(l);
+        result.Shininess = fzm((pelvitor.util.BinaryInStream*)l);
+        result.Transparency = fzm((pelvitor.util.BinaryInStream*)l);
+        result.Luminance = fzm((pelvitor.util.BinaryInStream*)l);
+        result.Reflectivity = fzm((pelvitor.util.BinaryInStream*)l);
+        result.Refraction = fzm((pelvitor.util.BinaryInStream*)l);
+        result.UseDiffuseColorFromDrawable = fvm((pelvitor.util.BinaryInStream*)l);
+        result.DiffuseTextureReplacesColor = fvm((pelvitor.util.BinaryInStream*)l);
+        int num = fzo((pelvitor.util.BinaryInStream*)l);
+        List<BriteMex.DbSoundAbsorption> list = new List<BriteMex.DbSoundAbsorption>();
+        result.SoundAbsorptions = list;
+        if (num > 0)
+        {
+            uint num2 = (uint)num;
+            do
+            {
+                BriteMex.DbSoundAbsorption dbSoundAbsorption = default(BriteMex.DbSoundAbsorption);
+                dbSoundAbsorption.Frequency = fzm((pelvitor.util.BinaryInStream*)l);
+                dbSoundAbsorption.Value = fzm((pelvitor.util.BinaryInStream*)l);
+                list.Add(dbSoundAbsorption);
+                num2 -= 1u;
+            }
+            while (num2 > 0u);
+        }
+        return result;
+    }
+
+    internal static unsafe BriteMex.DbLayer ReadLayer(BriteMex.GeBinaryIStream* l)
+    {
+        BriteMex.DbLayer result = new BriteMex.DbLayer();
+        result.Name = btn(l);
+        Color color = fea(l);
+        result.Color = color;
+        result.Visible = fvm((pelvitor.util.BinaryInStream*)l);
+        return result;
+    }
+
+    internal static unsafe BriteMex.EntityColor ReadEntityColor(BriteMex.GeBinaryIStream* l)
+    {
+        BriteMex.EntityColor result = default(BriteMex.EntityColor);
+        int num = fzo((pelvitor.util.BinaryInStream*)l);
+        result.Method = (BriteMex.EntityColorMethod)num;
+        if (num == 0)
+        {
+            Color color = fea(l);
+            result.Color = color;
+        }
+        return result;
+    }
+
+    internal static unsafe BriteMex.DbEntity ReadEntity(BriteMex.GeBinaryIStream* l)
+    {
+        if (!fvm((pelvitor.util.BinaryInStream*)l))
+        {
+            return null;
+        }
+        BriteMex.DbEntity dbEntity;
+        switch (fzo((pelvitor.util.BinaryInStream*)l))
+        {
+            case 0:
+                dbEntity = new BriteMex.DbAttribute();
+                break;
+            case 1:
+                dbEntity = new BriteMex.DbAttributeDefinition();
+                break;
+            case 2:
+                dbEntity = new BriteMex.DbBlockReference();
+                break;
+            case 3:
+                dbEntity = new BriteMex.DbEntity();
+                break;
+            case 4:
+                dbEntity = new BriteMex.DbRasterImage();
+                break;
+            case 5:
+                dbEntity = new BriteMex.DbMesh();
+                break;
+            case 6:
+                dbEntity = new BriteMex.DbPoint();
+                break;
+            case 7:
+                dbEntity = new BriteMex.DbPolyline();
+                break;
+            default:
+                dbEntity = null;
+                break;
+        }
+        dbEntity.read(l);
+        return dbEntity;
+    }
+
+    internal static unsafe BriteMex.DbEntity CreateEntity(BriteMex.GeBinaryIStream* l, pelvitor.io.EntityTypeId pTypeId)
+    {
+        switch (pTypeId)
+        {
+            case pelvitor.io.EntityTypeId.Attribute:
+                return new BriteMex.DbAttribute();
+            case pelvitor.io.EntityTypeId.AttributeDefinition:
+                return new BriteMex.DbAttributeDefinition();
+            case pelvitor.io.EntityTypeId.BlockReference:
+                return new BriteMex.DbBlockReference();
+            case pelvitor.io.EntityTypeId.Entity:
+                return new BriteMex.DbEntity();
+            case pelvitor.io.EntityTypeId.RasterImage:
+                return new BriteMex.DbRasterImage();
+            case pelvitor.io.EntityTypeId.Mesh:
+                return new BriteMex.DbMesh();
+            case pelvitor.io.EntityTypeId.Point:
+                return new BriteMex.DbPoint();
+            case pelvitor.io.EntityTypeId.Polyline:
+                return new BriteMex.DbPolyline();
+            default:
+                return null;
+        }
+    }
+
+    internal static unsafe BriteMex.GeVec3d ReadVec3d(BriteMex.GeBinaryIStream* l)
+    {
+        BriteMex.GeVec3d result = default(BriteMex.GeVec3d);
+        result.x = fzn((pelvitor.util.BinaryInStream*)l);
+        result.y = fzn((pelvitor.util.BinaryInStream*)l);
+        result.z = fzn((pelvitor.util.BinaryInStream*)l);
+        return result;
+    }
+
+    internal static unsafe BriteMex.GeVec3f ReadVec3f(BriteMex.GeBinaryIStream* l)
+    {
+        BriteMex.GeVec3f result = default(BriteMex.GeVec3f);
+        result.x = fzm((pelvitor.util.BinaryInStream*)l);
+        result.y = fzm((pelvitor.util.BinaryInStream*)l);
+        result.z = fzm((pelvitor.util.BinaryInStream*)l);
+        return result;
+    }
+
+    internal static unsafe BriteMex.DbBlock ReadBlock(BriteMex.GeBinaryIStream* l)
+    {
+        if (!fvm((pelvitor.util.BinaryInStream*)l))
+        {
+            return null;
+        }
+        string pName = btn(l);
+        BriteMex.GeVec3d pOrigin = ReadVec3d(l);
+        int num = fzo((pelvitor.util.BinaryInStream*)l);
+        List<string> component = new List<string>();
+        if (num > 0)
+        {
+            uint num2 = (uint)num;
+            do
+            {
+                component.Add(btn(l));
+                num2 -= 1u;
+            }
+            while (num2 > 0u);
+        }
+        BriteMex.DbBlock dbBlock = new BriteMex.DbBlock(component);
+        dbBlock.Name = pName;
+        dbBlock.Origin = pOrigin;
+        return dbBlock;
+    }
+
+    internal static unsafe void WritePoints(BriteMex.GeBinaryOStream* l, BriteMex.GePoints pPoints)
+    {
+        fep(l, pPoints);
+        few(l, pPoints.Vertices);
+    }
+
+    internal static unsafe void WritePolylines(BriteMex.GeBinaryOStream* l, BriteMex.GePolylines pPolylines)
+    {
+        fep(l, pPolylines);
+        few(l, pPolylines.Vertices);
+        ffb(l, pPolylines.Lengths);
+    }
+
+    internal static unsafe void WriteComponent(BriteMex.GeBinaryOStream* l, BriteMex.GeComponent pComponent)
+    {
+        int num = 0;
+        if (pComponent != null)
+        {
+            GCHandle handle = (GCHandle)new IntPtr(*(int*)((byte*)l + 36));
+            Dictionary<BriteMex.GeComponent, int> target = (Dictionary<BriteMex.GeComponent, int>)handle.Target;
+            if (!target.TryGetValue(pComponent, out num))
+            {
+                num = target.Count + 2;
+                target.Add(pComponent, num);
+                fvk((pelvitor.util.BinaryOutStream*)l, 1);
+                bto(l, pComponent.Name);
+                int pValue = GetCount(pComponent.Points);
+                int pValue2 = GetCount(pComponent.Polylines);
+                int pValue3 = GetCount(pComponent.Meshes);
+                int pValue4 = GetCount(pComponent.Instances);
+                int pValue5 = GetCount(pComponent.Pictures);
+                fvk((pelvitor.util.BinaryOutStream*)l, pValue);
+                for (int i = 0; i < pValue; i++)
+                {
+                    WritePoints(l, pComponent.Points[i]);
+                }
+                fvk((pelvitor.util.BinaryOutStream*)l, pValue2);
+                for (int i = 0; i < pValue2; i++)
+                {
+                    WritePolylines(l, pComponent.Polylines[i]);
+                }
+                fvk((pelvitor.util.BinaryOutStream*)l, pValue3);
+                for (int i = 0; i < pValue3; i++)
+                {
+                    fes(l, pComponent.Meshes[i]);
+                }
+                fvk((pelvitor.util.BinaryOutStream*)l, pValue4);
+                for (int i = 0; i < pValue4; i++)
+                {
+                    fet(l, pComponent.Instances[i]);
+                }
+                fvk((pelvitor.util.BinaryOutStream*)l, pValue5);
+                for (int i = 0; i < pValue5; i++)
+                {
+                    feu(l, pComponent.Pictures[i]);
+                }
+            }
+        }
+        fvk((pelvitor.util.BinaryOutStream*)l, num);
+    }
+
+    internal static unsafe void WriteVec3f(BriteMex.GeBinaryOStream* l, BriteMex.GeVec3f pPoint)
+    {
+        fzk((pelvitor.util.BinaryOutStream*)l, pPoint.x);
+        fzk((pelvitor.util.BinaryOutStream*)l, pPoint.y);
+        fzk((pelvitor.util.BinaryOutStream*)l, pPoint.z);
+    }
+
+    internal static unsafe void WriteEntityColor(BriteMex.GeBinaryOStream* l, BriteMex.EntityColor pColor)
+    {
+        BriteMex.EntityColorMethod method = pColor.Method;
+        fvk((pelvitor.util.BinaryOutStream*)l, (int)method);
+        if (method == BriteMex.EntityColorMethod.Absolute)
+        {
+            ffc(l, pColor.Color);
+        }
+    }
+
+    internal static unsafe void WriteMatrix(BriteMex.GeBinaryOStream* l, BriteMex.GeMatrix pMatrix)
+    {
+        while (pMatrix == null)
+        {
+            pMatrix = BriteMex.GeMatrix.Identity;
+        }
+        gag((pelvitor.util.BinaryOutStream*)l, (void*)pMatrix.getInternalMatrix(), 128);
+    }
+
+    internal static unsafe void WriteMaterial(BriteMex.GeBinaryOStream* l, BriteMex.DbMaterial pMaterial)
+    {
+        bto(l, pMaterial.Name);
+        bto(l, pMaterial.OfmlName);
+        bto(l, pMaterial.OfmlLabel);
+        ffc(l, pMaterial.DiffuseColor);
+        ffc(l, pMaterial.AmbientColor);
+        ffc(l, pMaterial.EmissiveColor);
+        ffc(l, pMaterial.SpecularColor);
+        fff(l, pMaterial.DiffuseTextureImage);
+        BriteMex.GeMatrix diffuseTextureMatrix = pMaterial.DiffuseTextureMatrix;
+        if (diffuseTextureMatrix == null)
+        {
+            WriteMatrix(l, BriteMex.GeMatrix.Identity);
+        }
+        else
+        {
+            gag((pelvitor.util.BinaryOutStream*)l, (void*)diffuseTextureMatrix.getInternalMatrix(), 128);
+        }
+        fff(l, pMaterial.BumpTextureImage);
+        BriteMex.GeMatrix bumpTextureMatrix = pMaterial.BumpTextureMatrix;
+        if (bumpTextureMatrix == null)
+        {
+            WriteMatrix(l, BriteMex.GeMatrix.Identity);
+        }
+        else
+        {
+            gag((pelvitor.util.BinaryOutStream*)l, (void*)bumpTextureMatrix.getInternalMatrix(), 128);
+        }
+        fzk((pelvitor.util.BinaryOutStream*)l, pMaterial.Shininess);
+        fzk((pelvitor.util.BinaryOutStream*)l, pMaterial.Transparency);
+        fzk((pelvitor.util.BinaryOutStream*)l, pMaterial.Luminance);
+        fzk((pelvitor.util.BinaryOutStream*)l, pMaterial.Reflectivity);
+        fzk((pelvitor.util.BinaryOutStream*)l, pMaterial.Refraction);
+        fvl((pelvitor.util.BinaryOutStream*)l, pMaterial.UseDiffuseColorFromDrawable);
+        fvl((pelvitor.util.BinaryOutStream*)l, pMaterial.DiffuseTextureReplacesColor);
+        List<BriteMex.DbSoundAbsorption> soundAbsorptions = pMaterial.SoundAbsorptions;
+        if (soundAbsorptions != null)
+        {
+            fvk((pelvitor.util.BinaryOutStream*)l, soundAbsorptions.Count);
+            foreach (BriteMex.DbSoundAbsorption value in pMaterial.SoundAbsorptions)
+            {
+                fzk((pelvitor.util.BinaryOutStream*)l, value.Frequency);
+                fzk((pelvitor.util.BinaryOutStream*)l, value.Value);
+            }
+        }
+        else
+        {
+            fvk((pelvitor.util.BinaryOutStream*)l, 0);
+        }
+    }
+
+    internal static unsafe void WriteStringList(BriteMex.GeBinaryOStream* l, List<string> pList)
+    {
+        if (pList == null)
+        {
+            fvk((pelvitor.util.BinaryOutStream*)l, 0);
+            return;
+        }
+        fvk((pelvitor.util.BinaryOutStream*)l, pList.Count);
+        foreach (string value in pList)
+        {
+            bto(l, value);
+        }
+    }
+
+    internal static unsafe void WriteVec3d(BriteMex.GeBinaryOStream* l, BriteMex.GeVec3d pVector)
+    {
+        fzl((pelvitor.util.BinaryOutStream*)l, pVector.x);
+        fzl((pelvitor.util.BinaryOutStream*)l, pVector.y);
+        fzl((pelvitor.util.BinaryOutStream*)l, pVector.z);
+    }
+
+    internal static unsafe void WriteEntity(BriteMex.GeBinaryOStream* l, BriteMex.DbEntity pEntity)
+    {
+        fvk((pelvitor.util.BinaryOutStream*)l, (int)pEntity.getTypeId());
+        pEntity.write(l);
+    }
+
+    internal static unsafe std.jh* InitContainer(std.jh* l)
+    {
+        *(int*)((byte*)l + 4) = 0;
+        *(int*)((byte*)l + 8) = 0;
+        *(int*)((byte*)l + 12) = 0;
+        return l;
+    }
+
+    internal static unsafe void DestroyContainer(std.jh* l)
+    {
+        fhi(l);
+    }
+
+    internal static unsafe std.ji* InitContainer(std.ji* l)
+    {
+        *(int*)((byte*)l + 4) = 0;
+        *(int*)((byte*)l + 8) = 0;
+        *(int*)((byte*)l + 12) = 0;
+        return l;
+    }
+
+    internal static unsafe void DestroyContainer(std.ji* l)
+    {
+        uint first = (uint)(*(int*)((byte*)l + 4));
+        if (first != 0u)
+        {
+            std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
+            fom(first, *(int*)((byte*)l + 8), (std.qg*)l, tag);
+            delete(*(int*)((byte*)l + 4));
+        }
+        *(int*)((byte*)l + 4) = 0;
+        *(int*)((byte*)l + 8) = 0;
+        *(int*)((byte*)l + 12) = 0;
+    }
+
+    internal static unsafe std.aoc* InitContainer(std.aoc* l)
+    {
+        *(int*)((byte*)l + 4) = 0;
+        *(int*)((byte*)l + 8) = 0;
+        *(int*)((byte*)l + 12) = 0;
+        return l;
+    }
+
+    internal static unsafe void DestroyContainer(std.aoc* l)
+    {
+        fho(l);
+    }
+
+    internal static unsafe uint ContainerSize(std.aoc* l)
+    {
+        uint first = (uint)(*(int*)((byte*)l + 4));
+        int size;
+        if (first == 0u)
+        {
+            size = 0;
+        }
+        else
+        {
+            size = *(int*)((byte*)l + 8) - (int)first >> 2;
+        }
+        return (uint)size;
+    }
+
+    internal static unsafe aod* ContainerAt(std.aoc* l, uint _Pos)
+    {
+        uint first = (uint)(*(int*)((byte*)l + 4));
+        if (first == 0u || _Pos >= (uint)(*(int*)((byte*)l + 8) - (int)first >> 2))
+        {
+            fhp();
+        }
+        return (aod*)(_Pos * 4u + first);
+    }
+
+    internal static unsafe std.aoe* InitContainer(std.aoe* l)
+    {
+        *(int*)((byte*)l + 4) = 0;
+        *(int*)((byte*)l + 8) = 0;
+        *(int*)((byte*)l + 12) = 0;
+        return l;
+    }
+
+    internal static unsafe void DestroyContainer(std.aoe* l)
+    {
+        fht(l);
+    }
+
+    internal static unsafe uint ContainerSize(std.aoe* l)
+    {
+        uint first = (uint)(*(int*)((byte*)l + 4));
+        int size;
+        if (first == 0u)
+        {
+            size = 0;
+        }
+        else
+        {
+            size = *(int*)((byte*)l + 8) - (int)first >> 2;
+        }
+        return (uint)size;
+    }
+
+    internal static unsafe aof* ContainerAt(std.aoe* l, uint _Pos)
+    {
+        uint first = (uint)(*(int*)((byte*)l + 4));
+        if (first == 0u || _Pos >= (uint)(*(int*)((byte*)l + 8) - (int)first >> 2))
+        {
+            fhu();
+        }
+        return (aof*)(_Pos * 4u + first);
+    }
+
+    internal static unsafe std.aog* InitContainer(std.aog* l)
+    {
+        *(int*)((byte*)l + 4) = 0;
+        *(int*)((byte*)l + 8) = 0;
+        *(int*)((byte*)l + 12) = 0;
+        return l;
+    }
+
+    internal static unsafe void DestroyContainer(std.aog* l)
+    {
+        fhy(l);
+    }
+
+    internal static unsafe uint ContainerSize(std.aog* l)
+    {
+        uint first = (uint)(*(int*)((byte*)l + 4));
+        int size;
+        if (first == 0u)
+        {
+            size = 0;
+        }
+        else
+        {
+            size = *(int*)((byte*)l + 8) - (int)first >> 2;
+        }
+        return (uint)size;
+    }
+}
