@@ -19,7 +19,7 @@ namespace BriteMex {
         public unsafe void checkPipe() {
             do {
                 Thread.Sleep(2000);
-            } while (NativeModule.PipeState(mPipe));
+            } while (Module1.PipeState(mPipe));
             Environment.Exit(1);
         }
     }

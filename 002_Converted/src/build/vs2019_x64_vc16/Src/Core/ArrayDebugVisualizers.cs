@@ -5,15 +5,15 @@ internal unsafe partial class Module1
     {
         global::osg.Vec4ub* _Tmp;
         global::osg.Vec4ub* _Tmp_1;
-        _Tmp = *(global::osg.Vec4ub**)((byte*)l + 4 + 4);
-        *(global::osg.Vec4ub**)((byte*)l + 4 + 4) = *(global::osg.Vec4ub**)((byte*)other + 4 + 4);
-        *(global::osg.Vec4ub**)((byte*)other + 4 + 4) = _Tmp;
-        _Tmp_1 = *(global::osg.Vec4ub**)((byte*)l + 4 + 8);
-        *(global::osg.Vec4ub**)((byte*)l + 4 + 8) = *(global::osg.Vec4ub**)((byte*)other + 4 + 8);
-        *(global::osg.Vec4ub**)((byte*)other + 4 + 8) = _Tmp_1;
-        _Tmp = *(global::osg.Vec4ub**)((byte*)l + 4 + 12);
-        *(global::osg.Vec4ub**)((byte*)l + 4 + 12) = *(global::osg.Vec4ub**)((byte*)other + 4 + 12);
-        *(global::osg.Vec4ub**)((byte*)other + 4 + 12) = _Tmp;
+        _Tmp = (global::osg.Vec4ub*)*(global::System.UInt32*)((byte*)l + 4 + 4);
+        *(global::System.UInt32*)((byte*)l + 4 + 4) = *(global::System.UInt32*)((byte*)other + 4 + 4);
+        *(global::System.UInt32*)((byte*)other + 4 + 4) = (global::System.UInt32)_Tmp;
+        _Tmp_1 = (global::osg.Vec4ub*)*(global::System.UInt32*)((byte*)l + 4 + 8);
+        *(global::System.UInt32*)((byte*)l + 4 + 8) = *(global::System.UInt32*)((byte*)other + 4 + 8);
+        *(global::System.UInt32*)((byte*)other + 4 + 8) = (global::System.UInt32)_Tmp_1;
+        _Tmp = (global::osg.Vec4ub*)*(global::System.UInt32*)((byte*)l + 4 + 12);
+        *(global::System.UInt32*)((byte*)l + 4 + 12) = *(global::System.UInt32*)((byte*)other + 4 + 12);
+        *(global::System.UInt32*)((byte*)other + 4 + 12) = (global::System.UInt32)_Tmp;
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool IsArrayEmpty(global::osg.ahf* l)
@@ -37,7 +37,7 @@ internal unsafe partial class Module1
     internal static global::osg.Vec4ub* GetArrayData(global::osg.ahf* l)
     {
         global::osg.Vec4ub* _Tmp;
-        if ((global::System.UInt32)(_Tmp = *(global::osg.Vec4ub**)((byte*)l + 4 + 4)) > (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)))
+        if ((global::System.UInt32)(_Tmp = (global::osg.Vec4ub*)*(global::System.UInt32*)((byte*)l + 4 + 4)) > (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)))
         {
             edd();
             return null;
@@ -58,23 +58,23 @@ internal unsafe partial class Module1
         {
             delete((void*)_Tmp);
         }
-        *(global::System.UInt32**)((byte*)l + 4) = null;
-        *(global::System.UInt32**)((byte*)l + 8) = null;
-        *(global::System.UInt32**)((byte*)l + 12) = null;
+        *(global::System.UInt32*)((byte*)l + 4) = 0;
+        *(global::System.UInt32*)((byte*)l + 8) = 0;
+        *(global::System.UInt32*)((byte*)l + 12) = 0;
     }
     internal static void SwapArrayData(global::osg.ahg* l, global::osg.ahg* other)
     {
         global::osg.Vec4f* _Tmp;
         global::osg.Vec4f* _Tmp_1;
-        _Tmp = *(global::osg.Vec4f**)((byte*)l + 4 + 4);
-        *(global::osg.Vec4f**)((byte*)l + 4 + 4) = *(global::osg.Vec4f**)((byte*)other + 4 + 4);
-        *(global::osg.Vec4f**)((byte*)other + 4 + 4) = _Tmp;
-        _Tmp_1 = *(global::osg.Vec4f**)((byte*)l + 4 + 8);
-        *(global::osg.Vec4f**)((byte*)l + 4 + 8) = *(global::osg.Vec4f**)((byte*)other + 4 + 8);
-        *(global::osg.Vec4f**)((byte*)other + 4 + 8) = _Tmp_1;
-        _Tmp = *(global::osg.Vec4f**)((byte*)l + 4 + 12);
-        *(global::osg.Vec4f**)((byte*)l + 4 + 12) = *(global::osg.Vec4f**)((byte*)other + 4 + 12);
-        *(global::osg.Vec4f**)((byte*)other + 4 + 12) = _Tmp;
+        _Tmp = (global::osg.Vec4f*)*(global::System.UInt32*)((byte*)l + 4 + 4);
+        *(global::System.UInt32*)((byte*)l + 4 + 4) = *(global::System.UInt32*)((byte*)other + 4 + 4);
+        *(global::System.UInt32*)((byte*)other + 4 + 4) = (global::System.UInt32)_Tmp;
+        _Tmp_1 = (global::osg.Vec4f*)*(global::System.UInt32*)((byte*)l + 4 + 8);
+        *(global::System.UInt32*)((byte*)l + 4 + 8) = *(global::System.UInt32*)((byte*)other + 4 + 8);
+        *(global::System.UInt32*)((byte*)other + 4 + 8) = (global::System.UInt32)_Tmp_1;
+        _Tmp = (global::osg.Vec4f*)*(global::System.UInt32*)((byte*)l + 4 + 12);
+        *(global::System.UInt32*)((byte*)l + 4 + 12) = *(global::System.UInt32*)((byte*)other + 4 + 12);
+        *(global::System.UInt32*)((byte*)other + 4 + 12) = (global::System.UInt32)_Tmp;
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool IsArrayEmpty(global::osg.ahg* l)
@@ -98,7 +98,7 @@ internal unsafe partial class Module1
     internal static global::osg.Vec4f* GetArrayData(global::osg.ahg* l)
     {
         global::osg.Vec4f* _Tmp;
-        if ((global::System.UInt32)(_Tmp = *(global::osg.Vec4f**)((byte*)l + 4 + 4)) > (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)))
+        if ((global::System.UInt32)(_Tmp = (global::osg.Vec4f*)*(global::System.UInt32*)((byte*)l + 4 + 4)) > (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)))
         {
             ebz();
             return null;
@@ -116,15 +116,15 @@ internal unsafe partial class Module1
     {
         global::osg.Vec2f* _Tmp;
         global::osg.Vec2f* _Tmp_1;
-        _Tmp = *(global::osg.Vec2f**)((byte*)l + 4 + 4);
-        *(global::osg.Vec2f**)((byte*)l + 4 + 4) = *(global::osg.Vec2f**)((byte*)other + 4 + 4);
-        *(global::osg.Vec2f**)((byte*)other + 4 + 4) = _Tmp;
-        _Tmp_1 = *(global::osg.Vec2f**)((byte*)l + 4 + 8);
-        *(global::osg.Vec2f**)((byte*)l + 4 + 8) = *(global::osg.Vec2f**)((byte*)other + 4 + 8);
-        *(global::osg.Vec2f**)((byte*)other + 4 + 8) = _Tmp_1;
-        _Tmp = *(global::osg.Vec2f**)((byte*)l + 4 + 12);
-        *(global::osg.Vec2f**)((byte*)l + 4 + 12) = *(global::osg.Vec2f**)((byte*)other + 4 + 12);
-        *(global::osg.Vec2f**)((byte*)other + 4 + 12) = _Tmp;
+        _Tmp = (global::osg.Vec2f*)*(global::System.UInt32*)((byte*)l + 4 + 4);
+        *(global::System.UInt32*)((byte*)l + 4 + 4) = *(global::System.UInt32*)((byte*)other + 4 + 4);
+        *(global::System.UInt32*)((byte*)other + 4 + 4) = (global::System.UInt32)_Tmp;
+        _Tmp_1 = (global::osg.Vec2f*)*(global::System.UInt32*)((byte*)l + 4 + 8);
+        *(global::System.UInt32*)((byte*)l + 4 + 8) = *(global::System.UInt32*)((byte*)other + 4 + 8);
+        *(global::System.UInt32*)((byte*)other + 4 + 8) = (global::System.UInt32)_Tmp_1;
+        _Tmp = (global::osg.Vec2f*)*(global::System.UInt32*)((byte*)l + 4 + 12);
+        *(global::System.UInt32*)((byte*)l + 4 + 12) = *(global::System.UInt32*)((byte*)other + 4 + 12);
+        *(global::System.UInt32*)((byte*)other + 4 + 12) = (global::System.UInt32)_Tmp;
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool IsArrayEmpty(global::osg.ahh* l)
@@ -148,7 +148,7 @@ internal unsafe partial class Module1
     internal static global::osg.Vec2f* GetArrayData(global::osg.ahh* l)
     {
         global::osg.Vec2f* _Tmp;
-        if ((global::System.UInt32)(_Tmp = *(global::osg.Vec2f**)((byte*)l + 4 + 4)) > (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)))
+        if ((global::System.UInt32)(_Tmp = (global::osg.Vec2f*)*(global::System.UInt32*)((byte*)l + 4 + 4)) > (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)))
         {
             edg();
             return null;
@@ -169,23 +169,23 @@ internal unsafe partial class Module1
         {
             delete((void*)_Tmp);
         }
-        *(global::System.UInt32**)((byte*)l + 4) = null;
-        *(global::System.UInt32**)((byte*)l + 8) = null;
-        *(global::System.UInt32**)((byte*)l + 12) = null;
+        *(global::System.UInt32*)((byte*)l + 4) = 0;
+        *(global::System.UInt32*)((byte*)l + 8) = 0;
+        *(global::System.UInt32*)((byte*)l + 12) = 0;
     }
     internal static void SwapArrayData(global::osg.ahi* l, global::osg.ahi* other)
     {
         global::System.Double* _Tmp;
         global::System.Double* _Tmp_1;
-        _Tmp = *(global::System.Double**)((byte*)l + 4 + 4);
-        *(global::System.Double**)((byte*)l + 4 + 4) = *(global::System.Double**)((byte*)other + 4 + 4);
-        *(global::System.Double**)((byte*)other + 4 + 4) = _Tmp;
-        _Tmp_1 = *(global::System.Double**)((byte*)l + 4 + 8);
-        *(global::System.Double**)((byte*)l + 4 + 8) = *(global::System.Double**)((byte*)other + 4 + 8);
-        *(global::System.Double**)((byte*)other + 4 + 8) = _Tmp_1;
-        _Tmp = *(global::System.Double**)((byte*)l + 4 + 12);
-        *(global::System.Double**)((byte*)l + 4 + 12) = *(global::System.Double**)((byte*)other + 4 + 12);
-        *(global::System.Double**)((byte*)other + 4 + 12) = _Tmp;
+        _Tmp = (global::System.Double*)*(global::System.UInt32*)((byte*)l + 4 + 4);
+        *(global::System.UInt32*)((byte*)l + 4 + 4) = *(global::System.UInt32*)((byte*)other + 4 + 4);
+        *(global::System.UInt32*)((byte*)other + 4 + 4) = (global::System.UInt32)_Tmp;
+        _Tmp_1 = (global::System.Double*)*(global::System.UInt32*)((byte*)l + 4 + 8);
+        *(global::System.UInt32*)((byte*)l + 4 + 8) = *(global::System.UInt32*)((byte*)other + 4 + 8);
+        *(global::System.UInt32*)((byte*)other + 4 + 8) = (global::System.UInt32)_Tmp_1;
+        _Tmp = (global::System.Double*)*(global::System.UInt32*)((byte*)l + 4 + 12);
+        *(global::System.UInt32*)((byte*)l + 4 + 12) = *(global::System.UInt32*)((byte*)other + 4 + 12);
+        *(global::System.UInt32*)((byte*)other + 4 + 12) = (global::System.UInt32)_Tmp;
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool IsArrayEmpty(global::osg.ahi* l)
@@ -209,7 +209,7 @@ internal unsafe partial class Module1
     internal static global::System.Double* GetArrayData(global::osg.ahi* l)
     {
         global::System.Double* _Tmp;
-        if ((global::System.UInt32)(_Tmp = *(global::System.Double**)((byte*)l + 4 + 4)) > (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)))
+        if ((global::System.UInt32)(_Tmp = (global::System.Double*)*(global::System.UInt32*)((byte*)l + 4 + 4)) > (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)))
         {
             edj();
             return null;
@@ -230,23 +230,23 @@ internal unsafe partial class Module1
         {
             delete((void*)_Tmp);
         }
-        *(global::System.UInt32**)((byte*)l + 4) = null;
-        *(global::System.UInt32**)((byte*)l + 8) = null;
-        *(global::System.UInt32**)((byte*)l + 12) = null;
+        *(global::System.UInt32*)((byte*)l + 4) = 0;
+        *(global::System.UInt32*)((byte*)l + 8) = 0;
+        *(global::System.UInt32*)((byte*)l + 12) = 0;
     }
     internal static void SwapArrayData(global::osg.ahj* l, global::osg.ahj* other)
     {
         short* _Tmp;
         short* _Tmp_1;
-        _Tmp = *(short**)((byte*)l + 4 + 4);
-        *(short**)((byte*)l + 4 + 4) = *(short**)((byte*)other + 4 + 4);
-        *(short**)((byte*)other + 4 + 4) = _Tmp;
-        _Tmp_1 = *(short**)((byte*)l + 4 + 8);
-        *(short**)((byte*)l + 4 + 8) = *(short**)((byte*)other + 4 + 8);
-        *(short**)((byte*)other + 4 + 8) = _Tmp_1;
-        _Tmp = *(short**)((byte*)l + 4 + 12);
-        *(short**)((byte*)l + 4 + 12) = *(short**)((byte*)other + 4 + 12);
-        *(short**)((byte*)other + 4 + 12) = _Tmp;
+        _Tmp = (short*)*(global::System.UInt32*)((byte*)l + 4 + 4);
+        *(global::System.UInt32*)((byte*)l + 4 + 4) = *(global::System.UInt32*)((byte*)other + 4 + 4);
+        *(global::System.UInt32*)((byte*)other + 4 + 4) = (global::System.UInt32)_Tmp;
+        _Tmp_1 = (short*)*(global::System.UInt32*)((byte*)l + 4 + 8);
+        *(global::System.UInt32*)((byte*)l + 4 + 8) = *(global::System.UInt32*)((byte*)other + 4 + 8);
+        *(global::System.UInt32*)((byte*)other + 4 + 8) = (global::System.UInt32)_Tmp_1;
+        _Tmp = (short*)*(global::System.UInt32*)((byte*)l + 4 + 12);
+        *(global::System.UInt32*)((byte*)l + 4 + 12) = *(global::System.UInt32*)((byte*)other + 4 + 12);
+        *(global::System.UInt32*)((byte*)other + 4 + 12) = (global::System.UInt32)_Tmp;
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool IsArrayEmpty(global::osg.ahj* l)
@@ -270,7 +270,7 @@ internal unsafe partial class Module1
     internal static short* GetArrayData(global::osg.ahj* l)
     {
         short* _Tmp;
-        if ((global::System.UInt32)(_Tmp = *(short**)((byte*)l + 4 + 4)) > (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)))
+        if ((global::System.UInt32)(_Tmp = (short*)*(global::System.UInt32*)((byte*)l + 4 + 4)) > (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)))
         {
             edm();
             return null;
@@ -291,23 +291,23 @@ internal unsafe partial class Module1
         {
             delete((void*)_Tmp);
         }
-        *(global::System.UInt32**)((byte*)l + 4) = null;
-        *(global::System.UInt32**)((byte*)l + 8) = null;
-        *(global::System.UInt32**)((byte*)l + 12) = null;
+        *(global::System.UInt32*)((byte*)l + 4) = 0;
+        *(global::System.UInt32*)((byte*)l + 8) = 0;
+        *(global::System.UInt32*)((byte*)l + 12) = 0;
     }
     internal static void SwapArrayData(global::osg.ahk* l, global::osg.ahk* other)
     {
         sbyte* _Tmp;
         sbyte* _Tmp_1;
-        _Tmp = *(sbyte**)((byte*)l + 4 + 4);
-        *(sbyte**)((byte*)l + 4 + 4) = *(sbyte**)((byte*)other + 4 + 4);
-        *(sbyte**)((byte*)other + 4 + 4) = _Tmp;
-        _Tmp_1 = *(sbyte**)((byte*)l + 4 + 8);
-        *(sbyte**)((byte*)l + 4 + 8) = *(sbyte**)((byte*)other + 4 + 8);
-        *(sbyte**)((byte*)other + 4 + 8) = _Tmp_1;
-        _Tmp = *(sbyte**)((byte*)l + 4 + 12);
-        *(sbyte**)((byte*)l + 4 + 12) = *(sbyte**)((byte*)other + 4 + 12);
-        *(sbyte**)((byte*)other + 4 + 12) = _Tmp;
+        _Tmp = (sbyte*)*(global::System.UInt32*)((byte*)l + 4 + 4);
+        *(global::System.UInt32*)((byte*)l + 4 + 4) = *(global::System.UInt32*)((byte*)other + 4 + 4);
+        *(global::System.UInt32*)((byte*)other + 4 + 4) = (global::System.UInt32)_Tmp;
+        _Tmp_1 = (sbyte*)*(global::System.UInt32*)((byte*)l + 4 + 8);
+        *(global::System.UInt32*)((byte*)l + 4 + 8) = *(global::System.UInt32*)((byte*)other + 4 + 8);
+        *(global::System.UInt32*)((byte*)other + 4 + 8) = (global::System.UInt32)_Tmp_1;
+        _Tmp = (sbyte*)*(global::System.UInt32*)((byte*)l + 4 + 12);
+        *(global::System.UInt32*)((byte*)l + 4 + 12) = *(global::System.UInt32*)((byte*)other + 4 + 12);
+        *(global::System.UInt32*)((byte*)other + 4 + 12) = (global::System.UInt32)_Tmp;
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool IsArrayEmpty(global::osg.ahk* l)
@@ -331,7 +331,7 @@ internal unsafe partial class Module1
     internal static sbyte* GetArrayData(global::osg.ahk* l)
     {
         sbyte* _Tmp;
-        if ((global::System.UInt32)(_Tmp = *(sbyte**)((byte*)l + 4 + 4)) > (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)))
+        if ((global::System.UInt32)(_Tmp = (sbyte*)*(global::System.UInt32*)((byte*)l + 4 + 4)) > (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)))
         {
             edp();
             return null;
@@ -352,9 +352,9 @@ internal unsafe partial class Module1
         {
             delete((void*)_Tmp);
         }
-        *(global::System.UInt32**)((byte*)l + 4) = null;
-        *(global::System.UInt32**)((byte*)l + 8) = null;
-        *(global::System.UInt32**)((byte*)l + 12) = null;
+        *(global::System.UInt32*)((byte*)l + 4) = 0;
+        *(global::System.UInt32*)((byte*)l + 8) = 0;
+        *(global::System.UInt32*)((byte*)l + 12) = 0;
     }
     internal static global::osg.Vec3d* GetVectorElement(global::std.kf* l, global::System.UInt32 _Pos)
     {
@@ -368,7 +368,7 @@ internal unsafe partial class Module1
     internal static global::osg.Vec3d* GetVectorData(global::std.kf* l)
     {
         global::osg.Vec3d* _Tmp;
-        if ((global::System.UInt32)(_Tmp = *(global::osg.Vec3d**)((byte*)l + 4)) > (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)))
+        if ((global::System.UInt32)(_Tmp = (global::osg.Vec3d*)*(global::System.UInt32*)((byte*)l + 4)) > (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)))
         {
             cbq();
             return null;
@@ -386,15 +386,15 @@ internal unsafe partial class Module1
     {
         global::osg.Vec3d* _Tmp;
         global::osg.Vec3d* _Tmp_1;
-        _Tmp = *(global::osg.Vec3d**)((byte*)l + 4);
-        *(global::osg.Vec3d**)((byte*)l + 4) = *(global::osg.Vec3d**)((byte*)_Right + 4);
-        *(global::osg.Vec3d**)((byte*)_Right + 4) = _Tmp;
-        _Tmp_1 = *(global::osg.Vec3d**)((byte*)l + 8);
-        *(global::osg.Vec3d**)((byte*)l + 8) = *(global::osg.Vec3d**)((byte*)_Right + 8);
-        *(global::osg.Vec3d**)((byte*)_Right + 8) = _Tmp_1;
-        _Tmp = *(global::osg.Vec3d**)((byte*)l + 12);
-        *(global::osg.Vec3d**)((byte*)l + 12) = *(global::osg.Vec3d**)((byte*)_Right + 12);
-        *(global::osg.Vec3d**)((byte*)_Right + 12) = _Tmp;
+        _Tmp = (global::osg.Vec3d*)*(global::System.UInt32*)((byte*)l + 4);
+        *(global::System.UInt32*)((byte*)l + 4) = *(global::System.UInt32*)((byte*)_Right + 4);
+        *(global::System.UInt32*)((byte*)_Right + 4) = (global::System.UInt32)_Tmp;
+        _Tmp_1 = (global::osg.Vec3d*)*(global::System.UInt32*)((byte*)l + 8);
+        *(global::System.UInt32*)((byte*)l + 8) = *(global::System.UInt32*)((byte*)_Right + 8);
+        *(global::System.UInt32*)((byte*)_Right + 8) = (global::System.UInt32)_Tmp_1;
+        _Tmp = (global::osg.Vec3d*)*(global::System.UInt32*)((byte*)l + 12);
+        *(global::System.UInt32*)((byte*)l + 12) = *(global::System.UInt32*)((byte*)_Right + 12);
+        *(global::System.UInt32*)((byte*)_Right + 12) = (global::System.UInt32)_Tmp;
     }
     internal static void ClearVector(global::std.kf* l)
     {
@@ -403,9 +403,9 @@ internal unsafe partial class Module1
         {
             delete((void*)_Tmp);
         }
-        *(global::System.UInt32**)((byte*)l + 4) = null;
-        *(global::System.UInt32**)((byte*)l + 8) = null;
-        *(global::System.UInt32**)((byte*)l + 12) = null;
+        *(global::System.UInt32*)((byte*)l + 4) = 0;
+        *(global::System.UInt32*)((byte*)l + 8) = 0;
+        *(global::System.UInt32*)((byte*)l + 12) = 0;
     }
     internal static global::System.UInt32 GetVectorSize(global::std.ahl* l)
     {
@@ -429,7 +429,7 @@ internal unsafe partial class Module1
     internal static global::osg.Vec4f* GetVectorData(global::std.ahl* l)
     {
         global::osg.Vec4f* _Tmp;
-        if ((global::System.UInt32)(_Tmp = *(global::osg.Vec4f**)((byte*)l + 4)) > (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)))
+        if ((global::System.UInt32)(_Tmp = (global::osg.Vec4f*)*(global::System.UInt32*)((byte*)l + 4)) > (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)))
         {
             ebz();
             return null;
@@ -447,15 +447,15 @@ internal unsafe partial class Module1
     {
         global::osg.Vec4f* _Tmp;
         global::osg.Vec4f* _Tmp_1;
-        _Tmp = *(global::osg.Vec4f**)((byte*)l + 4);
-        *(global::osg.Vec4f**)((byte*)l + 4) = *(global::osg.Vec4f**)((byte*)_Right + 4);
-        *(global::osg.Vec4f**)((byte*)_Right + 4) = _Tmp;
-        _Tmp_1 = *(global::osg.Vec4f**)((byte*)l + 8);
-        *(global::osg.Vec4f**)((byte*)l + 8) = *(global::osg.Vec4f**)((byte*)_Right + 8);
-        *(global::osg.Vec4f**)((byte*)_Right + 8) = _Tmp_1;
-        _Tmp = *(global::osg.Vec4f**)((byte*)l + 12);
-        *(global::osg.Vec4f**)((byte*)l + 12) = *(global::osg.Vec4f**)((byte*)_Right + 12);
-        *(global::osg.Vec4f**)((byte*)_Right + 12) = _Tmp;
+        _Tmp = (global::osg.Vec4f*)*(global::System.UInt32*)((byte*)l + 4);
+        *(global::System.UInt32*)((byte*)l + 4) = *(global::System.UInt32*)((byte*)_Right + 4);
+        *(global::System.UInt32*)((byte*)_Right + 4) = (global::System.UInt32)_Tmp;
+        _Tmp_1 = (global::osg.Vec4f*)*(global::System.UInt32*)((byte*)l + 8);
+        *(global::System.UInt32*)((byte*)l + 8) = *(global::System.UInt32*)((byte*)_Right + 8);
+        *(global::System.UInt32*)((byte*)_Right + 8) = (global::System.UInt32)_Tmp_1;
+        _Tmp = (global::osg.Vec4f*)*(global::System.UInt32*)((byte*)l + 12);
+        *(global::System.UInt32*)((byte*)l + 12) = *(global::System.UInt32*)((byte*)_Right + 12);
+        *(global::System.UInt32*)((byte*)_Right + 12) = (global::System.UInt32)_Tmp;
     }
     internal static void ClearVector(global::std.ahl* l)
     {
@@ -464,9 +464,9 @@ internal unsafe partial class Module1
         {
             delete((void*)_Tmp);
         }
-        *(global::System.UInt32**)((byte*)l + 4) = null;
-        *(global::System.UInt32**)((byte*)l + 8) = null;
-        *(global::System.UInt32**)((byte*)l + 12) = null;
+        *(global::System.UInt32*)((byte*)l + 4) = 0;
+        *(global::System.UInt32*)((byte*)l + 8) = 0;
+        *(global::System.UInt32*)((byte*)l + 12) = 0;
     }
     internal static global::System.UInt32 GetVectorSize(global::std.ahm* l)
     {
@@ -490,7 +490,7 @@ internal unsafe partial class Module1
     internal static global::osg.Matrixf* GetVectorData(global::std.ahm* l)
     {
         global::osg.Matrixf* _Tmp;
-        if ((global::System.UInt32)(_Tmp = *(global::osg.Matrixf**)((byte*)l + 4)) > (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)))
+        if ((global::System.UInt32)(_Tmp = (global::osg.Matrixf*)*(global::System.UInt32*)((byte*)l + 4)) > (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)))
         {
             ecc();
             return null;
@@ -508,15 +508,15 @@ internal unsafe partial class Module1
     {
         global::osg.Matrixf* _Tmp;
         global::osg.Matrixf* _Tmp_1;
-        _Tmp = *(global::osg.Matrixf**)((byte*)l + 4);
-        *(global::osg.Matrixf**)((byte*)l + 4) = *(global::osg.Matrixf**)((byte*)_Right + 4);
-        *(global::osg.Matrixf**)((byte*)_Right + 4) = _Tmp;
-        _Tmp_1 = *(global::osg.Matrixf**)((byte*)l + 8);
-        *(global::osg.Matrixf**)((byte*)l + 8) = *(global::osg.Matrixf**)((byte*)_Right + 8);
-        *(global::osg.Matrixf**)((byte*)_Right + 8) = _Tmp_1;
-        _Tmp = *(global::osg.Matrixf**)((byte*)l + 12);
-        *(global::osg.Matrixf**)((byte*)l + 12) = *(global::osg.Matrixf**)((byte*)_Right + 12);
-        *(global::osg.Matrixf**)((byte*)_Right + 12) = _Tmp;
+        _Tmp = (global::osg.Matrixf*)*(global::System.UInt32*)((byte*)l + 4);
+        *(global::System.UInt32*)((byte*)l + 4) = *(global::System.UInt32*)((byte*)_Right + 4);
+        *(global::System.UInt32*)((byte*)_Right + 4) = (global::System.UInt32)_Tmp;
+        _Tmp_1 = (global::osg.Matrixf*)*(global::System.UInt32*)((byte*)l + 8);
+        *(global::System.UInt32*)((byte*)l + 8) = *(global::System.UInt32*)((byte*)_Right + 8);
+        *(global::System.UInt32*)((byte*)_Right + 8) = (global::System.UInt32)_Tmp_1;
+        _Tmp = (global::osg.Matrixf*)*(global::System.UInt32*)((byte*)l + 12);
+        *(global::System.UInt32*)((byte*)l + 12) = *(global::System.UInt32*)((byte*)_Right + 12);
+        *(global::System.UInt32*)((byte*)_Right + 12) = (global::System.UInt32)_Tmp;
     }
     internal static void ClearVector(global::std.ahm* l)
     {
@@ -525,7 +525,7 @@ internal unsafe partial class Module1
         global::System.UInt32 _Tmp_2;
         if ((_Tmp_2 = (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4))) != 0)
         {
-            _Tmp_1 = *(global::osg.Matrixf**)((byte*)l + 8);
+            _Tmp_1 = (global::osg.Matrixf*)*(global::System.UInt32*)((byte*)l + 8);
             _Tmp = (global::osg.Matrixf*)_Tmp_2;
             if (_Tmp != _Tmp_1)
             {
@@ -535,11 +535,11 @@ internal unsafe partial class Module1
                     _Tmp = (global::osg.Matrixf*)(((byte*)_Tmp) + 64);
                 } while (_Tmp != _Tmp_1);
             }
-            delete(*(global::System.UInt32**)((byte*)l + 4));
+            delete((void*)*(global::System.UInt32*)((byte*)l + 4));
         }
-        *(global::System.UInt32**)((byte*)l + 4) = null;
-        *(global::System.UInt32**)((byte*)l + 8) = null;
-        *(global::System.UInt32**)((byte*)l + 12) = null;
+        *(global::System.UInt32*)((byte*)l + 4) = 0;
+        *(global::System.UInt32*)((byte*)l + 8) = 0;
+        *(global::System.UInt32*)((byte*)l + 12) = 0;
     }
     internal static global::System.UInt32 GetVectorSize(global::std.ahn* l)
     {
@@ -563,7 +563,7 @@ internal unsafe partial class Module1
     internal static global::osg.Vec4d* GetVectorData(global::std.ahn* l)
     {
         global::osg.Vec4d* _Tmp;
-        if ((global::System.UInt32)(_Tmp = *(global::osg.Vec4d**)((byte*)l + 4)) > (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)))
+        if ((global::System.UInt32)(_Tmp = (global::osg.Vec4d*)*(global::System.UInt32*)((byte*)l + 4)) > (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)))
         {
             ecf();
             return null;
@@ -581,15 +581,15 @@ internal unsafe partial class Module1
     {
         global::osg.Vec4d* _Tmp;
         global::osg.Vec4d* _Tmp_1;
-        _Tmp = *(global::osg.Vec4d**)((byte*)l + 4);
-        *(global::osg.Vec4d**)((byte*)l + 4) = *(global::osg.Vec4d**)((byte*)_Right + 4);
-        *(global::osg.Vec4d**)((byte*)_Right + 4) = _Tmp;
-        _Tmp_1 = *(global::osg.Vec4d**)((byte*)l + 8);
-        *(global::osg.Vec4d**)((byte*)l + 8) = *(global::osg.Vec4d**)((byte*)_Right + 8);
-        *(global::osg.Vec4d**)((byte*)_Right + 8) = _Tmp_1;
-        _Tmp = *(global::osg.Vec4d**)((byte*)l + 12);
-        *(global::osg.Vec4d**)((byte*)l + 12) = *(global::osg.Vec4d**)((byte*)_Right + 12);
-        *(global::osg.Vec4d**)((byte*)_Right + 12) = _Tmp;
+        _Tmp = (global::osg.Vec4d*)*(global::System.UInt32*)((byte*)l + 4);
+        *(global::System.UInt32*)((byte*)l + 4) = *(global::System.UInt32*)((byte*)_Right + 4);
+        *(global::System.UInt32*)((byte*)_Right + 4) = (global::System.UInt32)_Tmp;
+        _Tmp_1 = (global::osg.Vec4d*)*(global::System.UInt32*)((byte*)l + 8);
+        *(global::System.UInt32*)((byte*)l + 8) = *(global::System.UInt32*)((byte*)_Right + 8);
+        *(global::System.UInt32*)((byte*)_Right + 8) = (global::System.UInt32)_Tmp_1;
+        _Tmp = (global::osg.Vec4d*)*(global::System.UInt32*)((byte*)l + 12);
+        *(global::System.UInt32*)((byte*)l + 12) = *(global::System.UInt32*)((byte*)_Right + 12);
+        *(global::System.UInt32*)((byte*)_Right + 12) = (global::System.UInt32)_Tmp;
     }
     internal static void ClearVector(global::std.ahn* l)
     {
@@ -598,9 +598,9 @@ internal unsafe partial class Module1
         {
             delete((void*)_Tmp);
         }
-        *(global::System.UInt32**)((byte*)l + 4) = null;
-        *(global::System.UInt32**)((byte*)l + 8) = null;
-        *(global::System.UInt32**)((byte*)l + 12) = null;
+        *(global::System.UInt32*)((byte*)l + 4) = 0;
+        *(global::System.UInt32*)((byte*)l + 8) = 0;
+        *(global::System.UInt32*)((byte*)l + 12) = 0;
     }
     internal static global::System.UInt32 GetVectorSize(global::std.aho* l)
     {
@@ -624,7 +624,7 @@ internal unsafe partial class Module1
     internal static global::osg.Vec2d* GetVectorData(global::std.aho* l)
     {
         global::osg.Vec2d* _Tmp;
-        if ((global::System.UInt32)(_Tmp = *(global::osg.Vec2d**)((byte*)l + 4)) > (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)))
+        if ((global::System.UInt32)(_Tmp = (global::osg.Vec2d*)*(global::System.UInt32*)((byte*)l + 4)) > (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)))
         {
             eci();
             return null;
@@ -642,15 +642,15 @@ internal unsafe partial class Module1
     {
         global::osg.Vec2d* _Tmp;
         global::osg.Vec2d* _Tmp_1;
-        _Tmp = *(global::osg.Vec2d**)((byte*)l + 4);
-        *(global::osg.Vec2d**)((byte*)l + 4) = *(global::osg.Vec2d**)((byte*)_Right + 4);
-        *(global::osg.Vec2d**)((byte*)_Right + 4) = _Tmp;
-        _Tmp_1 = *(global::osg.Vec2d**)((byte*)l + 8);
-        *(global::osg.Vec2d**)((byte*)l + 8) = *(global::osg.Vec2d**)((byte*)_Right + 8);
-        *(global::osg.Vec2d**)((byte*)_Right + 8) = _Tmp_1;
-        _Tmp = *(global::osg.Vec2d**)((byte*)l + 12);
-        *(global::osg.Vec2d**)((byte*)l + 12) = *(global::osg.Vec2d**)((byte*)_Right + 12);
-        *(global::osg.Vec2d**)((byte*)_Right + 12) = _Tmp;
+        _Tmp = (global::osg.Vec2d*)*(global::System.UInt32*)((byte*)l + 4);
+        *(global::System.UInt32*)((byte*)l + 4) = *(global::System.UInt32*)((byte*)_Right + 4);
+        *(global::System.UInt32*)((byte*)_Right + 4) = (global::System.UInt32)_Tmp;
+        _Tmp_1 = (global::osg.Vec2d*)*(global::System.UInt32*)((byte*)l + 8);
+        *(global::System.UInt32*)((byte*)l + 8) = *(global::System.UInt32*)((byte*)_Right + 8);
+        *(global::System.UInt32*)((byte*)_Right + 8) = (global::System.UInt32)_Tmp_1;
+        _Tmp = (global::osg.Vec2d*)*(global::System.UInt32*)((byte*)l + 12);
+        *(global::System.UInt32*)((byte*)l + 12) = *(global::System.UInt32*)((byte*)_Right + 12);
+        *(global::System.UInt32*)((byte*)_Right + 12) = (global::System.UInt32)_Tmp;
     }
     internal static void ClearVector(global::std.aho* l)
     {
@@ -659,9 +659,9 @@ internal unsafe partial class Module1
         {
             delete((void*)_Tmp);
         }
-        *(global::System.UInt32**)((byte*)l + 4) = null;
-        *(global::System.UInt32**)((byte*)l + 8) = null;
-        *(global::System.UInt32**)((byte*)l + 12) = null;
+        *(global::System.UInt32*)((byte*)l + 4) = 0;
+        *(global::System.UInt32*)((byte*)l + 8) = 0;
+        *(global::System.UInt32*)((byte*)l + 12) = 0;
     }
     internal static global::System.UInt32 GetVectorSize(global::std.ahp* l)
     {
@@ -685,7 +685,7 @@ internal unsafe partial class Module1
     internal static global::osg.Vec4s* GetVectorData(global::std.ahp* l)
     {
         global::osg.Vec4s* _Tmp;
-        if ((global::System.UInt32)(_Tmp = *(global::osg.Vec4s**)((byte*)l + 4)) > (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)))
+        if ((global::System.UInt32)(_Tmp = (global::osg.Vec4s*)*(global::System.UInt32*)((byte*)l + 4)) > (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)))
         {
             ecl();
             return null;
@@ -703,15 +703,15 @@ internal unsafe partial class Module1
     {
         global::osg.Vec4s* _Tmp;
         global::osg.Vec4s* _Tmp_1;
-        _Tmp = *(global::osg.Vec4s**)((byte*)l + 4);
-        *(global::osg.Vec4s**)((byte*)l + 4) = *(global::osg.Vec4s**)((byte*)_Right + 4);
-        *(global::osg.Vec4s**)((byte*)_Right + 4) = _Tmp;
-        _Tmp_1 = *(global::osg.Vec4s**)((byte*)l + 8);
-        *(global::osg.Vec4s**)((byte*)l + 8) = *(global::osg.Vec4s**)((byte*)_Right + 8);
-        *(global::osg.Vec4s**)((byte*)_Right + 8) = _Tmp_1;
-        _Tmp = *(global::osg.Vec4s**)((byte*)l + 12);
-        *(global::osg.Vec4s**)((byte*)l + 12) = *(global::osg.Vec4s**)((byte*)_Right + 12);
-        *(global::osg.Vec4s**)((byte*)_Right + 12) = _Tmp;
+        _Tmp = (global::osg.Vec4s*)*(global::System.UInt32*)((byte*)l + 4);
+        *(global::System.UInt32*)((byte*)l + 4) = *(global::System.UInt32*)((byte*)_Right + 4);
+        *(global::System.UInt32*)((byte*)_Right + 4) = (global::System.UInt32)_Tmp;
+        _Tmp_1 = (global::osg.Vec4s*)*(global::System.UInt32*)((byte*)l + 8);
+        *(global::System.UInt32*)((byte*)l + 8) = *(global::System.UInt32*)((byte*)_Right + 8);
+        *(global::System.UInt32*)((byte*)_Right + 8) = (global::System.UInt32)_Tmp_1;
+        _Tmp = (global::osg.Vec4s*)*(global::System.UInt32*)((byte*)l + 12);
+        *(global::System.UInt32*)((byte*)l + 12) = *(global::System.UInt32*)((byte*)_Right + 12);
+        *(global::System.UInt32*)((byte*)_Right + 12) = (global::System.UInt32)_Tmp;
     }
     internal static void ClearVector(global::std.ahp* l)
     {
@@ -720,9 +720,9 @@ internal unsafe partial class Module1
         {
             delete((void*)_Tmp);
         }
-        *(global::System.UInt32**)((byte*)l + 4) = null;
-        *(global::System.UInt32**)((byte*)l + 8) = null;
-        *(global::System.UInt32**)((byte*)l + 12) = null;
+        *(global::System.UInt32*)((byte*)l + 4) = 0;
+        *(global::System.UInt32*)((byte*)l + 8) = 0;
+        *(global::System.UInt32*)((byte*)l + 12) = 0;
     }
     internal static global::System.UInt32 GetVectorSize(global::std.ahq* l)
     {
@@ -746,7 +746,7 @@ internal unsafe partial class Module1
     internal static global::osg.Vec3s* GetVectorData(global::std.ahq* l)
     {
         global::osg.Vec3s* _Tmp;
-        if ((global::System.UInt32)(_Tmp = *(global::osg.Vec3s**)((byte*)l + 4)) > (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)))
+        if ((global::System.UInt32)(_Tmp = (global::osg.Vec3s*)*(global::System.UInt32*)((byte*)l + 4)) > (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)))
         {
             eco();
             return null;
@@ -764,15 +764,15 @@ internal unsafe partial class Module1
     {
         global::osg.Vec3s* _Tmp;
         global::osg.Vec3s* _Tmp_1;
-        _Tmp = *(global::osg.Vec3s**)((byte*)l + 4);
-        *(global::osg.Vec3s**)((byte*)l + 4) = *(global::osg.Vec3s**)((byte*)_Right + 4);
-        *(global::osg.Vec3s**)((byte*)_Right + 4) = _Tmp;
-        _Tmp_1 = *(global::osg.Vec3s**)((byte*)l + 8);
-        *(global::osg.Vec3s**)((byte*)l + 8) = *(global::osg.Vec3s**)((byte*)_Right + 8);
-        *(global::osg.Vec3s**)((byte*)_Right + 8) = _Tmp_1;
-        _Tmp = *(global::osg.Vec3s**)((byte*)l + 12);
-        *(global::osg.Vec3s**)((byte*)l + 12) = *(global::osg.Vec3s**)((byte*)_Right + 12);
-        *(global::osg.Vec3s**)((byte*)_Right + 12) = _Tmp;
+        _Tmp = (global::osg.Vec3s*)*(global::System.UInt32*)((byte*)l + 4);
+        *(global::System.UInt32*)((byte*)l + 4) = *(global::System.UInt32*)((byte*)_Right + 4);
+        *(global::System.UInt32*)((byte*)_Right + 4) = (global::System.UInt32)_Tmp;
+        _Tmp_1 = (global::osg.Vec3s*)*(global::System.UInt32*)((byte*)l + 8);
+        *(global::System.UInt32*)((byte*)l + 8) = *(global::System.UInt32*)((byte*)_Right + 8);
+        *(global::System.UInt32*)((byte*)_Right + 8) = (global::System.UInt32)_Tmp_1;
+        _Tmp = (global::osg.Vec3s*)*(global::System.UInt32*)((byte*)l + 12);
+        *(global::System.UInt32*)((byte*)l + 12) = *(global::System.UInt32*)((byte*)_Right + 12);
+        *(global::System.UInt32*)((byte*)_Right + 12) = (global::System.UInt32)_Tmp;
     }
     internal static void ClearVector(global::std.ahq* l)
     {
@@ -781,8 +781,8 @@ internal unsafe partial class Module1
         {
             delete((void*)_Tmp);
         }
-        *(global::System.UInt32**)((byte*)l + 4) = null;
-        *(global::System.UInt32**)((byte*)l + 8) = null;
-        *(global::System.UInt32**)((byte*)l + 12) = null;
+        *(global::System.UInt32*)((byte*)l + 4) = 0;
+        *(global::System.UInt32*)((byte*)l + 8) = 0;
+        *(global::System.UInt32*)((byte*)l + 12) = 0;
     }
 }

@@ -1,0 +1,10 @@
+namespace BriteMex
+{
+	public class DbMesh : DbEntity
+	{
+		public override pelvitor.io.EntityTypeId getTypeId()
+		{
+			return pelvitor.io.EntityTypeId.Mesh;
+		}
+	}
+}

@@ -1,0 +1,10 @@
+namespace BriteMex
+{
+	public class DbRasterImage : DbEntity
+	{
+		public override pelvitor.io.EntityTypeId getTypeId()
+		{
+			return pelvitor.io.EntityTypeId.RasterImage;
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace BriteMex
+{
+	public struct DbSoundAbsorption
+	{
+		public float Frequency;
+
+		public float Value;
+	}
+}

@@ -1,0 +1,11 @@
+using System.Drawing;
+
+namespace BriteMex
+{
+	public struct EntityColor
+	{
+		public EntityColorMethod Method;
+
+		public Color Color;
+	}
+}

@@ -1,0 +1,9 @@
+namespace BriteMex
+{
+	public enum EntityColorMethod
+	{
+		Absolute,
+		ByLayer,
+		ByBlock
+	}
+}

@@ -1,0 +1,7 @@
+namespace BriteMex
+{
+	public class GeDrawable
+	{
+		public string Layer { get; set; }
+	}
+}

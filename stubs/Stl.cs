@@ -1,0 +1,223 @@
+// Stand-in for the MSVC STL template code that the converted assembly calls: the error reporters,
+// the allocators, and the vector, list and string members that were compiled as native functions.
+// Vectors keep first, last and end at +4, +8 and +12; list iterators keep their list at +0 and their
+// node at +4; a list keeps its head node at +4 and its size at +8; a node keeps next at +0, prev at
+// +4 and its value from +8; a std::string keeps its chars (inline below 16) at +4, size at +20 and
+// capacity at +24.
+using System;
+
+internal unsafe partial class Module1
+{
+    private static void VectorTooLong() => throw new OverflowException("vector<T> too long");
+    private static void SubscriptOutOfRange() => throw new IndexOutOfRangeException("invalid vector<T> subscript");
+    private static void InvalidIterator() => throw new InvalidOperationException("invalid iterator or range");
+
+    internal static void civ() => VectorTooLong();
+    internal static void cjb() => VectorTooLong();
+    internal static void cjl() => VectorTooLong();
+    internal static void cju() => VectorTooLong();
+    internal static void ckk() => VectorTooLong();
+    internal static void ckq() => VectorTooLong();
+    internal static void ckv() => VectorTooLong();
+    internal static void cmf() => VectorTooLong();
+    internal static void cmn() => VectorTooLong();
+    internal static void cgk() => VectorTooLong();
+    internal static void cgx() => VectorTooLong();
+    internal static void che() => VectorTooLong();
+    internal static void fsy() => VectorTooLong();
+
+    internal static void cjj() => SubscriptOutOfRange();
+    internal static void cug() => SubscriptOutOfRange();
+    internal static void fhp() => SubscriptOutOfRange();
+    internal static void fhu() => SubscriptOutOfRange();
+    internal static void dsw() => SubscriptOutOfRange();
+    internal static void dtf() => SubscriptOutOfRange();
+    internal static void dto() => SubscriptOutOfRange();
+    internal static void dtx() => SubscriptOutOfRange();
+    internal static void dug() => SubscriptOutOfRange();
+    internal static void dup() => SubscriptOutOfRange();
+    internal static void duy() => SubscriptOutOfRange();
+    internal static void dwr() => SubscriptOutOfRange();
+    internal static void dxa() => SubscriptOutOfRange();
+    internal static void dxj() => SubscriptOutOfRange();
+    internal static void dxs() => SubscriptOutOfRange();
+    internal static void dyb() => SubscriptOutOfRange();
+
+    internal static void cbl() => InvalidIterator();
+    internal static void cbp() => InvalidIterator();
+    internal static void cbq() => InvalidIterator();
+    internal static void ccw() => InvalidIterator();
+    internal static void cev() => InvalidIterator();
+    internal static void cex() => InvalidIterator();
+    internal static void chx() => InvalidIterator();
+    internal static void ciq() => InvalidIterator();
+    internal static void clj() => InvalidIterator();
+    internal static void clx() => InvalidIterator();
+    internal static void coi() => InvalidIterator();
+    internal static void cqo() => InvalidIterator();
+    internal static void csb() => InvalidIterator();
+    internal static void cth() => InvalidIterator();
+    internal static void cti() => InvalidIterator();
+    internal static void ctj() => InvalidIterator();
+    internal static void cto() => InvalidIterator();
+    internal static void cvp() => InvalidIterator();
+    internal static void cvq() => InvalidIterator();
+    internal static void eby() => InvalidIterator();
+    internal static void ebz() => InvalidIterator();
+    internal static void ecb() => InvalidIterator();
+    internal static void ecc() => InvalidIterator();
+    internal static void ece() => InvalidIterator();
+    internal static void ecf() => InvalidIterator();
+    internal static void ech() => InvalidIterator();
+    internal static void eci() => InvalidIterator();
+    internal static void eck() => InvalidIterator();
+    internal static void ecl() => InvalidIterator();
+    internal static void ecn() => InvalidIterator();
+    internal static void eco() => InvalidIterator();
+    internal static void edc() => InvalidIterator();
+    internal static void edd() => InvalidIterator();
+    internal static void edf() => InvalidIterator();
+    internal static void edg() => InvalidIterator();
+    internal static void edi() => InvalidIterator();
+    internal static void edj() => InvalidIterator();
+    internal static void edl() => InvalidIterator();
+    internal static void edm() => InvalidIterator();
+    internal static void edo() => InvalidIterator();
+    internal static void edp() => InvalidIterator();
+
+    internal static osg.Group** cix(std.qk* al, uint count) => (osg.Group**)@new(count * 4u);
+    internal static osg.Vec3f* cjc(std.qm* al, uint count) => (osg.Vec3f*)@new(count * 12u);
+    internal static osg.kj* cjn(std.qo* al, uint count) => (osg.kj*)@new(count * 4u);
+    internal static int* cjw(std.qq* al, uint count) => (int*)@new(count * 4u);
+    internal static osg.Plane* ckl(std.qs* al, uint count) => (osg.Plane*)@new(count * 40u);
+    internal static std.lo* cks(std.qv* al, uint count) => (std.lo*)@new(count * 8u);
+    internal static std.lq* ckx(std.qx* al, uint count) => (std.lq*)@new(count * 8u);
+    internal static osg.Node** cmh(std.qz* al, uint count) => (osg.Node**)@new(count * 4u);
+    internal static osg.Camera** cmj(std.rb* al, uint count) => (osg.Camera**)@new(count * 4u);
+    internal static uint* cgl(std.qa* al, uint count) => (uint*)@new(count * 4u);
+    internal static osg.StateSet** cgz(std.qc* al, uint count) => (osg.StateSet**)@new(count * 4u);
+    internal static osg.Object** chg(std.qi* al, uint count) => (osg.Object**)@new(count * 4u);
+    internal static pelvitor.XString* fta(std.aph* al, uint count) => (pelvitor.XString*)@new(count * 28u);
+
+    //! vector<Vec3f>::clear
+    internal static void cbb(std.gv* l)
+    {
+        *(int*)((byte*)l + 8) = *(int*)((byte*)l + 4);
+    }
+
+    //! Copies [first, last) to dest; returns the end of what it wrote.
+    internal static osg.Vec3f* cxi(osg.Vec3f* first, osg.Vec3f* last, osg.Vec3f* dest)
+    {
+        long bytes = (byte*)last - (byte*)first;
+        Buffer.MemoryCopy(first, dest, bytes, bytes);
+        return (osg.Vec3f*)((byte*)dest + bytes);
+    }
+
+    //! Copies [first, last) into the vector's raw storage at dest.
+    internal static osg.Vec3f* cxj(std.gv* l, osg.Vec3f* first, osg.Vec3f* last, osg.Vec3f* dest)
+    {
+        return cxi(first, last, dest);
+    }
+
+    //! Tidies a vector of component handles: frees each handle, the buffer, and zeroes the vector.
+    internal static void fho(std.aoc* l)
+    {
+        for (aod* p = (aod*)*(int*)((byte*)l + 4); p != (aod*)*(int*)((byte*)l + 8); p++)
+        {
+            DeleteComponentHandle(p, 0u);
+        }
+        caw((std.kc*)l);
+    }
+
+    internal static void fht(std.aoe* l)
+    {
+        for (aof* p = (aof*)*(int*)((byte*)l + 4); p != (aof*)*(int*)((byte*)l + 8); p++)
+        {
+            DeleteImageHandle(p, 0u);
+        }
+        caw((std.kc*)l);
+    }
+
+    internal static void fhy(std.aog* l)
+    {
+        for (aoh* p = (aoh*)*(int*)((byte*)l + 4); p != (aoh*)*(int*)((byte*)l + 8); p++)
+        {
+            DestroyArrayHandle(p);
+        }
+        caw((std.kc*)l);
+    }
+
+    //! Tidies a vector whose elements need no destructor.
+    internal static void fhi(std.jh* l)
+    {
+        caw((std.kc*)l);
+    }
+
+    //! Destroys a range of elements that need no destructor.
+    internal static void fom(uint first, int last, std.qg* al, std._Nonscalar_ptr_iterator_tag tag)
+    {
+    }
+
+    private static void StepListIterator(void* l, Action report)
+    {
+        int list = *(int*)l;
+        int node = *((int*)l + 1);
+        if (list == 0 || node == *(int*)(list + 4))
+        {
+            report();
+        }
+        *((int*)l + 1) = *(int*)node;
+    }
+
+    internal static void cds(std.bi.const_iterator* l) => StepListIterator(l, chx);
+    internal static void cdv(std.bj.const_iterator* l) => StepListIterator(l, ciq);
+    internal static void cmb(std.bu.const_iterator* l) => StepListIterator(l, clj);
+    internal static void cmd(std.bv.const_iterator* l) => StepListIterator(l, clx);
+
+    //! list::operator=: the nodes of l are replaced by copies of the nodes of m.
+    private static void AssignList(void* l, void* m)
+    {
+        if (l == m)
+        {
+            return;
+        }
+        int* head = (int*)*((int*)l + 1);
+        for (int* node = (int*)*head; node != head; )
+        {
+            int* next = (int*)*node;
+            delete(node);
+            node = next;
+        }
+        *head = (int)head;
+        *(head + 1) = (int)head;
+        int* source = (int*)*((int*)m + 1);
+        for (int* node = (int*)*source; node != source; node = (int*)*node)
+        {
+            uint size = BlockSize(node);
+            int* copy = (int*)@new(size);
+            Buffer.MemoryCopy(node, copy, size, size);
+            *copy = (int)head;
+            *(copy + 1) = *(head + 1);
+            *(int*)*(head + 1) = (int)copy;
+            *(head + 1) = (int)copy;
+        }
+        *((int*)l + 2) = *((int*)m + 2);
+    }
+
+    internal static void cae(std.bi* l, std.bi* m) => AssignList(l, m);
+    internal static void cal(std.bj* l, std.bj* m) => AssignList(l, m);
+    internal static void cdk(std.bu* l, std.bu* m) => AssignList(l, m);
+    internal static void cdn(std.bv* l, std.bv* m) => AssignList(l, m);
+
+    //! std::string destructor.
+    internal static void fwa(std.ff* l)
+    {
+        if (*(uint*)((byte*)l + 24) >= 16u)
+        {
+            delete(*(int*)((byte*)l + 4));
+        }
+        *(int*)((byte*)l + 24) = 15;
+        *(int*)((byte*)l + 20) = 0;
+        *((byte*)l + 4) = 0;
+    }
+}
