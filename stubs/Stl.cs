@@ -122,7 +122,7 @@ internal unsafe partial class Module1
     //! Tidies a vector of component handles: frees each handle, the buffer, and zeroes the vector.
     internal static void fho(std.aoc* l)
     {
-        for (aod* p = (aod*)*(int*)((byte*)l + 4); p != (aod*)*(int*)((byte*)l + 8); p++)
+        for (aod* p = (aod*)*(int*)((byte*)l + 4); p != (aod*)*(int*)((byte*)l + 8); p = (aod*)((byte*)p + 4))
         {
             DeleteComponentHandle(p, 0u);
         }
@@ -131,7 +131,7 @@ internal unsafe partial class Module1
 
     internal static void fht(std.aoe* l)
     {
-        for (aof* p = (aof*)*(int*)((byte*)l + 4); p != (aof*)*(int*)((byte*)l + 8); p++)
+        for (aof* p = (aof*)*(int*)((byte*)l + 4); p != (aof*)*(int*)((byte*)l + 8); p = (aof*)((byte*)p + 4))
         {
             DeleteImageHandle(p, 0u);
         }
@@ -140,7 +140,7 @@ internal unsafe partial class Module1
 
     internal static void fhy(std.aog* l)
     {
-        for (aoh* p = (aoh*)*(int*)((byte*)l + 4); p != (aoh*)*(int*)((byte*)l + 8); p++)
+        for (aoh* p = (aoh*)*(int*)((byte*)l + 4); p != (aoh*)*(int*)((byte*)l + 8); p = (aoh*)((byte*)p + 4))
         {
             DestroyArrayHandle(p);
         }

@@ -1,0 +1,302 @@
+using System;
+using System.Runtime.InteropServices;
+using Xunit;
+
+//! The native vectors, lists and slots behind osg arrays and scene-graph containers, in memory from Module1.@new.
+public unsafe class NativeContainerTests
+{
+    internal static T* New<T>(uint bytes) where T : unmanaged
+    {
+        byte* p = (byte*)Module1.@new(bytes);
+        for (int i = 0; i < bytes; i++) p[i] = 0;
+        return (T*)p;
+    }
+
+    internal static int Slot(void* p, int offset) => *(int*)((byte*)p + offset);
+
+    //! Gives the vector at v (first, last, end at +4, +8, +12) the elements of values, as 4-byte words.
+    internal static void Fill(void* v, params int[] values)
+    {
+        int* buffer = New<int>((uint)values.Length * 4u + 4u);
+        for (int i = 0; i < values.Length; i++) buffer[i] = values[i];
+        *(int*)((byte*)v + 4) = (int)buffer;
+        *(int*)((byte*)v + 8) = (int)(buffer + values.Length);
+        *(int*)((byte*)v + 12) = (int)(buffer + values.Length);
+    }
+
+    private static IntPtr Handle(object target) => new IntPtr(GCHandle.ToIntPtr(GCHandle.Alloc(target)).ToInt32());
+    private static object Target(void* slot) => GCHandle.FromIntPtr(new IntPtr(*(int*)slot)).Target;
+
+    [Fact]
+    public void Vec3fVectorReservesSizesAssignsAndDestroys()
+    {
+        std.gv* v = New<std.gv>(16);
+        Module1.bvv(v);
+        Assert.True(Module1.bwa(v));
+        Assert.False(Module1.cbc(v, 0u));
+        Assert.Throws<OverflowException>(() => Module1.cbc((std.gv*)Module1.@new(16), 357913942u));
+        Assert.True(Module1.cbc(v, 3u));
+        Assert.Equal(3u, Module1.caz(v));
+        Assert.Equal(0u, Module1.cba(v));
+
+        std.gv* source = New<std.gv>(16);
+        Fill(source, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12);
+        Assert.Equal(4u, Module1.cba(source));
+        Module1.bvx(v, source);                                  // more than the capacity: a new buffer
+        Assert.Equal(4u, Module1.cba(v));
+        Assert.Equal(10, ((int*)Slot(v, 4))[9]);
+        *(int*)((byte*)source + 8) -= 12;                        // fewer than the size: copied over
+        Module1.bvx(v, source);
+        Assert.Equal(3u, Module1.cba(v));
+        *(int*)((byte*)v + 8) -= 24;
+        Module1.bvx(v, source);                                  // more than the size, within the capacity
+        Assert.Equal(3u, Module1.cba(v));
+        Assert.Equal(new[] { 7, 8, 9 }, new[] { ((int*)Slot(v, 4))[6], ((int*)Slot(v, 4))[7], ((int*)Slot(v, 4))[8] });
+        *(int*)((byte*)source + 8) = Slot(source, 4);
+        Module1.bvx(v, source);                                  // an empty one clears
+        Assert.True(Module1.bwa(v));
+        Assert.Equal(4u, Module1.caz(v));
+
+        Module1.bvw(v);
+        Assert.Equal(new[] { 0, 0, 0 }, new[] { Slot(v, 4), Slot(v, 8), Slot(v, 12) });
+    }
+
+    [Fact]
+    public void VectorIteratorsCompareOnlyWithinTheirVector()
+    {
+        std.gv* v = New<std.gv>(16);
+        Fill(v, 1, 2, 3);
+        std.bn* begin = New<std.bn>(8), end = New<std.bn>(8), other = New<std.bn>(8);
+        Module1.bvy(v, begin);
+        Module1.bvz(v, end);
+        Assert.Equal((int)v, Slot(begin, 0));
+        Assert.Equal(Slot(v, 8), Slot(end, 4));
+        Assert.True(Module1.bwc(begin, end));
+        Assert.False(Module1.cbj(begin, end));
+        Module1.cbi(other, (osg.Vec3f*)Slot(v, 8), (std._Container_base*)v);
+        Assert.True(Module1.cbj(other, end));
+        Assert.Throws<InvalidOperationException>(() => Module1.cbi(New<std.bn>(8), (osg.Vec3f*)(Slot(v, 8) + 12), (std._Container_base*)v));
+        Assert.Throws<InvalidOperationException>(() => Module1.bwc(New<std.bn>(8), end));
+        Module1.bvy(New<std.gv>(16), other);
+        Assert.Throws<InvalidOperationException>(() => Module1.bwc(other, end));
+    }
+
+    [Fact]
+    public void FloatArraysGiveSizeElementsDataAndSwap()
+    {
+        osg.kh* a = New<osg.kh>(20), b = New<osg.kh>(20);
+        Assert.True(Module1.cbu(a));
+        Fill((byte*)a + 4, 10, 20, 30);
+        Fill((byte*)b + 4, 40);
+        Assert.False(Module1.cbu(a));
+        Assert.Equal(3u, Module1.cbv(a));
+        Assert.Equal(30, *(int*)Module1.geo(a, 2u));
+        Assert.Equal(20, *(int*)Module1.bws(a, 1u));
+        Assert.Throws<IndexOutOfRangeException>(() => Module1.geo(a, 3u));
+        Assert.Throws<IndexOutOfRangeException>(() => Module1.bws(New<osg.kh>(20), 0u));
+        Assert.Equal(Slot(a, 8), (int)Module1.cbw(a));
+        Module1.cbt(a, b);
+        Assert.Equal(1u, Module1.cbv(a));
+        Assert.Equal(3u, Module1.cbv(b));
+        Assert.Equal(10, *(int*)Module1.geo(b, 0u));
+
+        osg.fv* array = (osg.fv*)Module1.bwj(null);
+        Assert.True(Module1.bwn(array) == null);
+        Assert.True(Module1.bzh((std.ik*)((byte*)array + 84), 4u));
+        *(int*)((byte*)array + 92) = Slot(array, 88) + 8;
+        Assert.Equal(2u, Module1.bwp(array));
+        Assert.Equal(8u, Module1.bwo(array));
+        Assert.Equal(Slot(array, 88), (int)Module1.bwn(array));
+        Assert.Throws<OverflowException>(() => Module1.bzh(New<std.ik>(16), 1073741824u));
+    }
+
+    [Fact]
+    public void RefPointersCountReferencesAndTheLastReleaseDeletes()
+    {
+        osg.Image* image = New<osg.Image>(16);
+        BriteMex.al* held = New<BriteMex.al>(4);
+        osg.ip* copy = New<osg.ip>(4);
+        Module1.bvp(held, image);
+        Module1.bvo((osg.je*)copy, (osg.je*)held);
+        Assert.Equal((int)image, Slot(copy, 0));
+        Assert.Equal(2, Slot(image, 8));
+        Assert.Equal((IntPtr)image, (IntPtr)Module1.bvk(copy));
+        Module1.bvj(copy);
+        Assert.Equal(0, Slot(copy, 0));
+        Assert.Equal(1, Slot(image, 8));
+        Module1.bvj((osg.ip*)held);
+        Assert.Equal((IntPtr)image, (IntPtr)Module1.@new(16));   // its memory was given back
+
+        std.kk* refs = New<std.kk>(16);
+        osg.Referenced* node = New<osg.Referenced>(16);
+        Assert.True(Module1.ccb(refs, 2u));
+        Module1.ccn((osg.kw*)Slot(refs, 4), (osg.kw*)&node);
+        *(int*)((byte*)refs + 8) += 4;
+        Module1.fua(node);
+        Assert.Equal(2, Slot(node, 8));
+        Module1.ccd(refs);
+        Assert.Equal(1, Slot(node, 8));
+        Assert.Equal(0, Slot(refs, 4));
+    }
+
+    [Fact]
+    public void ArrayClonesCopyTheElementsAndCompareThem()
+    {
+        osg.fy* points = (osg.fy*)Module1.cfh(null);
+        Module1.fua((osg.Referenced*)points);
+        Assert.True(Module1.cbc((std.gv*)((byte*)points + 84), 3u));
+        float* p = (float*)Slot(points, 88);
+        float[] values = { 1, 2, 3, 1, 2, 4, 0, 9, 9 };
+        for (int i = 0; i < 9; i++) p[i] = values[i];
+        *(int*)((byte*)points + 92) = (int)(p + 9);
+
+        osg.fy* copy = (osg.fy*)Module1.cfi(points, null);
+        Assert.Equal(0, Slot(copy, 8));
+        Assert.NotEqual(Slot(points, 88), Slot(copy, 88));
+        Assert.Equal(36, Slot(copy, 92) - Slot(copy, 88));
+        Assert.Equal(-1, Module1.cfj(copy, 0u, 1u));
+        Assert.Equal(1, Module1.cfj(copy, 1u, 2u));
+        Assert.Equal(0, Module1.cfj(copy, 2u, 2u));
+        Assert.Equal(-1, Module1.cfj(copy, 2u, 0u));
+        Assert.Throws<IndexOutOfRangeException>(() => Module1.cfj(copy, 0u, 3u));
+
+        osg.fv* floats = (osg.fv*)Module1.bwj(null);
+        Fill((byte*)floats + 84, 5, 6);
+        osg.fv* floatCopy = (osg.fv*)Module1.bwk(floats, null);
+        Assert.Equal(2u, Module1.bwp(floatCopy));
+        Assert.Equal(6, ((int*)Module1.bwn(floatCopy))[1]);
+    }
+
+    //! A list of ints: a head node and the values' nodes, each { next, prev, value }.
+    private static std.bi* List(params int[] values)
+    {
+        std.bi* list = New<std.bi>(12);
+        int* head = New<int>(12);
+        head[0] = head[1] = (int)head;
+        *(int*)((byte*)list + 4) = (int)head;
+        foreach (int value in values)
+        {
+            int* node = New<int>(12);
+            node[0] = (int)head; node[1] = head[1]; node[2] = value;
+            *(int*)head[1] = (int)node;
+            head[1] = (int)node;
+        }
+        *(int*)((byte*)list + 8) = values.Length;
+        return list;
+    }
+
+    [Fact]
+    public void ListIteratorsStepToTheEndAndListsAssign()
+    {
+        std.bi* list = List(7, 8);
+        std.bi.iterator* end = New<std.bi.iterator>(8);
+        Module1.cah(list, end);
+        std.bi.const_iterator* it = New<std.bi.const_iterator>(8);
+        Module1.cdq(it, *(std.ss._Node**)Module1.cak(list), list);
+        Assert.Equal(7, *(int*)(Slot(it, 4) + 8));
+        Module1.bxi(it);
+        Assert.Equal(8, *(int*)(Slot(it, 4) + 8));
+        Assert.True(Module1.bxj(it, (std.bi.const_iterator*)end));
+        Module1.bxi(it);
+        Assert.True(Module1.cdr(it, (std.bi.const_iterator*)end));
+        Assert.Throws<InvalidOperationException>(() => Module1.bxi(it));
+        Assert.Throws<InvalidOperationException>(() => Module1.cdq(New<std.bi.const_iterator>(8), null, null));
+
+        std.bi* target = List(1, 2, 3);
+        Module1.bzb((std.gq*)target, (std.gq*)list);
+        Assert.Equal(2, Slot(target, 8));
+        int* head = (int*)Slot(target, 4);
+        int* first = (int*)head[0];
+        Assert.Equal(new[] { 7, 8 }, new[] { first[2], ((int*)first[0])[2] });
+        Assert.Equal((int)head, ((int*)first[0])[0]);
+        Assert.Equal(first[0], head[1]);
+    }
+
+    [Fact]
+    public void ArrayDebugVisualizersUseFourByteSlots()
+    {
+        osg.ahf* a = New<osg.ahf>(24), b = New<osg.ahf>(24);
+        Assert.True(Module1.IsArrayEmpty(a));
+        Fill((byte*)a + 4, 1, 2, 3);
+        Fill((byte*)b + 4, 4);
+        *(int*)((byte*)a + 20) = -1;
+        Assert.Equal(3u, Module1.GetArraySize(a));
+        Assert.Equal(3, *(int*)Module1.GetArrayElement(a, 2u));
+        Assert.Throws<IndexOutOfRangeException>(() => Module1.GetArrayElement(a, 3u));
+        Assert.Equal((IntPtr)Slot(a, 8), (IntPtr)Module1.GetArrayData(a));
+        int[] slotsA = { Slot(a, 8), Slot(a, 12), Slot(a, 16) }, slotsB = { Slot(b, 8), Slot(b, 12), Slot(b, 16) };
+        Module1.SwapArrayData(a, b);
+        Assert.Equal(slotsB, new[] { Slot(a, 8), Slot(a, 12), Slot(a, 16) });
+        Assert.Equal(slotsA, new[] { Slot(b, 8), Slot(b, 12), Slot(b, 16) });
+        Assert.Equal(-1, Slot(a, 20));
+
+        std.ahm* matrices = New<std.ahm>(20), others = New<std.ahm>(20);
+        Fill(matrices, new int[32]);
+        *(int*)((byte*)matrices + 16) = -1;
+        Assert.Equal(2u, Module1.GetVectorSize(matrices));
+        Assert.Equal(Slot(matrices, 4) + 64, (int)Module1.GetVectorElement(matrices, 1u));
+        Assert.Equal((IntPtr)Slot(matrices, 4), (IntPtr)Module1.GetVectorData(matrices));
+        Module1.SwapVector(matrices, others);
+        Assert.True(Module1.IsVectorEmpty(matrices));
+        Assert.Equal(-1, Slot(matrices, 16));
+        Module1.ClearVector(others);
+        Assert.Equal(new[] { 0, 0, 0 }, new[] { Slot(others, 4), Slot(others, 8), Slot(others, 12) });
+        Assert.Throws<InvalidOperationException>(() => Module1.GetVectorData(others));
+        Module1.ClearVector(matrices);
+        Assert.Equal(-1, Slot(matrices, 16));
+    }
+
+    [Fact]
+    public void HandleSlotsConstructCopyBackwardAndDestroy()
+    {
+        object[] items = { new BriteMex.GeComponent { Name = "a" }, new BriteMex.GeComponent { Name = "b" } };
+        int* source = New<int>(8), dest = New<int>(12);
+        for (int i = 0; i < 2; i++) source[i] = Handle(items[i]).ToInt32();
+        for (int i = 0; i < 3; i++) dest[i] = Handle(null).ToInt32();
+        Assert.Equal((IntPtr)(dest + 1), (IntPtr)Module1.CopyComponentsBackward((aod*)source, (aod*)(source + 2), (aod*)(dest + 3), default, default, default));
+        Assert.Null(Target(dest));
+        Assert.Same(items[0], Target(dest + 1));
+        Assert.Same(items[1], Target(dest + 2));
+
+        aoh* array = New<aoh>(4), arrayCopy = New<aoh>(4);
+        *(int*)array = Handle(new[] { 1, 2 }).ToInt32();
+        Module1.ConstructArrayHandle(arrayCopy, array);
+        Assert.NotEqual(Slot(array, 0), Slot(arrayCopy, 0));
+        Assert.Same(Target(array), Target(arrayCopy));
+        Module1.DestroyArrayHandle(arrayCopy);
+        Assert.Equal(0, Slot(arrayCopy, 0));
+
+        std.aoc* components = Module1.InitContainer(New<std.aoc>(16));
+        Assert.Equal(0u, Module1.ContainerSize(components));
+        Fill(components, source[0], source[1]);
+        Assert.Equal(2u, Module1.ContainerSize(components));
+        Assert.Same(items[1], Target(Module1.ContainerAt(components, 1u)));
+        Assert.Throws<IndexOutOfRangeException>(() => Module1.ContainerAt(components, 2u));
+        Module1.DestroyContainer(components);
+        Assert.Equal(new[] { 0, 0, 0 }, new[] { Slot(components, 4), Slot(components, 8), Slot(components, 12) });
+    }
+
+    [Fact]
+    public void StringVectorsAllocateAndTidyAndStringEqualsComparesChars()
+    {
+        std.apf* strings = Module1.InitStringVector(New<std.apf>(16));
+        Assert.False(Module1.AllocateStringVector(strings, 0u));
+        Assert.Throws<OverflowException>(() => Module1.AllocateStringVector(New<std.apf>(16), 153391690u));
+        Assert.True(Module1.AllocateStringVector(strings, 2u));
+        Assert.Equal(56, Slot(strings, 12) - Slot(strings, 4));
+        pelvitor.XString* first = (pelvitor.XString*)Slot(strings, 4), second = (pelvitor.XString*)(Slot(strings, 4) + 28);
+        Module1.ConstructXString(first, "short");
+        Module1.ConstructXString(second, "a string of more than fifteen chars");
+        *(int*)((byte*)strings + 8) = Slot(strings, 12);
+        byte[] chars = System.Text.Encoding.ASCII.GetBytes("a string of more than fifteen chars\0shorter\0");
+        fixed (byte* p = chars)
+        {
+            Assert.True(Module1.StringEquals(second, (sbyte*)p));
+            Assert.False(Module1.StringEquals(first, (sbyte*)p + 36));
+            Assert.False(Module1.StringEquals(first, (sbyte*)p + 41));
+            Assert.False(Module1.StringEquals(second, (sbyte*)p + 36));
+        }
+        Module1.DestroyStringVector(strings);
+        Assert.Equal(new[] { 0, 0, 0 }, new[] { Slot(strings, 4), Slot(strings, 8), Slot(strings, 12) });
+    }
+}
