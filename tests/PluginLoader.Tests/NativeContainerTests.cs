@@ -274,6 +274,13 @@ public unsafe class NativeContainerTests
         Assert.Throws<IndexOutOfRangeException>(() => Module1.ContainerAt(components, 2u));
         Module1.DestroyContainer(components);
         Assert.Equal(new[] { 0, 0, 0 }, new[] { Slot(components, 4), Slot(components, 8), Slot(components, 12) });
+        std.jh* plain = Module1.InitContainer(New<std.jh>(16));
+        std.ji* other = Module1.InitContainer(New<std.ji>(16));
+        Fill(plain, 1, 2);
+        Fill(other, 3);
+        Module1.DestroyContainer(plain);
+        Module1.DestroyContainer(other);
+        Assert.Equal(new[] { 0, 0, 0, 0 }, new[] { Slot(plain, 4), Slot(plain, 8), Slot(other, 4), Slot(other, 12) });
     }
 
     [Fact]
