@@ -22,7 +22,7 @@ internal unsafe partial class Module1
         for (long hint = 0x10000000; hint + RegionSize <= 0x80000000L; hint += RegionSize)
         {
             IntPtr region = mmap(new IntPtr(hint), new UIntPtr(RegionSize), 3, 0x2 | 0x20 | 0x4000 | 0x100000, -1, IntPtr.Zero);
-            if (region.ToInt64() == hint)
+            if (region.ToInt64() != -1 && region.ToInt64() + RegionSize <= 0x80000000L)
             {
                 sRegionNext = (byte*)region;
                 sRegionEnd = sRegionNext + RegionSize;
