@@ -95,7 +95,7 @@ public unsafe class X3mStreamTests
         {
             Assert.Equal((pelvitor.io.EntityTypeId)i, entities[i].getTypeId());
             entities[i].Color = new EntityColor { Method = EntityColorMethod.Absolute, Color = Color.FromArgb(255, i, i, i) };
-            DbEntity read = RoundTrip(s => { Module1.fvl(Out(s), true); Module1.WriteEntity(s, entities[i]); }, Module1.ReadEntity);
+            DbEntity read = RoundTrip(s => Module1.WriteEntity(s, entities[i]), Module1.ReadEntity);
             Assert.IsType(entities[i].GetType(), read);
             Assert.Equal(entities[i].Color, read.Color);
             Assert.IsType(entities[i].GetType(), Module1.CreateEntity(null, (pelvitor.io.EntityTypeId)i));

@@ -54,8 +54,8 @@ namespace BriteMex
 		{
 			double num = y;
 			double num2 = x;
-			float num3 = (float)Math.Sqrt(num2 * num2 + num * num);
-			if (num3 > 0f)
+			double num3 = Math.Sqrt(num2 * num2 + num * num);
+			if (num3 > 0.0)
 			{
 				x /= num3;
 				y /= num3;

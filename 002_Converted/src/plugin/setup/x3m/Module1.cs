@@ -796,6 +796,7 @@ internal partial class Module1
 
     internal static unsafe void WriteEntity(BriteMex.GeBinaryOStream* l, BriteMex.DbEntity pEntity)
     {
+        fvl((pelvitor.util.BinaryOutStream*)l, true);
         fvk((pelvitor.util.BinaryOutStream*)l, (int)pEntity.getTypeId());
         pEntity.write(l);
     }
