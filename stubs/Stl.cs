@@ -12,79 +12,6 @@ internal unsafe partial class Module1
     private static void SubscriptOutOfRange() => throw new IndexOutOfRangeException("invalid vector<T> subscript");
     private static void InvalidIterator() => throw new InvalidOperationException("invalid iterator or range");
 
-    internal static void civ() => VectorTooLong();
-    internal static void cjb() => VectorTooLong();
-    internal static void cjl() => VectorTooLong();
-    internal static void cju() => VectorTooLong();
-    internal static void ckk() => VectorTooLong();
-    internal static void ckq() => VectorTooLong();
-    internal static void ckv() => VectorTooLong();
-    internal static void cmf() => VectorTooLong();
-    internal static void cmn() => VectorTooLong();
-    internal static void cgk() => VectorTooLong();
-    internal static void cgx() => VectorTooLong();
-    internal static void che() => VectorTooLong();
-    internal static void fsy() => VectorTooLong();
-
-    internal static void cjj() => SubscriptOutOfRange();
-    internal static void cug() => SubscriptOutOfRange();
-    internal static void fhp() => SubscriptOutOfRange();
-    internal static void fhu() => SubscriptOutOfRange();
-    internal static void dsw() => SubscriptOutOfRange();
-    internal static void dtf() => SubscriptOutOfRange();
-    internal static void dto() => SubscriptOutOfRange();
-    internal static void dtx() => SubscriptOutOfRange();
-    internal static void dug() => SubscriptOutOfRange();
-    internal static void dup() => SubscriptOutOfRange();
-    internal static void duy() => SubscriptOutOfRange();
-    internal static void dwr() => SubscriptOutOfRange();
-    internal static void dxa() => SubscriptOutOfRange();
-    internal static void dxj() => SubscriptOutOfRange();
-    internal static void dxs() => SubscriptOutOfRange();
-    internal static void dyb() => SubscriptOutOfRange();
-
-    internal static void cbl() => InvalidIterator();
-    internal static void cbp() => InvalidIterator();
-    internal static void cbq() => InvalidIterator();
-    internal static void ccw() => InvalidIterator();
-    internal static void cev() => InvalidIterator();
-    internal static void cex() => InvalidIterator();
-    internal static void chx() => InvalidIterator();
-    internal static void ciq() => InvalidIterator();
-    internal static void clj() => InvalidIterator();
-    internal static void clx() => InvalidIterator();
-    internal static void coi() => InvalidIterator();
-    internal static void cqo() => InvalidIterator();
-    internal static void csb() => InvalidIterator();
-    internal static void cth() => InvalidIterator();
-    internal static void cti() => InvalidIterator();
-    internal static void ctj() => InvalidIterator();
-    internal static void cto() => InvalidIterator();
-    internal static void cvp() => InvalidIterator();
-    internal static void cvq() => InvalidIterator();
-    internal static void eby() => InvalidIterator();
-    internal static void ebz() => InvalidIterator();
-    internal static void ecb() => InvalidIterator();
-    internal static void ecc() => InvalidIterator();
-    internal static void ece() => InvalidIterator();
-    internal static void ecf() => InvalidIterator();
-    internal static void ech() => InvalidIterator();
-    internal static void eci() => InvalidIterator();
-    internal static void eck() => InvalidIterator();
-    internal static void ecl() => InvalidIterator();
-    internal static void ecn() => InvalidIterator();
-    internal static void eco() => InvalidIterator();
-    internal static void edc() => InvalidIterator();
-    internal static void edd() => InvalidIterator();
-    internal static void edf() => InvalidIterator();
-    internal static void edg() => InvalidIterator();
-    internal static void edi() => InvalidIterator();
-    internal static void edj() => InvalidIterator();
-    internal static void edl() => InvalidIterator();
-    internal static void edm() => InvalidIterator();
-    internal static void edo() => InvalidIterator();
-    internal static void edp() => InvalidIterator();
-
     internal static osg.Group** cix(std.qk* al, uint count) => (osg.Group**)@new(count * 4u);
     internal static osg.Vec3f* cjc(std.qm* al, uint count) => (osg.Vec3f*)@new(count * 12u);
     internal static osg.kj* cjn(std.qo* al, uint count) => (osg.kj*)@new(count * 4u);
@@ -169,10 +96,10 @@ internal unsafe partial class Module1
         *((int*)l + 1) = *(int*)node;
     }
 
-    internal static void cds(std.bi.const_iterator* l) => StepListIterator(l, chx);
-    internal static void cdv(std.bj.const_iterator* l) => StepListIterator(l, ciq);
-    internal static void cmb(std.bu.const_iterator* l) => StepListIterator(l, clj);
-    internal static void cmd(std.bv.const_iterator* l) => StepListIterator(l, clx);
+    internal static void cds(std.bi.const_iterator* l) => StepListIterator(l, InvalidIterator);
+    internal static void cdv(std.bj.const_iterator* l) => StepListIterator(l, InvalidIterator);
+    internal static void cmb(std.bu.const_iterator* l) => StepListIterator(l, InvalidIterator);
+    internal static void cmd(std.bv.const_iterator* l) => StepListIterator(l, InvalidIterator);
 
     //! list::operator=: the nodes of l are replaced by copies of the nodes of m.
     private static void AssignList(void* l, void* m)

@@ -30,7 +30,7 @@ internal unsafe partial class Module1
         global::System.UInt32 _Myfirst;
         if ((_Myfirst = (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 4))) == 0 || index >= (global::System.UInt32)(((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)) - _Myfirst) >> 2))
         {
-            dwr();
+            SubscriptOutOfRange();
         }
         return (global::osg.Vec4ub*)(_Myfirst + index * 4);
     }
@@ -39,14 +39,14 @@ internal unsafe partial class Module1
         global::osg.Vec4ub* _Tmp;
         if ((global::System.UInt32)(_Tmp = (global::osg.Vec4ub*)*(global::System.UInt32*)((byte*)l + 4 + 4)) > (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)))
         {
-            edd();
+            InvalidIterator();
             return null;
         }
         else
         {
             if ((global::System.UInt32)_Tmp >= (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)))
             {
-                edc();
+                InvalidIterator();
             }
             return _Tmp;
         }
@@ -91,7 +91,7 @@ internal unsafe partial class Module1
         global::System.UInt32 _Myfirst;
         if ((_Myfirst = (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 4))) == 0 || index >= (global::System.UInt32)(((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)) - _Myfirst) >> 4))
         {
-            dtf();
+            SubscriptOutOfRange();
         }
         return (global::osg.Vec4f*)(_Myfirst + index * 16);
     }
@@ -100,14 +100,14 @@ internal unsafe partial class Module1
         global::osg.Vec4f* _Tmp;
         if ((global::System.UInt32)(_Tmp = (global::osg.Vec4f*)*(global::System.UInt32*)((byte*)l + 4 + 4)) > (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)))
         {
-            ebz();
+            InvalidIterator();
             return null;
         }
         else
         {
             if ((global::System.UInt32)_Tmp >= (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)))
             {
-                eby();
+                InvalidIterator();
             }
             return _Tmp;
         }
@@ -141,7 +141,7 @@ internal unsafe partial class Module1
         global::System.UInt32 _Myfirst;
         if ((_Myfirst = (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 4))) == 0 || index >= (global::System.UInt32)(((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)) - _Myfirst) >> 3))
         {
-            dxa();
+            SubscriptOutOfRange();
         }
         return (global::osg.Vec2f*)(_Myfirst + index * 8);
     }
@@ -150,14 +150,14 @@ internal unsafe partial class Module1
         global::osg.Vec2f* _Tmp;
         if ((global::System.UInt32)(_Tmp = (global::osg.Vec2f*)*(global::System.UInt32*)((byte*)l + 4 + 4)) > (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)))
         {
-            edg();
+            InvalidIterator();
             return null;
         }
         else
         {
             if ((global::System.UInt32)_Tmp >= (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)))
             {
-                edf();
+                InvalidIterator();
             }
             return _Tmp;
         }
@@ -202,7 +202,7 @@ internal unsafe partial class Module1
         global::System.UInt32 _Myfirst;
         if ((_Myfirst = (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 4))) == 0 || index >= (global::System.UInt32)(((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)) - _Myfirst) >> 3))
         {
-            dxj();
+            SubscriptOutOfRange();
         }
         return (global::System.Double*)(_Myfirst + index * 8);
     }
@@ -211,14 +211,14 @@ internal unsafe partial class Module1
         global::System.Double* _Tmp;
         if ((global::System.UInt32)(_Tmp = (global::System.Double*)*(global::System.UInt32*)((byte*)l + 4 + 4)) > (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)))
         {
-            edj();
+            InvalidIterator();
             return null;
         }
         else
         {
             if ((global::System.UInt32)_Tmp >= (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)))
             {
-                edi();
+                InvalidIterator();
             }
             return _Tmp;
         }
@@ -263,7 +263,7 @@ internal unsafe partial class Module1
         global::System.UInt32 _Myfirst;
         if ((_Myfirst = (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 4))) == 0 || index >= (global::System.UInt32)(((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)) - _Myfirst) >> 1))
         {
-            dxs();
+            SubscriptOutOfRange();
         }
         return (short*)(_Myfirst + index * 2);
     }
@@ -272,14 +272,14 @@ internal unsafe partial class Module1
         short* _Tmp;
         if ((global::System.UInt32)(_Tmp = (short*)*(global::System.UInt32*)((byte*)l + 4 + 4)) > (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)))
         {
-            edm();
+            InvalidIterator();
             return null;
         }
         else
         {
             if ((global::System.UInt32)_Tmp >= (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)))
             {
-                edl();
+                InvalidIterator();
             }
             return _Tmp;
         }
@@ -324,7 +324,7 @@ internal unsafe partial class Module1
         global::System.UInt32 _Myfirst;
         if ((_Myfirst = (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 4))) == 0 || index >= (global::System.UInt32)((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)) - _Myfirst))
         {
-            dyb();
+            SubscriptOutOfRange();
         }
         return (sbyte*)(_Myfirst + index);
     }
@@ -333,14 +333,14 @@ internal unsafe partial class Module1
         sbyte* _Tmp;
         if ((global::System.UInt32)(_Tmp = (sbyte*)*(global::System.UInt32*)((byte*)l + 4 + 4)) > (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)))
         {
-            edp();
+            InvalidIterator();
             return null;
         }
         else
         {
             if ((global::System.UInt32)_Tmp >= (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)))
             {
-                edo();
+                InvalidIterator();
             }
             return _Tmp;
         }
@@ -361,7 +361,7 @@ internal unsafe partial class Module1
         global::System.UInt32 _Myfirst;
         if ((_Myfirst = (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4))) == 0 || _Pos >= (global::System.UInt32)(((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)) - _Myfirst) / 24))
         {
-            dsw();
+            SubscriptOutOfRange();
         }
         return (global::osg.Vec3d*)(_Myfirst + _Pos * 24);
     }
@@ -370,14 +370,14 @@ internal unsafe partial class Module1
         global::osg.Vec3d* _Tmp;
         if ((global::System.UInt32)(_Tmp = (global::osg.Vec3d*)*(global::System.UInt32*)((byte*)l + 4)) > (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)))
         {
-            cbq();
+            InvalidIterator();
             return null;
         }
         else
         {
             if ((global::System.UInt32)_Tmp >= (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)))
             {
-                cbp();
+                InvalidIterator();
             }
             return _Tmp;
         }
@@ -422,7 +422,7 @@ internal unsafe partial class Module1
         global::System.UInt32 _Myfirst;
         if ((_Myfirst = (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4))) == 0 || _Pos >= (global::System.UInt32)(((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)) - _Myfirst) >> 4))
         {
-            dtf();
+            SubscriptOutOfRange();
         }
         return (global::osg.Vec4f*)(_Myfirst + _Pos * 16);
     }
@@ -431,14 +431,14 @@ internal unsafe partial class Module1
         global::osg.Vec4f* _Tmp;
         if ((global::System.UInt32)(_Tmp = (global::osg.Vec4f*)*(global::System.UInt32*)((byte*)l + 4)) > (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)))
         {
-            ebz();
+            InvalidIterator();
             return null;
         }
         else
         {
             if ((global::System.UInt32)_Tmp >= (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)))
             {
-                eby();
+                InvalidIterator();
             }
             return _Tmp;
         }
@@ -483,7 +483,7 @@ internal unsafe partial class Module1
         global::System.UInt32 _Myfirst;
         if ((_Myfirst = (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4))) == 0 || _Pos >= (global::System.UInt32)(((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)) - _Myfirst) >> 6))
         {
-            dto();
+            SubscriptOutOfRange();
         }
         return (global::osg.Matrixf*)(_Myfirst + _Pos * 64);
     }
@@ -492,14 +492,14 @@ internal unsafe partial class Module1
         global::osg.Matrixf* _Tmp;
         if ((global::System.UInt32)(_Tmp = (global::osg.Matrixf*)*(global::System.UInt32*)((byte*)l + 4)) > (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)))
         {
-            ecc();
+            InvalidIterator();
             return null;
         }
         else
         {
             if ((global::System.UInt32)_Tmp >= (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)))
             {
-                ecb();
+                InvalidIterator();
             }
             return _Tmp;
         }
@@ -556,7 +556,7 @@ internal unsafe partial class Module1
         global::System.UInt32 _Myfirst;
         if ((_Myfirst = (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4))) == 0 || _Pos >= (global::System.UInt32)(((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)) - _Myfirst) >> 5))
         {
-            dtx();
+            SubscriptOutOfRange();
         }
         return (global::osg.Vec4d*)(_Myfirst + _Pos * 32);
     }
@@ -565,14 +565,14 @@ internal unsafe partial class Module1
         global::osg.Vec4d* _Tmp;
         if ((global::System.UInt32)(_Tmp = (global::osg.Vec4d*)*(global::System.UInt32*)((byte*)l + 4)) > (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)))
         {
-            ecf();
+            InvalidIterator();
             return null;
         }
         else
         {
             if ((global::System.UInt32)_Tmp >= (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)))
             {
-                ece();
+                InvalidIterator();
             }
             return _Tmp;
         }
@@ -617,7 +617,7 @@ internal unsafe partial class Module1
         global::System.UInt32 _Myfirst;
         if ((_Myfirst = (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4))) == 0 || _Pos >= (global::System.UInt32)(((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)) - _Myfirst) >> 4))
         {
-            dug();
+            SubscriptOutOfRange();
         }
         return (global::osg.Vec2d*)(_Myfirst + _Pos * 16);
     }
@@ -626,14 +626,14 @@ internal unsafe partial class Module1
         global::osg.Vec2d* _Tmp;
         if ((global::System.UInt32)(_Tmp = (global::osg.Vec2d*)*(global::System.UInt32*)((byte*)l + 4)) > (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)))
         {
-            eci();
+            InvalidIterator();
             return null;
         }
         else
         {
             if ((global::System.UInt32)_Tmp >= (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)))
             {
-                ech();
+                InvalidIterator();
             }
             return _Tmp;
         }
@@ -678,7 +678,7 @@ internal unsafe partial class Module1
         global::System.UInt32 _Myfirst;
         if ((_Myfirst = (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4))) == 0 || _Pos >= (global::System.UInt32)(((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)) - _Myfirst) >> 3))
         {
-            dup();
+            SubscriptOutOfRange();
         }
         return (global::osg.Vec4s*)(_Myfirst + _Pos * 8);
     }
@@ -687,14 +687,14 @@ internal unsafe partial class Module1
         global::osg.Vec4s* _Tmp;
         if ((global::System.UInt32)(_Tmp = (global::osg.Vec4s*)*(global::System.UInt32*)((byte*)l + 4)) > (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)))
         {
-            ecl();
+            InvalidIterator();
             return null;
         }
         else
         {
             if ((global::System.UInt32)_Tmp >= (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)))
             {
-                eck();
+                InvalidIterator();
             }
             return _Tmp;
         }
@@ -739,7 +739,7 @@ internal unsafe partial class Module1
         global::System.UInt32 _Myfirst;
         if ((_Myfirst = (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4))) == 0 || _Pos >= (global::System.UInt32)(((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)) - _Myfirst) / 6))
         {
-            duy();
+            SubscriptOutOfRange();
         }
         return (global::osg.Vec3s*)(_Myfirst + _Pos * 6);
     }
@@ -748,14 +748,14 @@ internal unsafe partial class Module1
         global::osg.Vec3s* _Tmp;
         if ((global::System.UInt32)(_Tmp = (global::osg.Vec3s*)*(global::System.UInt32*)((byte*)l + 4)) > (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)))
         {
-            eco();
+            InvalidIterator();
             return null;
         }
         else
         {
             if ((global::System.UInt32)_Tmp >= (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)))
             {
-                ecn();
+                InvalidIterator();
             }
             return _Tmp;
         }

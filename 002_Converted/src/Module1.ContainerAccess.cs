@@ -206,7 +206,7 @@ internal partial class Module1
             *(int*)((byte*)m + 4) = (int)ptr;
             return m;
         }
-        Module1.cbl();
+        Module1.InvalidIterator();
         return null;
     }
 
@@ -220,7 +220,7 @@ internal partial class Module1
             *(int*)((byte*)m + 4) = (int)ptr;
             return m;
         }
-        Module1.cbl();
+        Module1.InvalidIterator();
         return null;
     }
 
@@ -250,7 +250,7 @@ internal partial class Module1
         }
         else
         {
-            Module1.cbl();
+            Module1.InvalidIterator();
             result = false;
         }
         return result;
@@ -266,7 +266,7 @@ internal partial class Module1
             *(int*)((byte*)m + 4) = (int)ptr;
             return m;
         }
-        Module1.cbq();
+        Module1.InvalidIterator();
         return null;
     }
 
@@ -280,7 +280,7 @@ internal partial class Module1
             *(int*)((byte*)m + 4) = (int)ptr;
             return m;
         }
-        Module1.cbq();
+        Module1.InvalidIterator();
         return null;
     }
 
@@ -310,7 +310,7 @@ internal partial class Module1
         }
         else
         {
-            Module1.cbq();
+            Module1.InvalidIterator();
             result = false;
         }
         return result;
@@ -405,11 +405,11 @@ internal partial class Module1
             {
                 if ((uint)ptr4 >= (uint)num3)
                 {
-                    Module1.cvp();
+                    Module1.InvalidIterator();
                 }
                 return ptr4;
             }
-            Module1.cvq();
+            Module1.InvalidIterator();
         }
         return null;
     }
@@ -458,7 +458,7 @@ internal partial class Module1
         }
         if (outOfRange)
         {
-            Module1.cjj();
+            Module1.SubscriptOutOfRange();
         }
         return (float*)(index * 4u + num);
     }
@@ -498,7 +498,7 @@ internal partial class Module1
             *(int*)((byte*)m + 4) = (int)ptr;
             return m;
         }
-        Module1.ccw();
+        Module1.InvalidIterator();
         return null;
     }
 
@@ -512,7 +512,7 @@ internal partial class Module1
             *(int*)((byte*)m + 4) = (int)ptr;
             return m;
         }
-        Module1.ccw();
+        Module1.InvalidIterator();
         return null;
     }
 
@@ -596,7 +596,7 @@ internal partial class Module1
         }
         else
         {
-            Module1.chx();
+            Module1.InvalidIterator();
             result = false;
         }
         return result;
@@ -619,7 +619,7 @@ internal partial class Module1
         }
         else
         {
-            Module1.ciq();
+            Module1.InvalidIterator();
             result = false;
         }
         return result;
@@ -642,7 +642,7 @@ internal partial class Module1
         }
         else
         {
-            Module1.clj();
+            Module1.InvalidIterator();
             result = false;
         }
         return result;
@@ -665,7 +665,7 @@ internal partial class Module1
         }
         else
         {
-            Module1.clx();
+            Module1.InvalidIterator();
             result = false;
         }
         return result;
@@ -792,7 +792,7 @@ internal partial class Module1
         }
         else
         {
-            Module1.cex();
+            Module1.InvalidIterator();
             result = false;
         }
         return result;
@@ -809,7 +809,7 @@ internal partial class Module1
         }
         else
         {
-            Module1.cex();
+            Module1.InvalidIterator();
             result = false;
         }
         return result;
@@ -826,7 +826,7 @@ internal partial class Module1
         }
         else
         {
-            Module1.cev();
+            Module1.InvalidIterator();
             result = false;
         }
         return result;
@@ -961,7 +961,7 @@ internal partial class Module1
         {
             if (_Capacity > 1073741823u)
             {
-                Module1.cgk();
+                Module1.VectorTooLong();
             }
             uint* ptr = Module1.cgl((std.qa*)l, _Capacity);
             *(int*)((byte*)l + 4) = (int)ptr;
@@ -1013,7 +1013,7 @@ internal partial class Module1
             *(int*)((byte*)m + 4) = (int)ptr;
             return m;
         }
-        Module1.coi();
+        Module1.InvalidIterator();
         return null;
     }
 
@@ -1039,7 +1039,7 @@ internal partial class Module1
             *(int*)((byte*)m + 4) = (int)ptr;
             return m;
         }
-        Module1.cth();
+        Module1.InvalidIterator();
         return null;
     }
 
@@ -1053,7 +1053,7 @@ internal partial class Module1
             *(int*)((byte*)m + 4) = (int)ptr;
             return m;
         }
-        Module1.cth();
+        Module1.InvalidIterator();
         return null;
     }
 
@@ -1072,7 +1072,7 @@ internal partial class Module1
         {
             if (_Capacity > 1073741823u)
             {
-                Module1.cgx();
+                Module1.VectorTooLong();
             }
             osg.StateSet** ptr = Module1.cgz((std.qc*)l, _Capacity);
             *(int*)((byte*)l + 4) = (int)ptr;
@@ -1125,7 +1125,7 @@ internal partial class Module1
             *(int*)((byte*)m + 4) = (int)ptr;
             return m;
         }
-        Module1.cti();
+        Module1.InvalidIterator();
         return null;
     }
 
@@ -1139,7 +1139,7 @@ internal partial class Module1
             *(int*)((byte*)m + 4) = (int)ptr;
             return m;
         }
-        Module1.cti();
+        Module1.InvalidIterator();
         return null;
     }
 
@@ -1158,7 +1158,7 @@ internal partial class Module1
         {
             if (_Capacity > 1073741823u)
             {
-                Module1.che();
+                Module1.VectorTooLong();
             }
             osg.Object** ptr = Module1.chg((std.qi*)l, _Capacity);
             *(int*)((byte*)l + 4) = (int)ptr;
@@ -1230,7 +1230,7 @@ internal partial class Module1
             *(int*)((byte*)m + 4) = (int)ptr;
             return m;
         }
-        Module1.ctj();
+        Module1.InvalidIterator();
         return null;
     }
 
@@ -1244,7 +1244,7 @@ internal partial class Module1
             *(int*)((byte*)m + 4) = (int)ptr;
             return m;
         }
-        Module1.ctj();
+        Module1.InvalidIterator();
         return null;
     }
 }

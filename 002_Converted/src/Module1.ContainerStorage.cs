@@ -15,7 +15,7 @@ internal unsafe partial class Module1
             return false;
 
         if (4294967292U / 4 < _Capacity)
-            civ();
+            VectorTooLong();
 
         osg.Group** m = cix((std.qk*)l, _Capacity);
 
@@ -80,7 +80,7 @@ internal unsafe partial class Module1
             return false;
 
         if (357913941U < _Capacity)
-            cjb();
+            VectorTooLong();
 
         osg.Vec3f* m = cjc((std.qm*)l, _Capacity);
 
@@ -137,7 +137,7 @@ internal unsafe partial class Module1
             *((int*)l + 1) = (int)_Ptr;
             return l;
         }
-        cbl();
+        InvalidIterator();
         return null;
     }
 
@@ -147,7 +147,7 @@ internal unsafe partial class Module1
         uint m = (uint)*(int*)l;
         if (m != 0 && (int)m == *(int*)_Right)
             return (*((int*)l + 1) == *((int*)_Right + 1)) ? true : false;
-        cbl();
+        InvalidIterator();
         return false;
     }
 
@@ -173,7 +173,7 @@ internal unsafe partial class Module1
             *((int*)l + 1) = (int)_Ptr;
             return l;
         }
-        cbq();
+        InvalidIterator();
         return null;
     }
 
@@ -183,7 +183,7 @@ internal unsafe partial class Module1
         uint m = (uint)*(int*)l;
         if (m != 0 && (int)m == *(int*)_Right)
             return (*((int*)l + 1) == *((int*)_Right + 1)) ? true : false;
-        cbq();
+        InvalidIterator();
         return false;
     }
 
@@ -228,7 +228,7 @@ internal unsafe partial class Module1
     {
         uint m = (uint)*((int*)((nint)l + 4) + 1);
         if (m == 0 || index >= ((uint)*((int*)((nint)l + 4) + 2) - m) / 4u)
-            cjj();
+            SubscriptOutOfRange();
         return (float*)(index * 4u + m);
     }
 
@@ -239,10 +239,10 @@ internal unsafe partial class Module1
         if ((nuint)m <= r)
         {
             if ((nuint)m >= r)
-                cvp();
+                InvalidIterator();
             return m;
         }
-        cvq();
+        InvalidIterator();
         return null;
     }
 
@@ -261,7 +261,7 @@ internal unsafe partial class Module1
     {
         uint m = (uint)*((int*)l + 1);
         if (m == 0 || _Pos >= ((uint)*((int*)l + 2) - m) / 4u)
-            cjj();
+            SubscriptOutOfRange();
         return (float*)(_Pos * 4u + m);
     }
 
@@ -275,7 +275,7 @@ internal unsafe partial class Module1
             *((int*)m + 1) = (int)r;
             return m;
         }
-        cqo();
+        InvalidIterator();
         return null;
     }
 
@@ -289,7 +289,7 @@ internal unsafe partial class Module1
             *((int*)m + 1) = (int)r;
             return m;
         }
-        cqo();
+        InvalidIterator();
         return null;
     }
 
@@ -304,7 +304,7 @@ internal unsafe partial class Module1
             return false;
 
         if (4294967292U / 4 < _Capacity)
-            cjl();
+            VectorTooLong();
 
         osg.kj* m = cjn((std.qo*)l, _Capacity);
 
@@ -381,7 +381,7 @@ internal unsafe partial class Module1
             return false;
 
         if (4294967292U / 4 < _Capacity)
-            cju();
+            VectorTooLong();
 
         int* m = cjw((std.qq*)l, _Capacity);
 
@@ -453,7 +453,7 @@ internal unsafe partial class Module1
             return false;
 
         if (4294967292U / 40 < _Capacity)
-            ckk();
+            VectorTooLong();
 
         osg.Plane* m = ckl((std.qs*)l, _Capacity);
 
@@ -505,7 +505,7 @@ internal unsafe partial class Module1
             *((int*)l + 1) = (int)_Ptr;
             return l;
         }
-        ccw();
+        InvalidIterator();
         return null;
     }
 
@@ -539,7 +539,7 @@ internal unsafe partial class Module1
             return false;
 
         if (4294967292U / 8 < _Capacity)
-            ckq();
+            VectorTooLong();
 
         std.lo* m = cks((std.qv*)l, _Capacity);
 
@@ -597,7 +597,7 @@ internal unsafe partial class Module1
             return false;
 
         if (4294967292U / 8 < _Capacity)
-            ckv();
+            VectorTooLong();
 
         std.lq* m = ckx((std.qx*)l, _Capacity);
 
@@ -648,7 +648,7 @@ internal unsafe partial class Module1
         *(int*)l = 0;
         *((int*)l + 1) = (int)_Pnode;
         if (_Plist == null)
-            chx();
+            InvalidIterator();
         *(int*)l = (int)_Plist;
         return l;
     }
@@ -659,7 +659,7 @@ internal unsafe partial class Module1
         uint m = (uint)*(int*)l;
         if (m != 0 && (int)m == *(int*)_Right)
             return (*((int*)l + 1) == *((int*)_Right + 1)) ? true : false;
-        chx();
+        InvalidIterator();
         return false;
     }
 
@@ -668,7 +668,7 @@ internal unsafe partial class Module1
         *(int*)l = 0;
         *((int*)l + 1) = (int)_Pnode;
         if (_Plist == null)
-            ciq();
+            InvalidIterator();
         *(int*)l = (int)_Plist;
         return l;
     }
@@ -679,7 +679,7 @@ internal unsafe partial class Module1
         uint m = (uint)*(int*)l;
         if (m != 0 && (int)m == *(int*)_Right)
             return (*((int*)l + 1) == *((int*)_Right + 1)) ? true : false;
-        ciq();
+        InvalidIterator();
         return false;
     }
 
@@ -688,7 +688,7 @@ internal unsafe partial class Module1
         *(int*)l = 0;
         *((int*)l + 1) = (int)_Pnode;
         if (_Plist == null)
-            clj();
+            InvalidIterator();
         *(int*)l = (int)_Plist;
         return l;
     }
@@ -705,7 +705,7 @@ internal unsafe partial class Module1
         uint m = (uint)*(int*)l;
         if (m != 0 && (int)m == *(int*)_Right)
             return (*((int*)l + 1) == *((int*)_Right + 1)) ? true : false;
-        clj();
+        InvalidIterator();
         return false;
     }
 
@@ -719,7 +719,7 @@ internal unsafe partial class Module1
         *(int*)l = 0;
         *((int*)l + 1) = (int)_Pnode;
         if (_Plist == null)
-            clx();
+            InvalidIterator();
         *(int*)l = (int)_Plist;
         return l;
     }
@@ -736,7 +736,7 @@ internal unsafe partial class Module1
         uint m = (uint)*(int*)l;
         if (m != 0 && (int)m == *(int*)_Right)
             return (*((int*)l + 1) == *((int*)_Right + 1)) ? true : false;
-        clx();
+        InvalidIterator();
         return false;
     }
 
@@ -755,7 +755,7 @@ internal unsafe partial class Module1
             *((int*)m + 1) = (int)r;
             return m;
         }
-        csb();
+        InvalidIterator();
         return null;
     }
 
@@ -769,7 +769,7 @@ internal unsafe partial class Module1
             *((int*)m + 1) = (int)r;
             return m;
         }
-        csb();
+        InvalidIterator();
         return null;
     }
 
@@ -784,7 +784,7 @@ internal unsafe partial class Module1
             return false;
 
         if (4294967292U / 4 < _Capacity)
-            cmf();
+            VectorTooLong();
 
         osg.Node** m = cmh((std.qz*)l, _Capacity);
 
@@ -841,7 +841,7 @@ internal unsafe partial class Module1
             *((int*)m + 1) = (int)r;
             return m;
         }
-        cto();
+        InvalidIterator();
         return null;
     }
 
@@ -855,7 +855,7 @@ internal unsafe partial class Module1
             *((int*)m + 1) = (int)r;
             return m;
         }
-        cto();
+        InvalidIterator();
         return null;
     }
 
@@ -881,7 +881,7 @@ internal unsafe partial class Module1
             return false;
 
         if (4294967292U / 4 < _Capacity)
-            cmn();
+            VectorTooLong();
 
         osg.Camera** m = cmj((std.rb*)l, _Capacity);
 
@@ -916,7 +916,7 @@ internal unsafe partial class Module1
         *(int*)l = 0;
         *((int*)l + 1) = (int)_Pnode;
         if (_Plist == null)
-            cex();
+            InvalidIterator();
         *(int*)l = (int)_Plist;
         return l;
     }
@@ -931,7 +931,7 @@ internal unsafe partial class Module1
         *(int*)l = 0;
         *((int*)l + 1) = (int)_Pnode;
         if (_Plist == null)
-            cev();
+            InvalidIterator();
         *(int*)l = (int)_Plist;
         return l;
     }
@@ -1012,12 +1012,12 @@ internal unsafe partial class Module1
         x = (std.gv*)y;
         r = (uint)*((int*)x + 1);
         if (r == 0 || lhs >= (uint)((*((int*)x + 2) - (int)r) / 12))
-            cug();
+            SubscriptOutOfRange();
         w = (osg.Vec3f*)(lhs * 12u + r);
         v = (std.gv*)y;
         m = (uint)*((int*)v + 1);
         if (m == 0 || rhs >= (uint)((*((int*)v + 2) - (int)m) / 12))
-            cug();
+            SubscriptOutOfRange();
         t = (osg.Vec3f*)(rhs * 12u + m);
         if (brt(w, t))
             return -1;

@@ -173,7 +173,7 @@ internal partial class Module1
 		}
 		if (153391689u < _Capacity)
 		{
-			fsy();
+			VectorTooLong();
 		}
 		pelvitor.XString* ptr = fta((std.aph*)l, _Capacity);
 		*(int*)((nint)l + 4) = (int)ptr;

@@ -869,7 +869,7 @@ internal partial class Module1
         uint first = (uint)(*(int*)((byte*)l + 4));
         if (first == 0u || _Pos >= (uint)(*(int*)((byte*)l + 8) - (int)first >> 2))
         {
-            fhp();
+            SubscriptOutOfRange();
         }
         return (aod*)(_Pos * 4u + first);
     }
@@ -907,7 +907,7 @@ internal partial class Module1
         uint first = (uint)(*(int*)((byte*)l + 4));
         if (first == 0u || _Pos >= (uint)(*(int*)((byte*)l + 8) - (int)first >> 2))
         {
-            fhu();
+            SubscriptOutOfRange();
         }
         return (aof*)(_Pos * 4u + first);
     }
