@@ -9,15 +9,15 @@ using System.Text;
 internal unsafe partial class Module1
 {
     //! XString::c_str
-    internal static sbyte* fyv(pelvitor.XString* l)
+    internal static sbyte* GetChars(pelvitor.XString* l)
     {
         return *(uint*)((byte*)l + 24) >= 16u ? (sbyte*)*(int*)((byte*)l + 4) : (sbyte*)((byte*)l + 4);
     }
 
     //! XString destructor.
-    internal static void fty(pelvitor.XString* l)
+    internal static void DestroyXString(pelvitor.XString* l)
     {
-        fwa((std.ff*)l);
+        DestroyString((std.ff*)l);
     }
 
     //! XString(const char*), from a .NET string in UTF-8.
@@ -57,7 +57,7 @@ internal unsafe partial class Module1
     }
 
     //! BinaryInStream::read: n bytes into p.
-    internal static void gac(pelvitor.util.BinaryInStream* l, void* p, int n)
+    internal static void ReadRaw(pelvitor.util.BinaryInStream* l, void* p, int n)
     {
         byte[] buffer = new byte[n];
         for (int read = 0; read < n; )
@@ -75,13 +75,13 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static int fzo(pelvitor.util.BinaryInStream* l) { int v; gac(l, &v, 4); return v; }
-    internal static float fzm(pelvitor.util.BinaryInStream* l) { float v; gac(l, &v, 4); return v; }
-    internal static double fzn(pelvitor.util.BinaryInStream* l) { double v; gac(l, &v, 8); return v; }
-    internal static bool fvm(pelvitor.util.BinaryInStream* l) { byte v; gac(l, &v, 1); return v != 0; }
+    internal static int ReadInt(pelvitor.util.BinaryInStream* l) { int v; ReadRaw(l, &v, 4); return v; }
+    internal static float ReadFloat(pelvitor.util.BinaryInStream* l) { float v; ReadRaw(l, &v, 4); return v; }
+    internal static double ReadDouble(pelvitor.util.BinaryInStream* l) { double v; ReadRaw(l, &v, 8); return v; }
+    internal static bool ReadBool(pelvitor.util.BinaryInStream* l) { byte v; ReadRaw(l, &v, 1); return v != 0; }
 
     //! BinaryOutStream::write: n bytes from p.
-    internal static void gag(pelvitor.util.BinaryOutStream* l, void* p, int n)
+    internal static void WriteRaw(pelvitor.util.BinaryOutStream* l, void* p, int n)
     {
         byte[] buffer = new byte[n];
         for (int i = 0; i < n; i++)
@@ -91,10 +91,10 @@ internal unsafe partial class Module1
         StreamOf(l).Write(buffer, 0, n);
     }
 
-    internal static void fvk(pelvitor.util.BinaryOutStream* l, int v) => gag(l, &v, 4);
-    internal static void fzk(pelvitor.util.BinaryOutStream* l, float v) => gag(l, &v, 4);
-    internal static void fzl(pelvitor.util.BinaryOutStream* l, double v) => gag(l, &v, 8);
-    internal static void fvl(pelvitor.util.BinaryOutStream* l, bool v) { byte b = v ? (byte)1 : (byte)0; gag(l, &b, 1); }
+    internal static void WriteInt(pelvitor.util.BinaryOutStream* l, int v) => WriteRaw(l, &v, 4);
+    internal static void WriteFloat(pelvitor.util.BinaryOutStream* l, float v) => WriteRaw(l, &v, 4);
+    internal static void WriteDouble(pelvitor.util.BinaryOutStream* l, double v) => WriteRaw(l, &v, 8);
+    internal static void WriteBool(pelvitor.util.BinaryOutStream* l, bool v) { byte b = v ? (byte)1 : (byte)0; WriteRaw(l, &b, 1); }
 
     [DllImport("libc", EntryPoint = "open", SetLastError = true)]
     private static extern int OpenFile(string path, int flags);

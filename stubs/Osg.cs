@@ -6,13 +6,13 @@ using System;
 internal unsafe partial class Module1
 {
     //! Referenced::ref
-    internal static void fua(osg.Referenced* l)
+    internal static void Ref(osg.Referenced* l)
     {
         (*(int*)((byte*)l + 8))++;
     }
 
     //! Referenced::unref: deletes the object when its last reference goes.
-    internal static void fub(osg.Referenced* l)
+    internal static void Unref(osg.Referenced* l)
     {
         if (--(*(int*)((byte*)l + 8)) == 0)
         {
@@ -20,24 +20,24 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static double fuk(osg.Quat* l) => *(double*)l;
-    internal static double ful(osg.Quat* l) => *(double*)((byte*)l + 8);
-    internal static double fum(osg.Quat* l) => *(double*)((byte*)l + 16);
-    internal static double fun(osg.Quat* l) => *(double*)((byte*)l + 24);
+    internal static double QuatX(osg.Quat* l) => *(double*)l;
+    internal static double QuatY(osg.Quat* l) => *(double*)((byte*)l + 8);
+    internal static double QuatZ(osg.Quat* l) => *(double*)((byte*)l + 16);
+    internal static double QuatW(osg.Quat* l) => *(double*)((byte*)l + 24);
 
     //! Matrixf copy constructor.
-    internal static void fuz(osg.Matrixf* l, osg.Matrixf* m)
+    internal static void CopyMatrix(osg.Matrixf* l, osg.Matrixf* m)
     {
         Buffer.MemoryCopy(m, l, 64, 64);
     }
 
     //! Matrixf destructor: a Matrixf owns nothing.
-    internal static void fva(osg.Matrixf* l)
+    internal static void DestroyMatrix(osg.Matrixf* l)
     {
     }
 
     //! Vec3f::operator<
-    internal static bool brt(osg.Vec3f* l, osg.Vec3f* m)
+    internal static bool IsLess(osg.Vec3f* l, osg.Vec3f* m)
     {
         float* a = (float*)l;
         float* b = (float*)m;
@@ -77,7 +77,7 @@ internal unsafe partial class Module1
     internal static osg.fy* coa(osg.fy* l, osg.fy* source, osg.CopyOp* copyop) { ConstructArray((byte*)l, (byte*)source); return l; }
 
     //! State::AttributeStack destructor: its attribute vector at +12 and its global default at +8.
-    internal static void byt(osg.State.AttributeStack* l)
+    internal static void DestroyAttributeStack(osg.State.AttributeStack* l)
     {
         caw((std.kc*)((byte*)l + 12));
         bvj((osg.ip*)((byte*)l + 8));

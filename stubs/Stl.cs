@@ -137,7 +137,7 @@ internal unsafe partial class Module1
     internal static void cdn(std.bv* l, std.bv* m) => AssignList(l, m);
 
     //! std::string destructor.
-    internal static void fwa(std.ff* l)
+    internal static void DestroyString(std.ff* l)
     {
         if (*(uint*)((byte*)l + 24) >= 16u)
         {

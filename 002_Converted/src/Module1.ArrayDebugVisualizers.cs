@@ -531,7 +531,7 @@ internal unsafe partial class Module1
             {
                 do
                 {
-                    fva(_Tmp);
+                    DestroyMatrix(_Tmp);
                     _Tmp = (global::osg.Matrixf*)(((byte*)_Tmp) + 64);
                 } while (_Tmp != _Tmp_1);
             }

@@ -8,7 +8,7 @@ internal partial class Module1
         uint num = (uint)(*(int*)l);
         if (num != 0u)
         {
-            Module1.fub((osg.Referenced*)num);
+            Module1.Unref((osg.Referenced*)num);
         }
         *(int*)l = 0;
     }
@@ -54,7 +54,7 @@ internal partial class Module1
         *(int*)l = num;
         if (num != 0)
         {
-            Module1.fua((osg.Referenced*)num);
+            Module1.Ref((osg.Referenced*)num);
         }
         return l;
     }
@@ -64,7 +64,7 @@ internal partial class Module1
         *(int*)l = (int)@ref;
         if (@ref != null)
         {
-            Module1.fua((osg.Referenced*)@ref);
+            Module1.Ref((osg.Referenced*)@ref);
         }
         return l;
     }
@@ -322,7 +322,7 @@ internal partial class Module1
         *(int*)l = num;
         if (num != 0)
         {
-            Module1.fua((osg.Referenced*)num);
+            Module1.Ref((osg.Referenced*)num);
         }
         return l;
     }
@@ -468,7 +468,7 @@ internal partial class Module1
         uint num = (uint)(*(int*)l);
         if (num != 0u)
         {
-            Module1.fub((osg.Referenced*)num);
+            Module1.Unref((osg.Referenced*)num);
         }
         *(int*)l = 0;
     }
@@ -536,7 +536,7 @@ internal partial class Module1
         uint num = (uint)(*(int*)l);
         if (num != 0u)
         {
-            Module1.fub((osg.Referenced*)num);
+            Module1.Unref((osg.Referenced*)num);
         }
         *(int*)l = 0;
     }
@@ -692,7 +692,7 @@ internal partial class Module1
         *(int*)l = num;
         if (num != 0)
         {
-            Module1.fua((osg.Referenced*)num);
+            Module1.Ref((osg.Referenced*)num);
         }
         return l;
     }
@@ -702,7 +702,7 @@ internal partial class Module1
         uint num = (uint)(*(int*)l);
         if (num != 0u)
         {
-            Module1.fub((osg.Referenced*)num);
+            Module1.Unref((osg.Referenced*)num);
         }
         *(int*)l = 0;
     }
@@ -713,7 +713,7 @@ internal partial class Module1
         *(int*)l = num;
         if (num != 0)
         {
-            Module1.fua((osg.Referenced*)num);
+            Module1.Ref((osg.Referenced*)num);
         }
         return l;
     }
@@ -724,7 +724,7 @@ internal partial class Module1
         *(int*)l = num;
         if (num != 0)
         {
-            Module1.fua((osg.Referenced*)num);
+            Module1.Ref((osg.Referenced*)num);
         }
         return l;
     }
@@ -734,7 +734,7 @@ internal partial class Module1
         uint num = (uint)(*(int*)l);
         if (num != 0u)
         {
-            Module1.fub((osg.Referenced*)num);
+            Module1.Unref((osg.Referenced*)num);
         }
         *(int*)l = 0;
     }
@@ -745,7 +745,7 @@ internal partial class Module1
         *(int*)l = num;
         if (num != 0)
         {
-            Module1.fua((osg.Referenced*)num);
+            Module1.Ref((osg.Referenced*)num);
         }
         return l;
     }
@@ -837,7 +837,7 @@ internal partial class Module1
         uint num = (uint)(*(int*)l);
         if (num != 0u)
         {
-            Module1.fub((osg.Referenced*)num);
+            Module1.Unref((osg.Referenced*)num);
         }
         *(int*)l = 0;
     }
@@ -847,7 +847,7 @@ internal partial class Module1
         uint num = (uint)(*(int*)l);
         if (num != 0u)
         {
-            Module1.fub((osg.Referenced*)num);
+            Module1.Unref((osg.Referenced*)num);
         }
         *(int*)l = 0;
     }
@@ -888,7 +888,7 @@ internal partial class Module1
     internal unsafe static void byu(std.me* l)
     {
         osg.State.AttributeStack* l2 = (osg.State.AttributeStack*)((byte*)l + 8);
-        Module1.byt(l2);
+        Module1.DestroyAttributeStack(l2);
     }
 
     internal unsafe static void byv(osg.State.UniformStack* l)
@@ -914,12 +914,12 @@ internal partial class Module1
 
     internal unsafe static void byz(std.pj* l)
     {
-        Module1.fwa((std.ff*)l);
+        Module1.DestroyString((std.ff*)l);
     }
 
     internal unsafe static void bza(std.pi* l)
     {
-        Module1.fwa((std.ff*)((byte*)l + 4));
+        Module1.DestroyString((std.ff*)((byte*)l + 4));
     }
 
     internal unsafe static std.gq* bzb(std.gq* l, std.gq* m)

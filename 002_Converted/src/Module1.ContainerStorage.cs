@@ -323,7 +323,7 @@ internal unsafe partial class Module1
             {
                 uint r = (uint)*((int*)m);
                 if (r != 0)
-                    fub((osg.Referenced*)r);
+                    Unref((osg.Referenced*)r);
                 *((int*)m) = 0;
                 m = (osg.kj*)((nint)m + 4);
             } while ((nint)m != (nint)_Last);
@@ -346,7 +346,7 @@ internal unsafe partial class Module1
                 {
                     r = (uint)*((int*)m);
                     if (r != 0)
-                        fub((osg.Referenced*)r);
+                        Unref((osg.Referenced*)r);
                     *((int*)m) = 0;
                     m = (osg.kj*)((nint)m + 4);
                 } while ((nint)m != (nint)t);
@@ -430,7 +430,7 @@ internal unsafe partial class Module1
         int m = *(int*)rp;
         *(int*)l = m;
         if (m != 0)
-            fua((osg.Referenced*)m);
+            Ref((osg.Referenced*)m);
         return l;
     }
 
@@ -438,7 +438,7 @@ internal unsafe partial class Module1
     {
         uint m = (uint)*((int*)l);
         if (m != 0)
-            fub((osg.Referenced*)m);
+            Unref((osg.Referenced*)m);
         *((int*)l) = 0;
     }
 
@@ -513,7 +513,7 @@ internal unsafe partial class Module1
     {
         uint m = (uint)*((int*)l);
         if (m != 0)
-            fub((osg.Referenced*)m);
+            Unref((osg.Referenced*)m);
         *((int*)l) = 0;
     }
 
@@ -1019,10 +1019,10 @@ internal unsafe partial class Module1
         if (m == 0 || rhs >= (uint)((*((int*)v + 2) - (int)m) / 12))
             SubscriptOutOfRange();
         t = (osg.Vec3f*)(rhs * 12u + m);
-        if (brt(w, t))
+        if (IsLess(w, t))
             return -1;
         int av;
-        if (!brt(t, w))
+        if (!IsLess(t, w))
             av = 0;
         else
             av = 1;

@@ -46,7 +46,7 @@ internal partial class Module1
 		uint num = (uint)(*(int*)l);
 		if (num != 0)
 		{
-			fub((osg.Referenced*)num);
+			Unref((osg.Referenced*)num);
 		}
 		*(int*)l = 0;
 		if ((m & 1) != 0)
@@ -190,7 +190,7 @@ internal partial class Module1
 			pelvitor.XString* ptr = (pelvitor.XString*)num;
 			for (pelvitor.XString* ptr2 = (pelvitor.XString*)(*(int*)((nint)l + 8)); ptr != ptr2; ptr = (pelvitor.XString*)((nint)ptr + 28))
 			{
-				fty(ptr);
+				DestroyXString(ptr);
 			}
 			delete((void*)*(int*)((nint)l + 4));
 		}
@@ -224,7 +224,7 @@ internal partial class Module1
 	{
 		for (pelvitor.XString* ptr = _First; ptr != _Last; ptr = (pelvitor.XString*)((nint)ptr + 28))
 		{
-			fty(ptr);
+			DestroyXString(ptr);
 		}
 	}
 
@@ -242,7 +242,7 @@ internal partial class Module1
 	{
 		for (pelvitor.XString* ptr = _First; ptr != _Last; ptr = (pelvitor.XString*)((nint)ptr + 28))
 		{
-			fty(ptr);
+			DestroyXString(ptr);
 		}
 	}
 
@@ -257,7 +257,7 @@ internal partial class Module1
 		{
 			do
 			{
-				fty(_First);
+				DestroyXString(_First);
 				_First = (pelvitor.XString*)((nint)_First + 28);
 			}
 			while (_First != _Last);
@@ -266,17 +266,17 @@ internal partial class Module1
 
 	internal unsafe static void DestroyStringAt(std.aph* l, pelvitor.XString* _Ptr)
 	{
-		fty(_Ptr);
+		DestroyXString(_Ptr);
 	}
 
 	internal unsafe static void DestroyString(pelvitor.XString* _Ptr)
 	{
-		fty(_Ptr);
+		DestroyXString(_Ptr);
 	}
 
 	internal unsafe static void* DeleteString(pelvitor.XString* l, uint m)
 	{
-		fty(l);
+		DestroyXString(l);
 		if ((m & 1) != 0)
 		{
 			delete(l);

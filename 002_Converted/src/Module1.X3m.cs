@@ -18,7 +18,7 @@ internal partial class Module1
                 constructed = true;
                 return;
             }
-            fuz(_Ptr, _Val);
+            CopyMatrix(_Ptr, _Val);
             constructed = true;
         }
         finally
@@ -122,7 +122,7 @@ internal partial class Module1
                 constructed = true;
                 return;
             }
-            fuz(_Ptr, _Val);
+            CopyMatrix(_Ptr, _Val);
             constructed = true;
         }
         finally
@@ -217,7 +217,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool StringEquals(pelvitor.XString* pXString, sbyte* pChars)
     {
-        sbyte* left = fyv(pXString);
+        sbyte* left = GetChars(pXString);
         sbyte* right = pChars;
         sbyte leftChar = *left;
         sbyte rightChar = *right;
@@ -341,12 +341,12 @@ internal partial class Module1
 
     internal static unsafe void WriteVec4f(pelvitor.sg.BinaryOutStreamEx* l, osg.Vec4f* v)
     {
-        gag((pelvitor.util.BinaryOutStream*)l, (void*)v, 16);
+        WriteRaw((pelvitor.util.BinaryOutStream*)l, (void*)v, 16);
     }
 
     internal static unsafe void WriteMatrixd(pelvitor.sg.BinaryOutStreamEx* l, osg.Matrixd* v)
     {
-        gag((pelvitor.util.BinaryOutStream*)l, (void*)v, 128);
+        WriteRaw((pelvitor.util.BinaryOutStream*)l, (void*)v, 128);
     }
 
     internal static unsafe osg.Vec4f* ReadVec4f(pelvitor.sg.BinaryInStreamEx* l, osg.Vec4f* m)
@@ -355,7 +355,7 @@ internal partial class Module1
         *(float*)((byte*)m + 4) = 0f;
         *(float*)((byte*)m + 8) = 0f;
         *(float*)((byte*)m + 12) = 0f;
-        gac((pelvitor.util.BinaryInStream*)l, (void*)m, 16);
+        ReadRaw((pelvitor.util.BinaryInStream*)l, (void*)m, 16);
         return m;
     }
 
@@ -367,19 +367,19 @@ internal partial class Module1
 
     internal static unsafe void DestroyWriteResult(osgDB.ReaderWriter.WriteResult* l)
     {
-        fwa((std.ff*)((byte*)l + 4));
+        DestroyString((std.ff*)((byte*)l + 4));
     }
 
     internal static unsafe List<string> ReadStringList(BriteMex.GeBinaryIStream* l)
     {
-        int num = fzo((pelvitor.util.BinaryInStream*)l);
+        int num = ReadInt((pelvitor.util.BinaryInStream*)l);
         List<string> result = new List<string>();
         if (0 < num)
         {
             uint num2 = (uint)num;
             do
             {
-                result.Add(btn(l));
+                result.Add(ReadString(l));
                 num2 -= 1u;
             }
             while (num2 > 0u);
@@ -389,100 +389,100 @@ internal partial class Module1
 
     internal static unsafe void ReadDrawable(BriteMex.GeBinaryIStream* l, BriteMex.GeDrawable pDrawable)
     {
-        pDrawable.Layer = btn(l);
+        pDrawable.Layer = ReadString(l);
     }
 
     internal static unsafe void ReadGeometry(BriteMex.GeBinaryIStream* l, BriteMex.GeGeometry pGeometry)
     {
-        pGeometry.Layer = btn(l);
-        Color color = fea(l);
+        pGeometry.Layer = ReadString(l);
+        Color color = ReadColor(l);
         pGeometry.Color = color;
     }
 
     internal static unsafe BriteMex.GePoints ReadPoints(BriteMex.GeBinaryIStream* l)
     {
         BriteMex.GePoints result = new BriteMex.GePoints();
-        result.Layer = btn(l);
-        Color color = fea(l);
+        result.Layer = ReadString(l);
+        Color color = ReadColor(l);
         result.Color = color;
-        result.Vertices = fef(l);
+        result.Vertices = ReadVec3fList(l);
         return result;
     }
 
     internal static unsafe BriteMex.GePolylines ReadPolylines(BriteMex.GeBinaryIStream* l)
     {
         BriteMex.GePolylines result = new BriteMex.GePolylines();
-        result.Layer = btn(l);
-        Color color = fea(l);
+        result.Layer = ReadString(l);
+        Color color = ReadColor(l);
         result.Color = color;
-        result.Vertices = fef(l);
-        result.Lengths = fej(l);
+        result.Vertices = ReadVec3fList(l);
+        result.Lengths = ReadIntList(l);
         return result;
     }
 
     internal static unsafe BriteMex.GeMesh ReadMesh(BriteMex.GeBinaryIStream* l)
     {
         BriteMex.GeMesh result = new BriteMex.GeMesh();
-        result.Layer = btn(l);
-        Color color = fea(l);
+        result.Layer = ReadString(l);
+        Color color = ReadColor(l);
         result.Color = color;
-        result.Material = btn(l);
-        result.Vertices = fef(l);
-        result.Normals = fef(l);
-        result.TexCoords = feh(l);
-        result.EdgeVisibilities = fej(l);
+        result.Material = ReadString(l);
+        result.Vertices = ReadVec3fList(l);
+        result.Normals = ReadVec3fList(l);
+        result.TexCoords = ReadVec2fList(l);
+        result.EdgeVisibilities = ReadIntList(l);
         return result;
     }
 
     internal static unsafe BriteMex.GePicture ReadPicture(BriteMex.GeBinaryIStream* l)
     {
         BriteMex.GePicture result = new BriteMex.GePicture();
-        result.Layer = btn(l);
+        result.Layer = ReadString(l);
         BriteMex.GeVec3f origin = default(BriteMex.GeVec3f);
-        origin.x = fzm((pelvitor.util.BinaryInStream*)l);
-        origin.y = fzm((pelvitor.util.BinaryInStream*)l);
-        origin.z = fzm((pelvitor.util.BinaryInStream*)l);
+        origin.x = ReadFloat((pelvitor.util.BinaryInStream*)l);
+        origin.y = ReadFloat((pelvitor.util.BinaryInStream*)l);
+        origin.z = ReadFloat((pelvitor.util.BinaryInStream*)l);
         result.mOrigin = origin;
         BriteMex.GeVec3f u = default(BriteMex.GeVec3f);
-        u.x = fzm((pelvitor.util.BinaryInStream*)l);
-        u.y = fzm((pelvitor.util.BinaryInStream*)l);
-        u.z = fzm((pelvitor.util.BinaryInStream*)l);
+        u.x = ReadFloat((pelvitor.util.BinaryInStream*)l);
+        u.y = ReadFloat((pelvitor.util.BinaryInStream*)l);
+        u.z = ReadFloat((pelvitor.util.BinaryInStream*)l);
         result.mU = u;
         BriteMex.GeVec3f v = default(BriteMex.GeVec3f);
-        v.x = fzm((pelvitor.util.BinaryInStream*)l);
-        v.y = fzm((pelvitor.util.BinaryInStream*)l);
-        v.z = fzm((pelvitor.util.BinaryInStream*)l);
+        v.x = ReadFloat((pelvitor.util.BinaryInStream*)l);
+        v.y = ReadFloat((pelvitor.util.BinaryInStream*)l);
+        v.z = ReadFloat((pelvitor.util.BinaryInStream*)l);
         result.mV = v;
-        result.Image = fdz(l);
+        result.Image = ReadImage(l);
         return result;
     }
 
     internal static unsafe BriteMex.DbMaterial ReadMaterial(BriteMex.GeBinaryIStream* l)
     {
         BriteMex.DbMaterial result = new BriteMex.DbMaterial();
-        result.Name = btn(l);
-        result.OfmlName = btn(l);
-        result.OfmlLabel = btn(l);
-        Color color = fea(l);
+        result.Name = ReadString(l);
+        result.OfmlName = ReadString(l);
+        result.OfmlLabel = ReadString(l);
+        Color color = ReadColor(l);
         result.DiffuseColor = color;
-        color = fea(l);
+        color = ReadColor(l);
         result.AmbientColor = color;
-        color = fea(l);
+        color = ReadColor(l);
         result.EmissiveColor = color;
-        color = fea(l);
+        color = ReadColor(l);
         result.SpecularColor = color;
-        result.DiffuseTextureImage = fdz(l);
-        result.DiffuseTextureMatrix = fec(l);
-        result.BumpTextureImage = fdz(l);
-        result.BumpTextureMatrix = fec(l);
-        result.Shininess = fzm((pelvitor.util.BinaryInStream*)l);
-        result.Transparency = fzm((pelvitor.util.BinaryInStream*)l);
-        result.Luminance = fzm((pelvitor.util.BinaryInStream*)l);
-        result.Reflectivity = fzm((pelvitor.util.BinaryInStream*)l);
-        result.Refraction = fzm((pelvitor.util.BinaryInStream*)l);
-        result.UseDiffuseColorFromDrawable = fvm((pelvitor.util.BinaryInStream*)l);
-        result.DiffuseTextureReplacesColor = fvm((pelvitor.util.BinaryInStream*)l);
-        int num = fzo((pelvitor.util.BinaryInStream*)l);
+        result.DiffuseTextureImage = ReadImage(l);
+        result.DiffuseTextureMatrix = ReadMatrix(l);
+        result.BumpTextureImage = ReadImage(l);
+        result.BumpTextureMatrix = ReadMatrix(l);
+        result.Shininess = ReadFloat((pelvitor.util.BinaryInStream*)l);
+        result.Transparency = ReadFloat((pelvitor.util.BinaryInStream*)l);
+        result.Luminance = ReadFloat((pelvitor.util.BinaryInStream*)l);
+        result.Reflectivity = ReadFloat((pelvitor.util.BinaryInStream*)l);
+        result.Refraction = ReadFloat((pelvitor.util.BinaryInStream*)l);
+        result.UseDiffuseColorFromDrawable = ReadBool((pelvitor.util.BinaryInStream*)l);
+        result.DiffuseTextureReplacesColor = ReadBool((pelvitor.util.BinaryInStream*)l);
+        int num = ReadInt((pelvitor.util.BinaryInStream*)l);
         List<BriteMex.DbSoundAbsorption> list = new List<BriteMex.DbSoundAbsorption>();
         result.SoundAbsorptions = list;
         if (num > 0)
@@ -491,8 +491,8 @@ internal partial class Module1
             do
             {
                 BriteMex.DbSoundAbsorption dbSoundAbsorption = default(BriteMex.DbSoundAbsorption);
-                dbSoundAbsorption.Frequency = fzm((pelvitor.util.BinaryInStream*)l);
-                dbSoundAbsorption.Value = fzm((pelvitor.util.BinaryInStream*)l);
+                dbSoundAbsorption.Frequency = ReadFloat((pelvitor.util.BinaryInStream*)l);
+                dbSoundAbsorption.Value = ReadFloat((pelvitor.util.BinaryInStream*)l);
                 list.Add(dbSoundAbsorption);
                 num2 -= 1u;
             }
@@ -504,21 +504,21 @@ internal partial class Module1
     internal static unsafe BriteMex.DbLayer ReadLayer(BriteMex.GeBinaryIStream* l)
     {
         BriteMex.DbLayer result = new BriteMex.DbLayer();
-        result.Name = btn(l);
-        Color color = fea(l);
+        result.Name = ReadString(l);
+        Color color = ReadColor(l);
         result.Color = color;
-        result.Visible = fvm((pelvitor.util.BinaryInStream*)l);
+        result.Visible = ReadBool((pelvitor.util.BinaryInStream*)l);
         return result;
     }
 
     internal static unsafe BriteMex.EntityColor ReadEntityColor(BriteMex.GeBinaryIStream* l)
     {
         BriteMex.EntityColor result = default(BriteMex.EntityColor);
-        int num = fzo((pelvitor.util.BinaryInStream*)l);
+        int num = ReadInt((pelvitor.util.BinaryInStream*)l);
         result.Method = (BriteMex.EntityColorMethod)num;
         if (num == 0)
         {
-            Color color = fea(l);
+            Color color = ReadColor(l);
             result.Color = color;
         }
         return result;
@@ -526,12 +526,12 @@ internal partial class Module1
 
     internal static unsafe BriteMex.DbEntity ReadEntity(BriteMex.GeBinaryIStream* l)
     {
-        if (!fvm((pelvitor.util.BinaryInStream*)l))
+        if (!ReadBool((pelvitor.util.BinaryInStream*)l))
         {
             return null;
         }
         BriteMex.DbEntity dbEntity;
-        switch (fzo((pelvitor.util.BinaryInStream*)l))
+        switch (ReadInt((pelvitor.util.BinaryInStream*)l))
         {
             case 0:
                 dbEntity = new BriteMex.DbAttribute();
@@ -593,37 +593,37 @@ internal partial class Module1
     internal static unsafe BriteMex.GeVec3d ReadVec3d(BriteMex.GeBinaryIStream* l)
     {
         BriteMex.GeVec3d result = default(BriteMex.GeVec3d);
-        result.x = fzn((pelvitor.util.BinaryInStream*)l);
-        result.y = fzn((pelvitor.util.BinaryInStream*)l);
-        result.z = fzn((pelvitor.util.BinaryInStream*)l);
+        result.x = ReadDouble((pelvitor.util.BinaryInStream*)l);
+        result.y = ReadDouble((pelvitor.util.BinaryInStream*)l);
+        result.z = ReadDouble((pelvitor.util.BinaryInStream*)l);
         return result;
     }
 
     internal static unsafe BriteMex.GeVec3f ReadVec3f(BriteMex.GeBinaryIStream* l)
     {
         BriteMex.GeVec3f result = default(BriteMex.GeVec3f);
-        result.x = fzm((pelvitor.util.BinaryInStream*)l);
-        result.y = fzm((pelvitor.util.BinaryInStream*)l);
-        result.z = fzm((pelvitor.util.BinaryInStream*)l);
+        result.x = ReadFloat((pelvitor.util.BinaryInStream*)l);
+        result.y = ReadFloat((pelvitor.util.BinaryInStream*)l);
+        result.z = ReadFloat((pelvitor.util.BinaryInStream*)l);
         return result;
     }
 
     internal static unsafe BriteMex.DbBlock ReadBlock(BriteMex.GeBinaryIStream* l)
     {
-        if (!fvm((pelvitor.util.BinaryInStream*)l))
+        if (!ReadBool((pelvitor.util.BinaryInStream*)l))
         {
             return null;
         }
-        string pName = btn(l);
+        string pName = ReadString(l);
         BriteMex.GeVec3d pOrigin = ReadVec3d(l);
-        int num = fzo((pelvitor.util.BinaryInStream*)l);
+        int num = ReadInt((pelvitor.util.BinaryInStream*)l);
         List<string> component = new List<string>();
         if (num > 0)
         {
             uint num2 = (uint)num;
             do
             {
-                component.Add(btn(l));
+                component.Add(ReadString(l));
                 num2 -= 1u;
             }
             while (num2 > 0u);
@@ -636,15 +636,15 @@ internal partial class Module1
 
     internal static unsafe void WritePoints(BriteMex.GeBinaryOStream* l, BriteMex.GePoints pPoints)
     {
-        fep(l, pPoints);
-        few(l, pPoints.Vertices);
+        WriteGeometry(l, pPoints);
+        WriteVec3fList(l, pPoints.Vertices);
     }
 
     internal static unsafe void WritePolylines(BriteMex.GeBinaryOStream* l, BriteMex.GePolylines pPolylines)
     {
-        fep(l, pPolylines);
-        few(l, pPolylines.Vertices);
-        ffb(l, pPolylines.Lengths);
+        WriteGeometry(l, pPolylines);
+        WriteVec3fList(l, pPolylines.Vertices);
+        WriteIntList(l, pPolylines.Lengths);
     }
 
     internal static unsafe void WriteComponent(BriteMex.GeBinaryOStream* l, BriteMex.GeComponent pComponent)
@@ -658,57 +658,57 @@ internal partial class Module1
             {
                 num = target.Count + 2;
                 target.Add(pComponent, num);
-                fvk((pelvitor.util.BinaryOutStream*)l, 1);
-                bto(l, pComponent.Name);
+                WriteInt((pelvitor.util.BinaryOutStream*)l, 1);
+                WriteString(l, pComponent.Name);
                 int pValue = GetCount(pComponent.Points);
                 int pValue2 = GetCount(pComponent.Polylines);
                 int pValue3 = GetCount(pComponent.Meshes);
                 int pValue4 = GetCount(pComponent.Instances);
                 int pValue5 = GetCount(pComponent.Pictures);
-                fvk((pelvitor.util.BinaryOutStream*)l, pValue);
+                WriteInt((pelvitor.util.BinaryOutStream*)l, pValue);
                 for (int i = 0; i < pValue; i++)
                 {
                     WritePoints(l, pComponent.Points[i]);
                 }
-                fvk((pelvitor.util.BinaryOutStream*)l, pValue2);
+                WriteInt((pelvitor.util.BinaryOutStream*)l, pValue2);
                 for (int i = 0; i < pValue2; i++)
                 {
                     WritePolylines(l, pComponent.Polylines[i]);
                 }
-                fvk((pelvitor.util.BinaryOutStream*)l, pValue3);
+                WriteInt((pelvitor.util.BinaryOutStream*)l, pValue3);
                 for (int i = 0; i < pValue3; i++)
                 {
-                    fes(l, pComponent.Meshes[i]);
+                    WriteMesh(l, pComponent.Meshes[i]);
                 }
-                fvk((pelvitor.util.BinaryOutStream*)l, pValue4);
+                WriteInt((pelvitor.util.BinaryOutStream*)l, pValue4);
                 for (int i = 0; i < pValue4; i++)
                 {
-                    fet(l, pComponent.Instances[i]);
+                    WriteInstance(l, pComponent.Instances[i]);
                 }
-                fvk((pelvitor.util.BinaryOutStream*)l, pValue5);
+                WriteInt((pelvitor.util.BinaryOutStream*)l, pValue5);
                 for (int i = 0; i < pValue5; i++)
                 {
-                    feu(l, pComponent.Pictures[i]);
+                    WritePicture(l, pComponent.Pictures[i]);
                 }
             }
         }
-        fvk((pelvitor.util.BinaryOutStream*)l, num);
+        WriteInt((pelvitor.util.BinaryOutStream*)l, num);
     }
 
     internal static unsafe void WriteVec3f(BriteMex.GeBinaryOStream* l, BriteMex.GeVec3f pPoint)
     {
-        fzk((pelvitor.util.BinaryOutStream*)l, pPoint.x);
-        fzk((pelvitor.util.BinaryOutStream*)l, pPoint.y);
-        fzk((pelvitor.util.BinaryOutStream*)l, pPoint.z);
+        WriteFloat((pelvitor.util.BinaryOutStream*)l, pPoint.x);
+        WriteFloat((pelvitor.util.BinaryOutStream*)l, pPoint.y);
+        WriteFloat((pelvitor.util.BinaryOutStream*)l, pPoint.z);
     }
 
     internal static unsafe void WriteEntityColor(BriteMex.GeBinaryOStream* l, BriteMex.EntityColor pColor)
     {
         BriteMex.EntityColorMethod method = pColor.Method;
-        fvk((pelvitor.util.BinaryOutStream*)l, (int)method);
+        WriteInt((pelvitor.util.BinaryOutStream*)l, (int)method);
         if (method == BriteMex.EntityColorMethod.Absolute)
         {
-            ffc(l, pColor.Color);
+            WriteColor(l, pColor.Color);
         }
     }
 
@@ -718,19 +718,19 @@ internal partial class Module1
         {
             pMatrix = BriteMex.GeMatrix.Identity;
         }
-        gag((pelvitor.util.BinaryOutStream*)l, (void*)pMatrix.getInternalMatrix(), 128);
+        WriteRaw((pelvitor.util.BinaryOutStream*)l, (void*)pMatrix.getInternalMatrix(), 128);
     }
 
     internal static unsafe void WriteMaterial(BriteMex.GeBinaryOStream* l, BriteMex.DbMaterial pMaterial)
     {
-        bto(l, pMaterial.Name);
-        bto(l, pMaterial.OfmlName);
-        bto(l, pMaterial.OfmlLabel);
-        ffc(l, pMaterial.DiffuseColor);
-        ffc(l, pMaterial.AmbientColor);
-        ffc(l, pMaterial.EmissiveColor);
-        ffc(l, pMaterial.SpecularColor);
-        fff(l, pMaterial.DiffuseTextureImage);
+        WriteString(l, pMaterial.Name);
+        WriteString(l, pMaterial.OfmlName);
+        WriteString(l, pMaterial.OfmlLabel);
+        WriteColor(l, pMaterial.DiffuseColor);
+        WriteColor(l, pMaterial.AmbientColor);
+        WriteColor(l, pMaterial.EmissiveColor);
+        WriteColor(l, pMaterial.SpecularColor);
+        WriteImage(l, pMaterial.DiffuseTextureImage);
         BriteMex.GeMatrix diffuseTextureMatrix = pMaterial.DiffuseTextureMatrix;
         if (diffuseTextureMatrix == null)
         {
@@ -738,9 +738,9 @@ internal partial class Module1
         }
         else
         {
-            gag((pelvitor.util.BinaryOutStream*)l, (void*)diffuseTextureMatrix.getInternalMatrix(), 128);
+            WriteRaw((pelvitor.util.BinaryOutStream*)l, (void*)diffuseTextureMatrix.getInternalMatrix(), 128);
         }
-        fff(l, pMaterial.BumpTextureImage);
+        WriteImage(l, pMaterial.BumpTextureImage);
         BriteMex.GeMatrix bumpTextureMatrix = pMaterial.BumpTextureMatrix;
         if (bumpTextureMatrix == null)
         {
@@ -748,28 +748,28 @@ internal partial class Module1
         }
         else
         {
-            gag((pelvitor.util.BinaryOutStream*)l, (void*)bumpTextureMatrix.getInternalMatrix(), 128);
+            WriteRaw((pelvitor.util.BinaryOutStream*)l, (void*)bumpTextureMatrix.getInternalMatrix(), 128);
         }
-        fzk((pelvitor.util.BinaryOutStream*)l, pMaterial.Shininess);
-        fzk((pelvitor.util.BinaryOutStream*)l, pMaterial.Transparency);
-        fzk((pelvitor.util.BinaryOutStream*)l, pMaterial.Luminance);
-        fzk((pelvitor.util.BinaryOutStream*)l, pMaterial.Reflectivity);
-        fzk((pelvitor.util.BinaryOutStream*)l, pMaterial.Refraction);
-        fvl((pelvitor.util.BinaryOutStream*)l, pMaterial.UseDiffuseColorFromDrawable);
-        fvl((pelvitor.util.BinaryOutStream*)l, pMaterial.DiffuseTextureReplacesColor);
+        WriteFloat((pelvitor.util.BinaryOutStream*)l, pMaterial.Shininess);
+        WriteFloat((pelvitor.util.BinaryOutStream*)l, pMaterial.Transparency);
+        WriteFloat((pelvitor.util.BinaryOutStream*)l, pMaterial.Luminance);
+        WriteFloat((pelvitor.util.BinaryOutStream*)l, pMaterial.Reflectivity);
+        WriteFloat((pelvitor.util.BinaryOutStream*)l, pMaterial.Refraction);
+        WriteBool((pelvitor.util.BinaryOutStream*)l, pMaterial.UseDiffuseColorFromDrawable);
+        WriteBool((pelvitor.util.BinaryOutStream*)l, pMaterial.DiffuseTextureReplacesColor);
         List<BriteMex.DbSoundAbsorption> soundAbsorptions = pMaterial.SoundAbsorptions;
         if (soundAbsorptions != null)
         {
-            fvk((pelvitor.util.BinaryOutStream*)l, soundAbsorptions.Count);
+            WriteInt((pelvitor.util.BinaryOutStream*)l, soundAbsorptions.Count);
             foreach (BriteMex.DbSoundAbsorption value in pMaterial.SoundAbsorptions)
             {
-                fzk((pelvitor.util.BinaryOutStream*)l, value.Frequency);
-                fzk((pelvitor.util.BinaryOutStream*)l, value.Value);
+                WriteFloat((pelvitor.util.BinaryOutStream*)l, value.Frequency);
+                WriteFloat((pelvitor.util.BinaryOutStream*)l, value.Value);
             }
         }
         else
         {
-            fvk((pelvitor.util.BinaryOutStream*)l, 0);
+            WriteInt((pelvitor.util.BinaryOutStream*)l, 0);
         }
     }
 
@@ -777,27 +777,27 @@ internal partial class Module1
     {
         if (pList == null)
         {
-            fvk((pelvitor.util.BinaryOutStream*)l, 0);
+            WriteInt((pelvitor.util.BinaryOutStream*)l, 0);
             return;
         }
-        fvk((pelvitor.util.BinaryOutStream*)l, pList.Count);
+        WriteInt((pelvitor.util.BinaryOutStream*)l, pList.Count);
         foreach (string value in pList)
         {
-            bto(l, value);
+            WriteString(l, value);
         }
     }
 
     internal static unsafe void WriteVec3d(BriteMex.GeBinaryOStream* l, BriteMex.GeVec3d pVector)
     {
-        fzl((pelvitor.util.BinaryOutStream*)l, pVector.x);
-        fzl((pelvitor.util.BinaryOutStream*)l, pVector.y);
-        fzl((pelvitor.util.BinaryOutStream*)l, pVector.z);
+        WriteDouble((pelvitor.util.BinaryOutStream*)l, pVector.x);
+        WriteDouble((pelvitor.util.BinaryOutStream*)l, pVector.y);
+        WriteDouble((pelvitor.util.BinaryOutStream*)l, pVector.z);
     }
 
     internal static unsafe void WriteEntity(BriteMex.GeBinaryOStream* l, BriteMex.DbEntity pEntity)
     {
-        fvl((pelvitor.util.BinaryOutStream*)l, true);
-        fvk((pelvitor.util.BinaryOutStream*)l, (int)pEntity.getTypeId());
+        WriteBool((pelvitor.util.BinaryOutStream*)l, true);
+        WriteInt((pelvitor.util.BinaryOutStream*)l, (int)pEntity.getTypeId());
         pEntity.write(l);
     }
 

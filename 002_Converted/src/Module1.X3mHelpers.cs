@@ -8,7 +8,7 @@ internal partial class Module1
 {
     private static unsafe byte[] ReadBytes(BriteMex.GeBinaryIStream* l)
     {
-        int length = fzo((pelvitor.util.BinaryInStream*)l);
+        int length = ReadInt((pelvitor.util.BinaryInStream*)l);
         if (length < 0)
         {
             return null;
@@ -16,7 +16,7 @@ internal partial class Module1
         byte[] bytes = new byte[length];
         fixed (byte* p = bytes)
         {
-            gac((pelvitor.util.BinaryInStream*)l, p, length);
+            ReadRaw((pelvitor.util.BinaryInStream*)l, p, length);
         }
         return bytes;
     }
@@ -25,58 +25,58 @@ internal partial class Module1
     {
         if (bytes == null)
         {
-            fvk((pelvitor.util.BinaryOutStream*)l, -1);
+            WriteInt((pelvitor.util.BinaryOutStream*)l, -1);
             return;
         }
-        fvk((pelvitor.util.BinaryOutStream*)l, bytes.Length);
+        WriteInt((pelvitor.util.BinaryOutStream*)l, bytes.Length);
         fixed (byte* p = bytes)
         {
-            gag((pelvitor.util.BinaryOutStream*)l, p, bytes.Length);
+            WriteRaw((pelvitor.util.BinaryOutStream*)l, p, bytes.Length);
         }
     }
 
-    internal static unsafe string btn(BriteMex.GeBinaryIStream* l)
+    internal static unsafe string ReadString(BriteMex.GeBinaryIStream* l)
     {
         byte[] bytes = ReadBytes(l);
         return bytes == null ? null : Encoding.UTF8.GetString(bytes);
     }
 
-    internal static unsafe void bto(BriteMex.GeBinaryOStream* l, string pValue)
+    internal static unsafe void WriteString(BriteMex.GeBinaryOStream* l, string pValue)
     {
         WriteBytes(l, pValue == null ? null : Encoding.UTF8.GetBytes(pValue));
     }
 
-    internal static unsafe Color fea(BriteMex.GeBinaryIStream* l)
+    internal static unsafe Color ReadColor(BriteMex.GeBinaryIStream* l)
     {
-        return Color.FromArgb(fzo((pelvitor.util.BinaryInStream*)l));
+        return Color.FromArgb(ReadInt((pelvitor.util.BinaryInStream*)l));
     }
 
-    internal static unsafe void ffc(BriteMex.GeBinaryOStream* l, Color pColor)
+    internal static unsafe void WriteColor(BriteMex.GeBinaryOStream* l, Color pColor)
     {
-        fvk((pelvitor.util.BinaryOutStream*)l, pColor.ToArgb());
+        WriteInt((pelvitor.util.BinaryOutStream*)l, pColor.ToArgb());
     }
 
-    internal static unsafe BriteMex.GeMatrix fec(BriteMex.GeBinaryIStream* l)
+    internal static unsafe BriteMex.GeMatrix ReadMatrix(BriteMex.GeBinaryIStream* l)
     {
         BriteMex.GeMatrix result = new BriteMex.GeMatrix();
-        gac((pelvitor.util.BinaryInStream*)l, result.getInternalMatrix(), 128);
+        ReadRaw((pelvitor.util.BinaryInStream*)l, result.getInternalMatrix(), 128);
         return result;
     }
 
-    internal static unsafe BriteMex.GeImage fdz(BriteMex.GeBinaryIStream* l)
+    internal static unsafe BriteMex.GeImage ReadImage(BriteMex.GeBinaryIStream* l)
     {
         byte[] data = ReadBytes(l);
         return data == null ? null : new BriteMex.GeImage(data);
     }
 
-    internal static unsafe void fff(BriteMex.GeBinaryOStream* l, BriteMex.GeImage pImage)
+    internal static unsafe void WriteImage(BriteMex.GeBinaryOStream* l, BriteMex.GeImage pImage)
     {
         WriteBytes(l, pImage?.Data);
     }
 
-    internal static unsafe List<BriteMex.GeVec3f> fef(BriteMex.GeBinaryIStream* l)
+    internal static unsafe List<BriteMex.GeVec3f> ReadVec3fList(BriteMex.GeBinaryIStream* l)
     {
-        int num = fzo((pelvitor.util.BinaryInStream*)l);
+        int num = ReadInt((pelvitor.util.BinaryInStream*)l);
         List<BriteMex.GeVec3f> result = new List<BriteMex.GeVec3f>();
         for (int i = 0; i < num; i++)
         {
@@ -85,78 +85,78 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe void few(BriteMex.GeBinaryOStream* l, List<BriteMex.GeVec3f> pList)
+    internal static unsafe void WriteVec3fList(BriteMex.GeBinaryOStream* l, List<BriteMex.GeVec3f> pList)
     {
-        fvk((pelvitor.util.BinaryOutStream*)l, GetCount(pList));
+        WriteInt((pelvitor.util.BinaryOutStream*)l, GetCount(pList));
         for (int i = 0; i < GetCount(pList); i++)
         {
             WriteVec3f(l, pList[i]);
         }
     }
 
-    internal static unsafe List<BriteMex.GeVec2f> feh(BriteMex.GeBinaryIStream* l)
+    internal static unsafe List<BriteMex.GeVec2f> ReadVec2fList(BriteMex.GeBinaryIStream* l)
     {
-        int num = fzo((pelvitor.util.BinaryInStream*)l);
+        int num = ReadInt((pelvitor.util.BinaryInStream*)l);
         List<BriteMex.GeVec2f> result = new List<BriteMex.GeVec2f>();
         for (int i = 0; i < num; i++)
         {
-            float x = fzm((pelvitor.util.BinaryInStream*)l);
-            result.Add(new BriteMex.GeVec2f(x, fzm((pelvitor.util.BinaryInStream*)l)));
+            float x = ReadFloat((pelvitor.util.BinaryInStream*)l);
+            result.Add(new BriteMex.GeVec2f(x, ReadFloat((pelvitor.util.BinaryInStream*)l)));
         }
         return result;
     }
 
-    internal static unsafe List<int> fej(BriteMex.GeBinaryIStream* l)
+    internal static unsafe List<int> ReadIntList(BriteMex.GeBinaryIStream* l)
     {
-        int num = fzo((pelvitor.util.BinaryInStream*)l);
+        int num = ReadInt((pelvitor.util.BinaryInStream*)l);
         List<int> result = new List<int>();
         for (int i = 0; i < num; i++)
         {
-            result.Add(fzo((pelvitor.util.BinaryInStream*)l));
+            result.Add(ReadInt((pelvitor.util.BinaryInStream*)l));
         }
         return result;
     }
 
-    internal static unsafe void ffb(BriteMex.GeBinaryOStream* l, List<int> pList)
+    internal static unsafe void WriteIntList(BriteMex.GeBinaryOStream* l, List<int> pList)
     {
-        fvk((pelvitor.util.BinaryOutStream*)l, GetCount(pList));
+        WriteInt((pelvitor.util.BinaryOutStream*)l, GetCount(pList));
         for (int i = 0; i < GetCount(pList); i++)
         {
-            fvk((pelvitor.util.BinaryOutStream*)l, pList[i]);
+            WriteInt((pelvitor.util.BinaryOutStream*)l, pList[i]);
         }
     }
 
-    internal static unsafe void fep(BriteMex.GeBinaryOStream* l, BriteMex.GeGeometry pGeometry)
+    internal static unsafe void WriteGeometry(BriteMex.GeBinaryOStream* l, BriteMex.GeGeometry pGeometry)
     {
-        bto(l, pGeometry.Layer);
-        ffc(l, pGeometry.Color);
+        WriteString(l, pGeometry.Layer);
+        WriteColor(l, pGeometry.Color);
     }
 
-    internal static unsafe void fes(BriteMex.GeBinaryOStream* l, BriteMex.GeMesh pMesh)
+    internal static unsafe void WriteMesh(BriteMex.GeBinaryOStream* l, BriteMex.GeMesh pMesh)
     {
-        fep(l, pMesh);
-        bto(l, pMesh.Material);
-        few(l, pMesh.Vertices);
-        few(l, pMesh.Normals);
-        fvk((pelvitor.util.BinaryOutStream*)l, GetCount(pMesh.TexCoords));
+        WriteGeometry(l, pMesh);
+        WriteString(l, pMesh.Material);
+        WriteVec3fList(l, pMesh.Vertices);
+        WriteVec3fList(l, pMesh.Normals);
+        WriteInt((pelvitor.util.BinaryOutStream*)l, GetCount(pMesh.TexCoords));
         for (int i = 0; i < GetCount(pMesh.TexCoords); i++)
         {
-            fzk((pelvitor.util.BinaryOutStream*)l, pMesh.TexCoords[i].x);
-            fzk((pelvitor.util.BinaryOutStream*)l, pMesh.TexCoords[i].y);
+            WriteFloat((pelvitor.util.BinaryOutStream*)l, pMesh.TexCoords[i].x);
+            WriteFloat((pelvitor.util.BinaryOutStream*)l, pMesh.TexCoords[i].y);
         }
-        ffb(l, pMesh.EdgeVisibilities);
+        WriteIntList(l, pMesh.EdgeVisibilities);
     }
 
-    internal static unsafe void feu(BriteMex.GeBinaryOStream* l, BriteMex.GePicture pPicture)
+    internal static unsafe void WritePicture(BriteMex.GeBinaryOStream* l, BriteMex.GePicture pPicture)
     {
-        bto(l, pPicture.Layer);
+        WriteString(l, pPicture.Layer);
         WriteVec3f(l, pPicture.mOrigin);
         WriteVec3f(l, pPicture.mU);
         WriteVec3f(l, pPicture.mV);
-        fff(l, pPicture.Image);
+        WriteImage(l, pPicture.Image);
     }
 
-    internal static unsafe void fet(BriteMex.GeBinaryOStream* l, BriteMex.GeInstance pInstance)
+    internal static unsafe void WriteInstance(BriteMex.GeBinaryOStream* l, BriteMex.GeInstance pInstance)
     {
         WriteComponent(l, pInstance.Component);
         WriteMatrix(l, pInstance.Matrix);

@@ -132,7 +132,7 @@ public unsafe class NativeContainerTests
         Assert.True(Module1.ccb(refs, 2u));
         Module1.ccn((osg.kw*)Slot(refs, 4), (osg.kw*)&node);
         *(int*)((byte*)refs + 8) += 4;
-        Module1.fua(node);
+        Module1.Ref(node);
         Assert.Equal(2, Slot(node, 8));
         Module1.ccd(refs);
         Assert.Equal(1, Slot(node, 8));
@@ -143,7 +143,7 @@ public unsafe class NativeContainerTests
     public void ArrayClonesCopyTheElementsAndCompareThem()
     {
         osg.fy* points = (osg.fy*)Module1.cfh(null);
-        Module1.fua((osg.Referenced*)points);
+        Module1.Ref((osg.Referenced*)points);
         Assert.True(Module1.cbc((std.gv*)((byte*)points + 84), 3u));
         float* p = (float*)Slot(points, 88);
         float[] values = { 1, 2, 3, 1, 2, 4, 0, 9, 9 };

@@ -100,7 +100,7 @@ public unsafe class X3mStreamTests
             Assert.Equal(entities[i].Color, read.Color);
             Assert.IsType(entities[i].GetType(), Module1.CreateEntity(null, (pelvitor.io.EntityTypeId)i));
         }
-        Assert.Null(RoundTrip(s => Module1.fvl(Out(s), false), Module1.ReadEntity));
+        Assert.Null(RoundTrip(s => Module1.WriteBool(Out(s), false), Module1.ReadEntity));
 
         EntityColor byLayer = new EntityColor { Method = EntityColorMethod.ByLayer, Color = Red };
         Assert.Equal(new EntityColor { Method = EntityColorMethod.ByLayer },
@@ -128,28 +128,28 @@ public unsafe class X3mStreamTests
         };
         RoundTrip(s => { Module1.WriteComponent(s, table); Module1.WriteComponent(s, table); Module1.WriteComponent(s, null); }, s =>
         {
-            Assert.Equal(1, Module1.fzo(In(s)));
-            Assert.Equal("table", Module1.btn(s));
-            Assert.Equal(1, Module1.fzo(In(s)));
+            Assert.Equal(1, Module1.ReadInt(In(s)));
+            Assert.Equal("table", Module1.ReadString(s));
+            Assert.Equal(1, Module1.ReadInt(In(s)));
             GePoints points = Module1.ReadPoints(s);
             Assert.Equal(new object[] { "0", Red, Points(1, 2, 3) }, new object[] { points.Layer, points.Color, points.Vertices });
-            Assert.Equal(1, Module1.fzo(In(s)));
+            Assert.Equal(1, Module1.ReadInt(In(s)));
             GePolylines lines = Module1.ReadPolylines(s);
             Assert.Equal(new object[] { "lines", Blue, Points(0, 0, 0, 1, 1, 1), new List<int> { 2 } }, new object[] { lines.Layer, lines.Color, lines.Vertices, lines.Lengths });
-            Assert.Equal(1, Module1.fzo(In(s)));
+            Assert.Equal(1, Module1.ReadInt(In(s)));
             GeMesh mesh = Module1.ReadMesh(s), expected = table.Meshes[0];
             Assert.Equal(new object[] { expected.Layer, expected.Color, expected.Material, expected.Vertices, expected.Normals, expected.TexCoords, expected.EdgeVisibilities },
                 new object[] { mesh.Layer, mesh.Color, mesh.Material, mesh.Vertices, mesh.Normals, mesh.TexCoords, mesh.EdgeVisibilities });
-            Assert.Equal(1, Module1.fzo(In(s)));
-            Assert.Equal(1, Module1.fzo(In(s)));
-            Assert.Equal("part", Module1.btn(s));
-            Assert.Equal(new[] { 0, 0, 0, 0, 0, 3 }, new[] { Module1.fzo(In(s)), Module1.fzo(In(s)), Module1.fzo(In(s)), Module1.fzo(In(s)), Module1.fzo(In(s)), Module1.fzo(In(s)) });
-            Assert.Equal(Values(Matrix(3)), Values(Module1.fec(s)));
-            Assert.Equal(1, Module1.fzo(In(s)));
+            Assert.Equal(1, Module1.ReadInt(In(s)));
+            Assert.Equal(1, Module1.ReadInt(In(s)));
+            Assert.Equal("part", Module1.ReadString(s));
+            Assert.Equal(new[] { 0, 0, 0, 0, 0, 3 }, new[] { Module1.ReadInt(In(s)), Module1.ReadInt(In(s)), Module1.ReadInt(In(s)), Module1.ReadInt(In(s)), Module1.ReadInt(In(s)), Module1.ReadInt(In(s)) });
+            Assert.Equal(Values(Matrix(3)), Values(Module1.ReadMatrix(s)));
+            Assert.Equal(1, Module1.ReadInt(In(s)));
             GePicture picture = Module1.ReadPicture(s);
             Assert.Equal(new object[] { "img", new GeVec3f(1, 2, 3), new GeVec3f(1, 0, 0), new GeVec3f(0, 1, 0) }, new object[] { picture.Layer, picture.mOrigin, picture.mU, picture.mV });
             Assert.Equal(new byte[] { 9 }, picture.Image.Data);
-            Assert.Equal(new[] { 2, 2, 0 }, new[] { Module1.fzo(In(s)), Module1.fzo(In(s)), Module1.fzo(In(s)) });
+            Assert.Equal(new[] { 2, 2, 0 }, new[] { Module1.ReadInt(In(s)), Module1.ReadInt(In(s)), Module1.ReadInt(In(s)) });
             return 0;
         });
     }
@@ -165,32 +165,32 @@ public unsafe class X3mStreamTests
         RoundTrip(s => Module1.WriteVec4f((pelvitor.sg.BinaryOutStreamEx*)s, (osg.Vec4f*)vec4),
             s => (IntPtr)Module1.ReadVec4f((pelvitor.sg.BinaryInStreamEx*)s, (osg.Vec4f*)(vec4 + 4)));
         Assert.Equal(new GeVec4f(1, 2, 3, 4), new GeVec4f((osg.Vec4f*)(vec4 + 4)));
-        Assert.Equal(Values(GeMatrix.Identity), Values(RoundTrip(s => Module1.WriteMatrix(s, null), Module1.fec)));
+        Assert.Equal(Values(GeMatrix.Identity), Values(RoundTrip(s => Module1.WriteMatrix(s, null), Module1.ReadMatrix)));
         GeMatrix matrix = Matrix(5);
-        Assert.Equal(Values(matrix), Values(RoundTrip(s => Module1.WriteMatrixd((pelvitor.sg.BinaryOutStreamEx*)s, matrix.getInternalMatrix()), Module1.fec)));
+        Assert.Equal(Values(matrix), Values(RoundTrip(s => Module1.WriteMatrixd((pelvitor.sg.BinaryOutStreamEx*)s, matrix.getInternalMatrix()), Module1.ReadMatrix)));
     }
 
     [Fact]
     public void LayersBlocksDrawablesAndGeometriesAreRead()
     {
-        DbLayer layer = RoundTrip(s => { Module1.bto(s, "walls"); Module1.ffc(s, Blue); Module1.fvl(Out(s), true); }, Module1.ReadLayer);
+        DbLayer layer = RoundTrip(s => { Module1.WriteString(s, "walls"); Module1.WriteColor(s, Blue); Module1.WriteBool(Out(s), true); }, Module1.ReadLayer);
         Assert.Equal(new object[] { "walls", Blue, true }, new object[] { layer.Name, layer.Color, layer.Visible });
 
         DbBlock block = RoundTrip(s =>
         {
-            Module1.fvl(Out(s), true);
-            Module1.bto(s, "chair");
+            Module1.WriteBool(Out(s), true);
+            Module1.WriteString(s, "chair");
             Module1.WriteVec3d(s, new GeVec3d(1, 2, 3));
             Module1.WriteStringList(s, new List<string> { "seat", "legs" });
         }, Module1.ReadBlock);
         Assert.Equal(new object[] { "chair", new GeVec3d(1, 2, 3), new List<string> { "seat", "legs" } }, new object[] { block.Name, block.Origin, block.Components });
-        Assert.Null(RoundTrip(s => Module1.fvl(Out(s), false), Module1.ReadBlock));
+        Assert.Null(RoundTrip(s => Module1.WriteBool(Out(s), false), Module1.ReadBlock));
 
         GeDrawable drawable = new GeDrawable();
-        RoundTrip(s => Module1.bto(s, "top"), s => { Module1.ReadDrawable(s, drawable); return 0; });
+        RoundTrip(s => Module1.WriteString(s, "top"), s => { Module1.ReadDrawable(s, drawable); return 0; });
         Assert.Equal("top", drawable.Layer);
         GeGeometry geometry = new GeGeometry();
-        RoundTrip(s => Module1.fep(s, new GePoints { Layer = "side", Color = Red }), s => { Module1.ReadGeometry(s, geometry); return 0; });
+        RoundTrip(s => Module1.WriteGeometry(s, new GePoints { Layer = "side", Color = Red }), s => { Module1.ReadGeometry(s, geometry); return 0; });
         Assert.Equal(new object[] { "side", Red }, new object[] { geometry.Layer, geometry.Color });
     }
 }

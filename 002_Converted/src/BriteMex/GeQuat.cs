@@ -12,10 +12,10 @@ namespace BriteMex
 
 		internal unsafe void @set(osg.Quat* pQuat)
 		{
-			q1 = Module1.fuk(pQuat);
-			q2 = Module1.ful(pQuat);
-			q3 = Module1.fum(pQuat);
-			q4 = Module1.fun(pQuat);
+			q1 = Module1.QuatX(pQuat);
+			q2 = Module1.QuatY(pQuat);
+			q3 = Module1.QuatZ(pQuat);
+			q4 = Module1.QuatW(pQuat);
 		}
 	}
 }
