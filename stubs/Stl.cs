@@ -12,28 +12,28 @@ internal unsafe partial class Module1
     private static void SubscriptOutOfRange() => throw new IndexOutOfRangeException("invalid vector<T> subscript");
     private static void InvalidIterator() => throw new InvalidOperationException("invalid iterator or range");
 
-    internal static osg.Group** cix(std.qk* al, uint count) => (osg.Group**)@new(count * 4u);
-    internal static osg.Vec3f* cjc(std.qm* al, uint count) => (osg.Vec3f*)@new(count * 12u);
-    internal static osg.kj* cjn(std.qo* al, uint count) => (osg.kj*)@new(count * 4u);
-    internal static int* cjw(std.qq* al, uint count) => (int*)@new(count * 4u);
-    internal static osg.Plane* ckl(std.qs* al, uint count) => (osg.Plane*)@new(count * 40u);
-    internal static std.lo* cks(std.qv* al, uint count) => (std.lo*)@new(count * 8u);
-    internal static std.lq* ckx(std.qx* al, uint count) => (std.lq*)@new(count * 8u);
-    internal static osg.Node** cmh(std.qz* al, uint count) => (osg.Node**)@new(count * 4u);
-    internal static osg.Camera** cmj(std.rb* al, uint count) => (osg.Camera**)@new(count * 4u);
-    internal static uint* cgl(std.qa* al, uint count) => (uint*)@new(count * 4u);
-    internal static osg.StateSet** cgz(std.qc* al, uint count) => (osg.StateSet**)@new(count * 4u);
-    internal static osg.Object** chg(std.qi* al, uint count) => (osg.Object**)@new(count * 4u);
-    internal static pelvitor.XString* fta(std.aph* al, uint count) => (pelvitor.XString*)@new(count * 28u);
+    internal static osg.Group** Allocate(std.qk* al, uint count) => (osg.Group**)@new(count * 4u);
+    internal static osg.Vec3f* Allocate(std.qm* al, uint count) => (osg.Vec3f*)@new(count * 12u);
+    internal static osg.kj* Allocate(std.qo* al, uint count) => (osg.kj*)@new(count * 4u);
+    internal static int* Allocate(std.qq* al, uint count) => (int*)@new(count * 4u);
+    internal static osg.Plane* Allocate(std.qs* al, uint count) => (osg.Plane*)@new(count * 40u);
+    internal static std.lo* Allocate(std.qv* al, uint count) => (std.lo*)@new(count * 8u);
+    internal static std.lq* Allocate(std.qx* al, uint count) => (std.lq*)@new(count * 8u);
+    internal static osg.Node** Allocate(std.qz* al, uint count) => (osg.Node**)@new(count * 4u);
+    internal static osg.Camera** Allocate(std.rb* al, uint count) => (osg.Camera**)@new(count * 4u);
+    internal static uint* Allocate(std.qa* al, uint count) => (uint*)@new(count * 4u);
+    internal static osg.StateSet** Allocate(std.qc* al, uint count) => (osg.StateSet**)@new(count * 4u);
+    internal static osg.Object** Allocate(std.qi* al, uint count) => (osg.Object**)@new(count * 4u);
+    internal static pelvitor.XString* Allocate(std.aph* al, uint count) => (pelvitor.XString*)@new(count * 28u);
 
     //! vector<Vec3f>::clear
-    internal static void cbb(std.gv* l)
+    internal static void EraseAll(std.gv* l)
     {
         *(int*)((byte*)l + 8) = *(int*)((byte*)l + 4);
     }
 
     //! Copies [first, last) to dest; returns the end of what it wrote.
-    internal static osg.Vec3f* cxi(osg.Vec3f* first, osg.Vec3f* last, osg.Vec3f* dest)
+    internal static osg.Vec3f* CopyRange(osg.Vec3f* first, osg.Vec3f* last, osg.Vec3f* dest)
     {
         long bytes = (byte*)last - (byte*)first;
         Buffer.MemoryCopy(first, dest, bytes, bytes);
@@ -41,68 +41,64 @@ internal unsafe partial class Module1
     }
 
     //! Copies [first, last) into the vector's raw storage at dest.
-    internal static osg.Vec3f* cxj(std.gv* l, osg.Vec3f* first, osg.Vec3f* last, osg.Vec3f* dest)
+    internal static osg.Vec3f* UninitializedCopy(std.gv* l, osg.Vec3f* first, osg.Vec3f* last, osg.Vec3f* dest)
     {
-        return cxi(first, last, dest);
+        return CopyRange(first, last, dest);
     }
 
     //! Tidies a vector of component handles: frees each handle, the buffer, and zeroes the vector.
-    internal static void fho(std.aoc* l)
+    internal static void TidyVector(std.aoc* l)
     {
         for (aod* p = (aod*)*(int*)((byte*)l + 4); p != (aod*)*(int*)((byte*)l + 8); p = (aod*)((byte*)p + 4))
         {
             DeleteComponentHandle(p, 0u);
         }
-        caw((std.kc*)l);
+        TidyVector((std.kc*)l);
     }
 
-    internal static void fht(std.aoe* l)
+    internal static void TidyVector(std.aoe* l)
     {
         for (aof* p = (aof*)*(int*)((byte*)l + 4); p != (aof*)*(int*)((byte*)l + 8); p = (aof*)((byte*)p + 4))
         {
             DeleteImageHandle(p, 0u);
         }
-        caw((std.kc*)l);
+        TidyVector((std.kc*)l);
     }
 
-    internal static void fhy(std.aog* l)
+    internal static void TidyVector(std.aog* l)
     {
         for (aoh* p = (aoh*)*(int*)((byte*)l + 4); p != (aoh*)*(int*)((byte*)l + 8); p = (aoh*)((byte*)p + 4))
         {
             DestroyArrayHandle(p);
         }
-        caw((std.kc*)l);
+        TidyVector((std.kc*)l);
     }
 
     //! Tidies a vector whose elements need no destructor.
-    internal static void fhi(std.jh* l)
+    internal static void TidyVector(std.jh* l)
     {
-        caw((std.kc*)l);
+        TidyVector((std.kc*)l);
     }
 
     //! Destroys a range of elements that need no destructor.
-    internal static void fom(uint first, int last, std.qg* al, std._Nonscalar_ptr_iterator_tag tag)
+    internal static void DestroyRange(uint first, int last, std.qg* al, std._Nonscalar_ptr_iterator_tag tag)
     {
     }
 
-    private static void StepListIterator(void* l, Action report)
+    //! list iterator operator++: steps to the next node; stepping past the end is an error.
+    internal static void StepListIterator(void* l)
     {
         int list = *(int*)l;
         int node = *((int*)l + 1);
         if (list == 0 || node == *(int*)(list + 4))
         {
-            report();
+            InvalidIterator();
         }
         *((int*)l + 1) = *(int*)node;
     }
 
-    internal static void cds(std.bi.const_iterator* l) => StepListIterator(l, InvalidIterator);
-    internal static void cdv(std.bj.const_iterator* l) => StepListIterator(l, InvalidIterator);
-    internal static void cmb(std.bu.const_iterator* l) => StepListIterator(l, InvalidIterator);
-    internal static void cmd(std.bv.const_iterator* l) => StepListIterator(l, InvalidIterator);
-
     //! list::operator=: the nodes of l are replaced by copies of the nodes of m.
-    private static void AssignList(void* l, void* m)
+    internal static void AssignList(void* l, void* m)
     {
         if (l == m)
         {
@@ -130,11 +126,6 @@ internal unsafe partial class Module1
         }
         *((int*)l + 2) = *((int*)m + 2);
     }
-
-    internal static void cae(std.bi* l, std.bi* m) => AssignList(l, m);
-    internal static void cal(std.bj* l, std.bj* m) => AssignList(l, m);
-    internal static void cdk(std.bu* l, std.bu* m) => AssignList(l, m);
-    internal static void cdn(std.bv* l, std.bv* m) => AssignList(l, m);
 
     //! std::string destructor.
     internal static void DestroyString(std.ff* l)

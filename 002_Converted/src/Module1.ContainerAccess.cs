@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 internal partial class Module1
 {
-    internal unsafe static void bvj(osg.ip* l)
+    internal unsafe static void DestroyRefPtr(osg.ip* l)
     {
         uint num = (uint)(*(int*)l);
         if (num != 0u)
@@ -13,12 +13,12 @@ internal partial class Module1
         *(int*)l = 0;
     }
 
-    internal unsafe static osg.Image* bvk(osg.ip* l)
+    internal unsafe static osg.Image* GetPointer(osg.ip* l)
     {
         return (osg.Image*)(*(int*)l);
     }
 
-    internal unsafe static uint bvl(std.iw* l)
+    internal unsafe static uint GetVectorSize(std.iw* l)
     {
         uint num = (uint)(*(int*)((byte*)l + 4));
         uint result;
@@ -33,7 +33,7 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static uint bvn(std.jd* l)
+    internal unsafe static uint GetVectorSize(std.jd* l)
     {
         uint num = (uint)(*(int*)((byte*)l + 4));
         uint result;
@@ -48,7 +48,7 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static osg.je* bvo(osg.je* l, osg.je* rp)
+    internal unsafe static osg.je* CopyRefPtr(osg.je* l, osg.je* rp)
     {
         int num = (int)(*(int*)rp);
         *(int*)l = num;
@@ -59,7 +59,7 @@ internal partial class Module1
         return l;
     }
 
-    internal unsafe static BriteMex.al* bvp(BriteMex.al* l, osg.Image* @ref)
+    internal unsafe static BriteMex.al* InitRefPtr(BriteMex.al* l, osg.Image* @ref)
     {
         *(int*)l = (int)@ref;
         if (@ref != null)
@@ -69,7 +69,7 @@ internal partial class Module1
         return l;
     }
 
-    internal unsafe static uint bvr(std.jv* l)
+    internal unsafe static uint GetVectorSize(std.jv* l)
     {
         uint num = (uint)(*(int*)((byte*)l + 4));
         uint result;
@@ -84,7 +84,7 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static uint bvu(std.kc* l)
+    internal unsafe static uint GetVectorSize(std.kc* l)
     {
         uint num = (uint)(*(int*)((byte*)l + 4));
         uint result;
@@ -99,7 +99,7 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static std.gv* bvv(std.gv* l)
+    internal unsafe static std.gv* InitVector(std.gv* l)
     {
         *(int*)((byte*)l + 4) = 0;
         *(int*)((byte*)l + 8) = 0;
@@ -107,7 +107,7 @@ internal partial class Module1
         return l;
     }
 
-    internal unsafe static void bvw(std.gv* l)
+    internal unsafe static void DestroyVector(std.gv* l)
     {
         uint num = (uint)(*(int*)((byte*)l + 4));
         if (num != 0u)
@@ -119,7 +119,7 @@ internal partial class Module1
         *(int*)((byte*)l + 12) = 0;
     }
 
-    internal unsafe static std.gv* bvx(std.gv* l, std.gv* _Right)
+    internal unsafe static std.gv* AssignVector(std.gv* l, std.gv* _Right)
     {
         if (l != _Right)
         {
@@ -133,7 +133,7 @@ internal partial class Module1
             }
             if (num3 == 0)
             {
-                Module1.cbb(l);
+                Module1.EraseAll(l);
             }
             else
             {
@@ -149,7 +149,7 @@ internal partial class Module1
                 }
                 if ((uint)num3 <= (uint)num6)
                 {
-                    Module1.cxi((osg.Vec3f*)num, (osg.Vec3f*)num2, (osg.Vec3f*)num5);
+                    Module1.CopyRange((osg.Vec3f*)num, (osg.Vec3f*)num2, (osg.Vec3f*)num5);
                     uint num7 = (uint)(*(int*)((byte*)_Right + 4));
                     int num8;
                     if (num7 == 0u)
@@ -175,9 +175,9 @@ internal partial class Module1
                     }
                     if ((uint)num3 <= (uint)num4)
                     {
-                        osg.Vec3f* ptr = (osg.Vec3f*)(Module1.cba(l) * 12u + num);
-                        Module1.cxi((osg.Vec3f*)num, ptr, (osg.Vec3f*)num5);
-                        *(int*)((byte*)l + 8) = (int)Module1.cxj(l, ptr, (osg.Vec3f*)(*(int*)((byte*)_Right + 8)), (osg.Vec3f*)(*(int*)((byte*)l + 8)));
+                        osg.Vec3f* ptr = (osg.Vec3f*)(Module1.GetVectorSize(l) * 12u + num);
+                        Module1.CopyRange((osg.Vec3f*)num, ptr, (osg.Vec3f*)num5);
+                        *(int*)((byte*)l + 8) = (int)Module1.UninitializedCopy(l, ptr, (osg.Vec3f*)(*(int*)((byte*)_Right + 8)), (osg.Vec3f*)(*(int*)((byte*)l + 8)));
                     }
                     else
                     {
@@ -185,9 +185,9 @@ internal partial class Module1
                         {
                             Module1.delete((void*)num5);
                         }
-                        if (Module1.cbc(l, Module1.cba(_Right)))
+                        if (Module1.AllocateVector(l, Module1.GetVectorSize(_Right)))
                         {
-                            *(int*)((byte*)l + 8) = (int)Module1.cxj(l, (osg.Vec3f*)(*(int*)((byte*)_Right + 4)), (osg.Vec3f*)(*(int*)((byte*)_Right + 8)), (osg.Vec3f*)(*(int*)((byte*)l + 4)));
+                            *(int*)((byte*)l + 8) = (int)Module1.UninitializedCopy(l, (osg.Vec3f*)(*(int*)((byte*)_Right + 4)), (osg.Vec3f*)(*(int*)((byte*)_Right + 8)), (osg.Vec3f*)(*(int*)((byte*)l + 4)));
                         }
                     }
                 }
@@ -196,7 +196,7 @@ internal partial class Module1
         return l;
     }
 
-    internal unsafe static std.bn* bvy(std.gv* l, std.bn* m)
+    internal unsafe static std.bn* VectorBegin(std.gv* l, std.bn* m)
     {
         osg.Vec3f* ptr = (osg.Vec3f*)(*(int*)((byte*)l + 4));
         *(int*)m = 0;
@@ -210,7 +210,7 @@ internal partial class Module1
         return null;
     }
 
-    internal unsafe static std.bn* bvz(std.gv* l, std.bn* m)
+    internal unsafe static std.bn* VectorEnd(std.gv* l, std.bn* m)
     {
         osg.Vec3f* ptr = (osg.Vec3f*)(*(int*)((byte*)l + 8));
         *(int*)m = 0;
@@ -225,7 +225,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool bwa(std.gv* l)
+    internal unsafe static bool IsVectorEmpty(std.gv* l)
     {
         bool result;
         if ((uint)(*(int*)((byte*)l + 4)) != 0u && (*(int*)((byte*)l + 8) - (int)(*(int*)((byte*)l + 4))) / 12 != 0)
@@ -240,7 +240,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool bwc(std.bn* l, std.bn* _Right)
+    internal unsafe static bool IteratorNotEquals(std.bn* l, std.bn* _Right)
     {
         uint num = (uint)(*(int*)l);
         bool result;
@@ -256,7 +256,7 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static std.dv* bwd(std.kf* l, std.dv* m)
+    internal unsafe static std.dv* VectorBegin(std.kf* l, std.dv* m)
     {
         osg.Vec3d* ptr = (osg.Vec3d*)(*(int*)((byte*)l + 4));
         *(int*)m = 0;
@@ -270,7 +270,7 @@ internal partial class Module1
         return null;
     }
 
-    internal unsafe static std.dv* bwe(std.kf* l, std.dv* m)
+    internal unsafe static std.dv* VectorEnd(std.kf* l, std.dv* m)
     {
         osg.Vec3d* ptr = (osg.Vec3d*)(*(int*)((byte*)l + 8));
         *(int*)m = 0;
@@ -285,7 +285,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool bwf(std.kf* l)
+    internal unsafe static bool IsVectorEmpty(std.kf* l)
     {
         bool result;
         if ((uint)(*(int*)((byte*)l + 4)) != 0u && (*(int*)((byte*)l + 8) - (int)(*(int*)((byte*)l + 4))) / 24 != 0)
@@ -300,7 +300,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool bwh(std.dv* l, std.dv* _Right)
+    internal unsafe static bool IteratorNotEquals(std.dv* l, std.dv* _Right)
     {
         uint num = (uint)(*(int*)l);
         bool result;
@@ -316,7 +316,7 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static osg.kg* bwi(osg.kg* l, osg.kg* rp)
+    internal unsafe static osg.kg* CopyRefPtr(osg.kg* l, osg.kg* rp)
     {
         int num = (int)(*(int*)rp);
         *(int*)l = num;
@@ -327,7 +327,7 @@ internal partial class Module1
         return l;
     }
 
-    internal unsafe static osg.Object* bwj(osg.fv* l)
+    internal unsafe static osg.Object* CloneType(osg.fv* l)
     {
         osg.fv* ptr = (osg.fv*)Module1.@new(100u);
         bool flag = false;
@@ -336,7 +336,7 @@ internal partial class Module1
         {
             if (ptr != null)
             {
-                result = Module1.cbr(ptr);
+                result = Module1.InitArray(ptr);
             }
             else
             {
@@ -354,7 +354,7 @@ internal partial class Module1
         return (osg.Object*)result;
     }
 
-    internal unsafe static osg.Object* bwk(osg.fv* l, osg.CopyOp* copyop)
+    internal unsafe static osg.Object* Clone(osg.fv* l, osg.CopyOp* copyop)
     {
         osg.fv* ptr = (osg.fv*)Module1.@new(100u);
         bool flag = false;
@@ -363,7 +363,7 @@ internal partial class Module1
         {
             if (ptr != null)
             {
-                result = Module1.cbr(ptr, l, copyop);
+                result = Module1.InitArray(ptr, l, copyop);
             }
             else
             {
@@ -381,7 +381,7 @@ internal partial class Module1
         return (osg.Object*)result;
     }
 
-    internal unsafe static void* bwn(osg.fv* l)
+    internal unsafe static void* GetDataPointer(osg.fv* l)
     {
         osg.fv* ptr = (osg.fv*)((byte*)l + 84);
         std.ki* ptr2 = (std.ki*)ptr;
@@ -414,7 +414,7 @@ internal partial class Module1
         return null;
     }
 
-    internal unsafe static uint bwo(osg.fv* l)
+    internal unsafe static uint GetTotalDataSize(osg.fv* l)
     {
         uint num = (uint)(*(int*)((byte*)l + 84 + 4));
         uint num2;
@@ -429,7 +429,7 @@ internal partial class Module1
         return num2 << 2;
     }
 
-    internal unsafe static uint bwp(osg.fv* l)
+    internal unsafe static uint GetNumElements(osg.fv* l)
     {
         uint num = (uint)(*(int*)((byte*)l + 84 + 4));
         uint result;
@@ -444,7 +444,7 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static float* bws(osg.kh* l, uint index)
+    internal unsafe static float* GetArrayElement(osg.kh* l, uint index)
     {
         uint num = (uint)(*(int*)((byte*)l + 4 + 4));
         bool outOfRange = true;
@@ -463,7 +463,7 @@ internal partial class Module1
         return (float*)(index * 4u + num);
     }
 
-    internal unsafe static void bwt(osg.kj* l)
+    internal unsafe static void DestroyRefPtr(osg.kj* l)
     {
         uint num = (uint)(*(int*)l);
         if (num != 0u)
@@ -473,7 +473,7 @@ internal partial class Module1
         *(int*)l = 0;
     }
 
-    internal unsafe static uint bwv(std.kk* l)
+    internal unsafe static uint GetVectorSize(std.kk* l)
     {
         uint num = (uint)(*(int*)((byte*)l + 4));
         uint result;
@@ -488,7 +488,7 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static std.bp* bwy(std.kz* l, std.bp* m)
+    internal unsafe static std.bp* VectorBegin(std.kz* l, std.bp* m)
     {
         osg.Plane* ptr = (osg.Plane*)(*(int*)((byte*)l + 4));
         *(int*)m = 0;
@@ -502,7 +502,7 @@ internal partial class Module1
         return null;
     }
 
-    internal unsafe static std.bp* bwz(std.kz* l, std.bp* m)
+    internal unsafe static std.bp* VectorEnd(std.kz* l, std.bp* m)
     {
         osg.Plane* ptr = (osg.Plane*)(*(int*)((byte*)l + 8));
         *(int*)m = 0;
@@ -516,7 +516,7 @@ internal partial class Module1
         return null;
     }
 
-    internal unsafe static uint bxa(std.kz* l)
+    internal unsafe static uint GetVectorSize(std.kz* l)
     {
         uint num = (uint)(*(int*)((byte*)l + 4));
         uint result;
@@ -531,7 +531,7 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static void bxb(osg.lm* l)
+    internal unsafe static void DestroyRefPtr(osg.lm* l)
     {
         uint num = (uint)(*(int*)l);
         if (num != 0u)
@@ -541,7 +541,7 @@ internal partial class Module1
         *(int*)l = 0;
     }
 
-    internal unsafe static void bxc(std.ln* l)
+    internal unsafe static void DestroyVector(std.ln* l)
     {
         uint num = (uint)(*(int*)((byte*)l + 4));
         if (num != 0u)
@@ -553,7 +553,7 @@ internal partial class Module1
         *(int*)((byte*)l + 12) = 0;
     }
 
-    internal unsafe static void bxd(std.lp* l)
+    internal unsafe static void DestroyVector(std.lp* l)
     {
         uint num = (uint)(*(int*)((byte*)l + 4));
         if (num != 0u)
@@ -565,28 +565,28 @@ internal partial class Module1
         *(int*)((byte*)l + 12) = 0;
     }
 
-    internal unsafe static std.bu.iterator* bxf(std.bu* l, std.bu.iterator* m)
+    internal unsafe static std.bu.iterator* ListEnd(std.bu* l, std.bu.iterator* m)
     {
         *(int*)((byte*)m + 4) = *(int*)((byte*)l + 4);
         *(int*)m = (int)l;
         return m;
     }
 
-    internal unsafe static std.bv.iterator* bxh(std.bv* l, std.bv.iterator* m)
+    internal unsafe static std.bv.iterator* ListEnd(std.bv* l, std.bv.iterator* m)
     {
         *(int*)((byte*)m + 4) = *(int*)((byte*)l + 4);
         *(int*)m = (int)l;
         return m;
     }
 
-    internal unsafe static std.bi.const_iterator* bxi(std.bi.const_iterator* l)
+    internal unsafe static std.bi.const_iterator* IncrementIterator(std.bi.const_iterator* l)
     {
-        Module1.cds(l);
+        Module1.StepListIterator(l);
         return l;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool bxj(std.bi.const_iterator* l, std.bi.const_iterator* _Right)
+    internal unsafe static bool IteratorNotEquals(std.bi.const_iterator* l, std.bi.const_iterator* _Right)
     {
         uint num = (uint)(*(int*)l);
         bool result;
@@ -602,14 +602,14 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static std.bj.const_iterator* bxk(std.bj.const_iterator* l)
+    internal unsafe static std.bj.const_iterator* IncrementIterator(std.bj.const_iterator* l)
     {
-        Module1.cdv(l);
+        Module1.StepListIterator(l);
         return l;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool bxl(std.bj.const_iterator* l, std.bj.const_iterator* _Right)
+    internal unsafe static bool IteratorNotEquals(std.bj.const_iterator* l, std.bj.const_iterator* _Right)
     {
         uint num = (uint)(*(int*)l);
         bool result;
@@ -625,14 +625,14 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static std.bu.iterator* bxm(std.bu.iterator* l)
+    internal unsafe static std.bu.iterator* IncrementIterator(std.bu.iterator* l)
     {
-        Module1.cmb((std.bu.const_iterator*)l);
+        Module1.StepListIterator((std.bu.const_iterator*)l);
         return l;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool bxn(std.bu.const_iterator* l, std.bu.const_iterator* _Right)
+    internal unsafe static bool IteratorNotEquals(std.bu.const_iterator* l, std.bu.const_iterator* _Right)
     {
         uint num = (uint)(*(int*)l);
         bool result;
@@ -648,14 +648,14 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static std.bv.iterator* bxo(std.bv.iterator* l)
+    internal unsafe static std.bv.iterator* IncrementIterator(std.bv.iterator* l)
     {
-        Module1.cmd((std.bv.const_iterator*)l);
+        Module1.StepListIterator((std.bv.const_iterator*)l);
         return l;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool bxp(std.bv.const_iterator* l, std.bv.const_iterator* _Right)
+    internal unsafe static bool IteratorNotEquals(std.bv.const_iterator* l, std.bv.const_iterator* _Right)
     {
         uint num = (uint)(*(int*)l);
         bool result;
@@ -671,7 +671,7 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static uint bxr(std.mg* l)
+    internal unsafe static uint GetVectorSize(std.mg* l)
     {
         uint num = (uint)(*(int*)((byte*)l + 4));
         uint result;
@@ -686,7 +686,7 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static osg.mh* bxs(osg.mh* l, osg.mh* rp)
+    internal unsafe static osg.mh* CopyRefPtr(osg.mh* l, osg.mh* rp)
     {
         int num = (int)(*(int*)rp);
         *(int*)l = num;
@@ -697,7 +697,7 @@ internal partial class Module1
         return l;
     }
 
-    internal unsafe static void bxt(osg.mh* l)
+    internal unsafe static void DestroyRefPtr(osg.mh* l)
     {
         uint num = (uint)(*(int*)l);
         if (num != 0u)
@@ -707,7 +707,7 @@ internal partial class Module1
         *(int*)l = 0;
     }
 
-    internal unsafe static osg.ms* bxv(osg.ms* l, osg.ms* rp)
+    internal unsafe static osg.ms* CopyRefPtr(osg.ms* l, osg.ms* rp)
     {
         int num = (int)(*(int*)rp);
         *(int*)l = num;
@@ -718,7 +718,7 @@ internal partial class Module1
         return l;
     }
 
-    internal unsafe static osg.mu* bxw(osg.mu* l, osg.mu* rp)
+    internal unsafe static osg.mu* CopyRefPtr(osg.mu* l, osg.mu* rp)
     {
         int num = (int)(*(int*)rp);
         *(int*)l = num;
@@ -729,7 +729,7 @@ internal partial class Module1
         return l;
     }
 
-    internal unsafe static void bxx(osg.mu* l)
+    internal unsafe static void DestroyRefPtr(osg.mu* l)
     {
         uint num = (uint)(*(int*)l);
         if (num != 0u)
@@ -739,7 +739,7 @@ internal partial class Module1
         *(int*)l = 0;
     }
 
-    internal unsafe static osg.nl* bxy(osg.nl* l, osg.nl* rp)
+    internal unsafe static osg.nl* CopyRefPtr(osg.nl* l, osg.nl* rp)
     {
         int num = (int)(*(int*)rp);
         *(int*)l = num;
@@ -750,7 +750,7 @@ internal partial class Module1
         return l;
     }
 
-    internal unsafe static void byb(std.np* l)
+    internal unsafe static void DestroyVector(std.np* l)
     {
         uint num = (uint)(*(int*)((byte*)l + 4));
         if (num != 0u)
@@ -762,19 +762,19 @@ internal partial class Module1
         *(int*)((byte*)l + 12) = 0;
     }
 
-    internal unsafe static std.ch.iterator* byd(std.ch* l, std.ch.iterator* m)
+    internal unsafe static std.ch.iterator* ListEnd(std.ch* l, std.ch.iterator* m)
     {
         *(int*)((byte*)m + 4) = *(int*)((byte*)l + 4);
         *(int*)m = (int)l;
         return m;
     }
 
-    internal unsafe static uint bye(std.ch* l)
+    internal unsafe static uint ListSize(std.ch* l)
     {
         return (uint)(*(int*)((byte*)l + 8));
     }
 
-    internal unsafe static std.ci.iterator* byg(std.ci* l, std.ci.iterator* m)
+    internal unsafe static std.ci.iterator* ListEnd(std.ci* l, std.ci.iterator* m)
     {
         *(int*)((byte*)m + 4) = *(int*)((byte*)l + 4);
         *(int*)m = (int)l;
@@ -782,7 +782,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool byh(std.ci.const_iterator* l, std.ci.const_iterator* _Right)
+    internal unsafe static bool IteratorEquals(std.ci.const_iterator* l, std.ci.const_iterator* _Right)
     {
         uint num = (uint)(*(int*)l);
         bool result;
@@ -799,7 +799,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool byi(std.ci.const_iterator* l, std.ci.const_iterator* _Right)
+    internal unsafe static bool IteratorNotEquals(std.ci.const_iterator* l, std.ci.const_iterator* _Right)
     {
         uint num = (uint)(*(int*)l);
         bool result;
@@ -816,7 +816,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool byj(std.ch.const_iterator* l, std.ch.const_iterator* _Right)
+    internal unsafe static bool IteratorEquals(std.ch.const_iterator* l, std.ch.const_iterator* _Right)
     {
         uint num = (uint)(*(int*)l);
         bool result;
@@ -832,7 +832,7 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static void bym(std.jy* l)
+    internal unsafe static void DestroyRefPtr(std.jy* l)
     {
         uint num = (uint)(*(int*)l);
         if (num != 0u)
@@ -842,7 +842,7 @@ internal partial class Module1
         *(int*)l = 0;
     }
 
-    internal unsafe static void byp(std.kt* l)
+    internal unsafe static void DestroyRefPtr(std.kt* l)
     {
         uint num = (uint)(*(int*)l);
         if (num != 0u)
@@ -852,13 +852,13 @@ internal partial class Module1
         *(int*)l = 0;
     }
 
-    internal unsafe static std.qu* byq(std.qu* l)
+    internal unsafe static std.qu* InitEmpty(std.qu* l)
     {
         *(int*)l = 0;
         return l;
     }
 
-    internal unsafe static void byr(osg.State.ModeStack* l)
+    internal unsafe static void DestroyModeStack(osg.State.ModeStack* l)
     {
         std.ik* ptr = (std.ik*)((byte*)l + 4);
         uint num = (uint)(*(int*)((byte*)ptr + 4));
@@ -871,7 +871,7 @@ internal partial class Module1
         *(int*)((byte*)ptr + 12) = 0;
     }
 
-    internal unsafe static void bys(std.md* l)
+    internal unsafe static void DestroyPair(std.md* l)
     {
         osg.State.ModeStack* ptr = (osg.State.ModeStack*)((byte*)l + 4);
         std.ik* ptr2 = (std.ik*)((byte*)ptr + 4);
@@ -885,13 +885,13 @@ internal partial class Module1
         *(int*)((byte*)ptr2 + 12) = 0;
     }
 
-    internal unsafe static void byu(std.me* l)
+    internal unsafe static void DestroyPair(std.me* l)
     {
         osg.State.AttributeStack* l2 = (osg.State.AttributeStack*)((byte*)l + 8);
         Module1.DestroyAttributeStack(l2);
     }
 
-    internal unsafe static void byv(osg.State.UniformStack* l)
+    internal unsafe static void DestroyUniformStack(osg.State.UniformStack* l)
     {
         osg.State.UniformStack* ptr = (osg.State.UniformStack*)((byte*)l + 4);
         uint num = (uint)(*(int*)((byte*)ptr + 0));
@@ -904,7 +904,7 @@ internal partial class Module1
         *(int*)((byte*)l + 12) = 0;
     }
 
-    internal unsafe static std.rl* byy(std.rl* l, std.rl* m)
+    internal unsafe static std.rl* Copy(std.rl* l, std.rl* m)
     {
         *(int*)((byte*)l + 0) = 0;
         *(int*)((byte*)l + 4) = *(int*)((byte*)m + 4);
@@ -912,42 +912,42 @@ internal partial class Module1
         return l;
     }
 
-    internal unsafe static void byz(std.pj* l)
+    internal unsafe static void DestroyPair(std.pj* l)
     {
         Module1.DestroyString((std.ff*)l);
     }
 
-    internal unsafe static void bza(std.pi* l)
+    internal unsafe static void DestroyPair(std.pi* l)
     {
         Module1.DestroyString((std.ff*)((byte*)l + 4));
     }
 
-    internal unsafe static std.gq* bzb(std.gq* l, std.gq* m)
+    internal unsafe static std.gq* AssignList(std.gq* l, std.gq* m)
     {
-        Module1.cae((std.bi*)l, (std.bi*)m);
+        Module1.AssignList((std.bi*)l, (std.bi*)m);
         return l;
     }
 
-    internal unsafe static std.gr* bzc(std.gr* l, std.gr* m)
+    internal unsafe static std.gr* AssignList(std.gr* l, std.gr* m)
     {
-        Module1.cal((std.bj*)l, (std.bj*)m);
+        Module1.AssignList((std.bj*)l, (std.bj*)m);
         return l;
     }
 
-    internal unsafe static std.gz* bze(std.gz* l, std.gz* m)
+    internal unsafe static std.gz* AssignList(std.gz* l, std.gz* m)
     {
-        Module1.cdk((std.bu*)l, (std.bu*)m);
+        Module1.AssignList((std.bu*)l, (std.bu*)m);
         return l;
     }
 
-    internal unsafe static std.ha* bzf(std.ha* l, std.ha* m)
+    internal unsafe static std.ha* AssignList(std.ha* l, std.ha* m)
     {
-        Module1.cdn((std.bv*)l, (std.bv*)m);
+        Module1.AssignList((std.bv*)l, (std.bv*)m);
         return l;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool bzh(std.ik* l, uint _Capacity)
+    internal unsafe static bool AllocateVector(std.ik* l, uint _Capacity)
     {
         *(int*)((byte*)l + 4) = 0;
         *(int*)((byte*)l + 8) = 0;
@@ -963,7 +963,7 @@ internal partial class Module1
             {
                 Module1.VectorTooLong();
             }
-            uint* ptr = Module1.cgl((std.qa*)l, _Capacity);
+            uint* ptr = Module1.Allocate((std.qa*)l, _Capacity);
             *(int*)((byte*)l + 4) = (int)ptr;
             *(int*)((byte*)l + 8) = (int)ptr;
             *(int*)((byte*)l + 12) = (int)(_Capacity * 4 + (uint)((UIntPtr)((void*)ptr)));
@@ -972,11 +972,11 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static void bzi(std.ik* l, uint* _First, uint* _Last)
+    internal unsafe static void DestroyRange(std.ik* l, uint* _First, uint* _Last)
     {
     }
 
-    internal unsafe static void bzj(std.ik* l)
+    internal unsafe static void TidyVector(std.ik* l)
     {
         uint num = (uint)(*(int*)((byte*)l + 4));
         if (num != 0u)
@@ -988,22 +988,22 @@ internal partial class Module1
         *(int*)((byte*)l + 12) = 0;
     }
 
-    internal unsafe static std.rz* bzk(std.rz* l, std.qa* _Al)
+    internal unsafe static std.rz* InitContainerBase(std.rz* l, std.qa* _Al)
     {
         return l;
     }
 
-    internal unsafe static std.qa* bzl(std.qa* l, std.qa* m)
+    internal unsafe static std.qa* AssignAllocator(std.qa* l, std.qa* m)
     {
         return l;
     }
 
-    internal unsafe static void bzm(std.qa* l, uint* _Ptr, uint _unnamed)
+    internal unsafe static void Deallocate(std.qa* l, uint* _Ptr, uint _unnamed)
     {
         Module1.delete((void*)_Ptr);
     }
 
-    internal unsafe static std.co* bzo(std.iw* l, std.co* m)
+    internal unsafe static std.co* VectorBegin(std.iw* l, std.co* m)
     {
         byte* ptr = (byte*)(*(int*)((byte*)l + 4));
         *(int*)m = 0;
@@ -1017,7 +1017,7 @@ internal partial class Module1
         return null;
     }
 
-    internal unsafe static void bzp(std.iw* l)
+    internal unsafe static void DestroyVector(std.iw* l)
     {
         uint num = (uint)(*(int*)((byte*)l + 4));
         if (num != 0u)
@@ -1029,7 +1029,7 @@ internal partial class Module1
         *(int*)((byte*)l + 12) = 0;
     }
 
-    internal unsafe static std.bg* bzq(std.jd* l, std.bg* m)
+    internal unsafe static std.bg* VectorBegin(std.jd* l, std.bg* m)
     {
         osg.StateSet** ptr = (osg.StateSet**)(*(int*)((byte*)l + 4));
         *(int*)m = 0;
@@ -1043,7 +1043,7 @@ internal partial class Module1
         return null;
     }
 
-    internal unsafe static std.bg* bzr(std.jd* l, std.bg* m)
+    internal unsafe static std.bg* VectorEnd(std.jd* l, std.bg* m)
     {
         osg.StateSet** ptr = (osg.StateSet**)(*(int*)((byte*)l + 8));
         *(int*)m = 0;
@@ -1058,7 +1058,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool bzs(std.jd* l, uint _Capacity)
+    internal unsafe static bool AllocateVector(std.jd* l, uint _Capacity)
     {
         *(int*)((byte*)l + 4) = 0;
         *(int*)((byte*)l + 8) = 0;
@@ -1074,7 +1074,7 @@ internal partial class Module1
             {
                 Module1.VectorTooLong();
             }
-            osg.StateSet** ptr = Module1.cgz((std.qc*)l, _Capacity);
+            osg.StateSet** ptr = Module1.Allocate((std.qc*)l, _Capacity);
             *(int*)((byte*)l + 4) = (int)ptr;
             *(int*)((byte*)l + 8) = (int)ptr;
             *(int*)((byte*)l + 12) = (int)(_Capacity * 4 + (uint)((UIntPtr)((void*)ptr)));
@@ -1083,7 +1083,7 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static void bzt(std.jd* l)
+    internal unsafe static void TidyVector(std.jd* l)
     {
         uint num = (uint)(*(int*)((byte*)l + 4));
         if (num != 0u)
@@ -1095,27 +1095,27 @@ internal partial class Module1
         *(int*)((byte*)l + 12) = 0;
     }
 
-    internal unsafe static std.sb* bzu(std.sb* l, std.qc* _Al)
+    internal unsafe static std.sb* InitContainerBase(std.sb* l, std.qc* _Al)
     {
         return l;
     }
 
-    internal unsafe static std.qc* bzv(std.qc* l, std.qc* m)
+    internal unsafe static std.qc* AssignAllocator(std.qc* l, std.qc* m)
     {
         return l;
     }
 
-    internal unsafe static std.qe* bzw(std.qe* l, std.qe* m)
+    internal unsafe static std.qe* AssignAllocator(std.qe* l, std.qe* m)
     {
         return l;
     }
 
-    internal unsafe static std.qg* bzx(std.qg* l, std.qg* m)
+    internal unsafe static std.qg* AssignAllocator(std.qg* l, std.qg* m)
     {
         return l;
     }
 
-    internal unsafe static std.bh* bzy(std.jv* l, std.bh* m)
+    internal unsafe static std.bh* VectorBegin(std.jv* l, std.bh* m)
     {
         osg.Object** ptr = (osg.Object**)(*(int*)((byte*)l + 4));
         *(int*)m = 0;
@@ -1129,7 +1129,7 @@ internal partial class Module1
         return null;
     }
 
-    internal unsafe static std.bh* bzz(std.jv* l, std.bh* m)
+    internal unsafe static std.bh* VectorEnd(std.jv* l, std.bh* m)
     {
         osg.Object** ptr = (osg.Object**)(*(int*)((byte*)l + 8));
         *(int*)m = 0;
@@ -1144,7 +1144,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool caa(std.jv* l, uint _Capacity)
+    internal unsafe static bool AllocateVector(std.jv* l, uint _Capacity)
     {
         *(int*)((byte*)l + 4) = 0;
         *(int*)((byte*)l + 8) = 0;
@@ -1160,7 +1160,7 @@ internal partial class Module1
             {
                 Module1.VectorTooLong();
             }
-            osg.Object** ptr = Module1.chg((std.qi*)l, _Capacity);
+            osg.Object** ptr = Module1.Allocate((std.qi*)l, _Capacity);
             *(int*)((byte*)l + 4) = (int)ptr;
             *(int*)((byte*)l + 8) = (int)ptr;
             *(int*)((byte*)l + 12) = (int)(_Capacity * 4 + (uint)((UIntPtr)((void*)ptr)));
@@ -1169,7 +1169,7 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static void cab(std.jv* l)
+    internal unsafe static void TidyVector(std.jv* l)
     {
         uint num = (uint)(*(int*)((byte*)l + 4));
         if (num != 0u)
@@ -1181,46 +1181,46 @@ internal partial class Module1
         *(int*)((byte*)l + 12) = 0;
     }
 
-    internal unsafe static std.sr* cac(std.sr* l, std.qi* _Al)
+    internal unsafe static std.sr* InitContainerBase(std.sr* l, std.qi* _Al)
     {
         return l;
     }
 
-    internal unsafe static std.qi* cad(std.qi* l, std.qi* m)
+    internal unsafe static std.qi* AssignAllocator(std.qi* l, std.qi* m)
     {
         return l;
     }
 
-    internal unsafe static std.bi.iterator* cah(std.bi* l, std.bi.iterator* m)
+    internal unsafe static std.bi.iterator* ListEnd(std.bi* l, std.bi.iterator* m)
     {
         *(int*)((byte*)m + 4) = *(int*)((byte*)l + 4);
         *(int*)m = (int)l;
         return m;
     }
 
-    internal unsafe static std.ss._Node** cak(std.bi* l)
+    internal unsafe static std.ss._Node** FirstNodeLink(std.bi* l)
     {
         return (std.ss._Node**)(*(int*)((byte*)l + 4));
     }
 
-    internal unsafe static std.bj.iterator* cao(std.bj* l, std.bj.iterator* m)
+    internal unsafe static std.bj.iterator* ListEnd(std.bj* l, std.bj.iterator* m)
     {
         *(int*)((byte*)m + 4) = *(int*)((byte*)l + 4);
         *(int*)m = (int)l;
         return m;
     }
 
-    internal unsafe static std.st._Node** car(std.bj* l)
+    internal unsafe static std.st._Node** FirstNodeLink(std.bj* l)
     {
         return (std.st._Node**)(*(int*)((byte*)l + 4));
     }
 
-    internal unsafe static std.rf* cas(std.rf* l, std.rf* m)
+    internal unsafe static std.rf* AssignAllocator(std.rf* l, std.rf* m)
     {
         return l;
     }
 
-    internal unsafe static std.bl* cat(std.kc* l, std.bl* m)
+    internal unsafe static std.bl* VectorBegin(std.kc* l, std.bl* m)
     {
         osg.Group** ptr = (osg.Group**)(*(int*)((byte*)l + 4));
         *(int*)m = 0;
@@ -1234,7 +1234,7 @@ internal partial class Module1
         return null;
     }
 
-    internal unsafe static std.bl* cau(std.kc* l, std.bl* m)
+    internal unsafe static std.bl* VectorEnd(std.kc* l, std.bl* m)
     {
         osg.Group** ptr = (osg.Group**)(*(int*)((byte*)l + 8));
         *(int*)m = 0;

@@ -5,7 +5,7 @@ using System.Runtime.CompilerServices;
 internal unsafe partial class Module1
 {
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool cav(std.kc* l, uint _Capacity)
+    internal static bool AllocateVector(std.kc* l, uint _Capacity)
     {
         *((int*)l + 1) = 0;
         *((int*)l + 2) = 0;
@@ -17,7 +17,7 @@ internal unsafe partial class Module1
         if (4294967292U / 4 < _Capacity)
             VectorTooLong();
 
-        osg.Group** m = cix((std.qk*)l, _Capacity);
+        osg.Group** m = Allocate((std.qk*)l, _Capacity);
 
         *((int*)l + 1) = (int)m;
         *((int*)l + 2) = (int)m;
@@ -25,7 +25,7 @@ internal unsafe partial class Module1
         return true;
     }
 
-    internal static void caw(std.kc* l)
+    internal static void TidyVector(std.kc* l)
     {
         uint m = (uint)*((int*)l + 1);
         if (m != 0)
@@ -36,18 +36,18 @@ internal unsafe partial class Module1
         *((int*)l + 3) = 0;
     }
 
-    internal static std.sz* cax(std.sz* l, std.qk* _Al)
+    internal static std.sz* InitContainerBase(std.sz* l, std.qk* _Al)
     {
         return l;
     }
 
     [SpecialName]
-    internal static std.qk* cay(std.qk* l, std.qk* m)
+    internal static std.qk* AssignAllocator(std.qk* l, std.qk* m)
     {
         return l;
     }
 
-    internal static uint caz(std.gv* l)
+    internal static uint VectorCapacity(std.gv* l)
     {
         uint m = (uint)*((int*)l + 1);
         uint r;
@@ -58,7 +58,7 @@ internal unsafe partial class Module1
         return (uint)(r / 12);
     }
 
-    internal static uint cba(std.gv* l)
+    internal static uint GetVectorSize(std.gv* l)
     {
         uint m = (uint)*((int*)l + 1);
         uint r;
@@ -70,7 +70,7 @@ internal unsafe partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool cbc(std.gv* l, uint _Capacity)
+    internal static bool AllocateVector(std.gv* l, uint _Capacity)
     {
         *((int*)l + 1) = 0;
         *((int*)l + 2) = 0;
@@ -82,7 +82,7 @@ internal unsafe partial class Module1
         if (357913941U < _Capacity)
             VectorTooLong();
 
-        osg.Vec3f* m = cjc((std.qm*)l, _Capacity);
+        osg.Vec3f* m = Allocate((std.qm*)l, _Capacity);
 
         *((int*)l + 1) = (int)m;
         *((int*)l + 2) = (int)m;
@@ -90,11 +90,11 @@ internal unsafe partial class Module1
         return true;
     }
 
-    internal static void cbd(std.gv* l, osg.Vec3f* _First, osg.Vec3f* _Last)
+    internal static void DestroyRange(std.gv* l, osg.Vec3f* _First, osg.Vec3f* _Last)
     {
     }
 
-    internal static void cbe(std.gv* l)
+    internal static void TidyVector(std.gv* l)
     {
         uint m = (uint)*((int*)l + 1);
         if (m != 0)
@@ -105,28 +105,28 @@ internal unsafe partial class Module1
         *((int*)l + 3) = 0;
     }
 
-    internal static std.tj* cbf(std.tj* l, std.qm* _Al)
+    internal static std.tj* InitContainerBase(std.tj* l, std.qm* _Al)
     {
         return l;
     }
 
-    internal static std.qm* cbg(std.qm* l)
+    internal static std.qm* InitAllocator(std.qm* l)
     {
         return l;
     }
 
     [SpecialName]
-    internal static std.qm* cbg(std.qm* l, std.qm* m)
+    internal static std.qm* AssignAllocator(std.qm* l, std.qm* m)
     {
         return l;
     }
 
-    internal static void cbh(std.qm* l, osg.Vec3f* _Ptr, uint __unnamed001)
+    internal static void Deallocate(std.qm* l, osg.Vec3f* _Ptr, uint __unnamed001)
     {
         delete((void*)_Ptr);
     }
 
-    internal static std.bn* cbi(std.bn* l, osg.Vec3f* _Ptr, std._Container_base* _Pvector)
+    internal static std.bn* InitIterator(std.bn* l, osg.Vec3f* _Ptr, std._Container_base* _Pvector)
     {
         *(int*)l = 0;
         if (_Pvector != null &&
@@ -142,7 +142,7 @@ internal unsafe partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool cbj(std.bn* l, std.bn* _Right)
+    internal static bool IteratorEquals(std.bn* l, std.bn* _Right)
     {
         uint m = (uint)*(int*)l;
         if (m != 0 && (int)m == *(int*)_Right)
@@ -151,7 +151,7 @@ internal unsafe partial class Module1
         return false;
     }
 
-    internal static uint cbm(std.kf* l)
+    internal static uint GetVectorSize(std.kf* l)
     {
         uint m = (uint)*((int*)l + 1);
         uint r;
@@ -162,7 +162,7 @@ internal unsafe partial class Module1
         return (uint)(r / 24);
     }
 
-    internal static std.dv* cbn(std.dv* l, osg.Vec3d* _Ptr, std._Container_base* _Pvector)
+    internal static std.dv* InitIterator(std.dv* l, osg.Vec3d* _Ptr, std._Container_base* _Pvector)
     {
         *(int*)l = 0;
         if (_Pvector != null &&
@@ -178,7 +178,7 @@ internal unsafe partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool cbo(std.dv* l, std.dv* _Right)
+    internal static bool IteratorEquals(std.dv* l, std.dv* _Right)
     {
         uint m = (uint)*(int*)l;
         if (m != 0 && (int)m == *(int*)_Right)
@@ -187,7 +187,7 @@ internal unsafe partial class Module1
         return false;
     }
 
-    internal static void cbt(osg.kh* l, osg.kh* other)
+    internal static void SwapArrayData(osg.kh* l, osg.kh* other)
     {
         float* m, r;
         float* t = (float*)*(int*)((nint)l + 4 + 4);
@@ -202,7 +202,7 @@ internal unsafe partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool cbu(osg.kh* l)
+    internal static bool IsArrayEmpty(osg.kh* l)
     {
         int m;
         uint r = (uint)*((int*)((nint)l + 4) + 1);
@@ -213,7 +213,7 @@ internal unsafe partial class Module1
         return (byte)m != 0 ? true : false;
     }
 
-    internal static uint cbv(osg.kh* l)
+    internal static uint GetArraySize(osg.kh* l)
     {
         uint m = (uint)*((int*)((nint)l + 4) + 1);
         uint r;
@@ -224,7 +224,7 @@ internal unsafe partial class Module1
         return (uint)(r / 4u);
     }
 
-    internal static float* geo(osg.kh* l, uint index)
+    internal static float* ArrayElementAt(osg.kh* l, uint index)
     {
         uint m = (uint)*((int*)((nint)l + 4) + 1);
         if (m == 0 || index >= ((uint)*((int*)((nint)l + 4) + 2) - m) / 4u)
@@ -232,7 +232,7 @@ internal unsafe partial class Module1
         return (float*)(index * 4u + m);
     }
 
-    internal static float* cbw(osg.kh* l)
+    internal static float* GetArrayData(osg.kh* l)
     {
         float* m = (float*)*((int*)((nint)l + 4) + 1);
         uint r = (uint)*((int*)((nint)l + 4) + 2);
@@ -246,7 +246,7 @@ internal unsafe partial class Module1
         return null;
     }
 
-    internal static void cbx(std.ki* l)
+    internal static void TidyVector(std.ki* l)
     {
         uint m = (uint)*((int*)l + 1);
         if (m != 0)
@@ -257,7 +257,7 @@ internal unsafe partial class Module1
         *((int*)l + 3) = 0;
     }
 
-    internal static float* cby(std.ki* l, uint _Pos)
+    internal static float* GetVectorElement(std.ki* l, uint _Pos)
     {
         uint m = (uint)*((int*)l + 1);
         if (m == 0 || _Pos >= ((uint)*((int*)l + 2) - m) / 4u)
@@ -265,7 +265,7 @@ internal unsafe partial class Module1
         return (float*)(_Pos * 4u + m);
     }
 
-    internal static std.bo* cbz(std.kk* l, std.bo* m)
+    internal static std.bo* VectorBegin(std.kk* l, std.bo* m)
     {
         osg.kj* r = (osg.kj*)*((int*)l + 1);
         *((int*)m) = 0;
@@ -279,7 +279,7 @@ internal unsafe partial class Module1
         return null;
     }
 
-    internal static std.bo* cca(std.kk* l, std.bo* m)
+    internal static std.bo* VectorEnd(std.kk* l, std.bo* m)
     {
         osg.kj* r = (osg.kj*)*((int*)l + 2);
         *((int*)m) = 0;
@@ -294,7 +294,7 @@ internal unsafe partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool ccb(std.kk* l, uint _Capacity)
+    internal static bool AllocateVector(std.kk* l, uint _Capacity)
     {
         *((int*)l + 1) = 0;
         *((int*)l + 2) = 0;
@@ -306,7 +306,7 @@ internal unsafe partial class Module1
         if (4294967292U / 4 < _Capacity)
             VectorTooLong();
 
-        osg.kj* m = cjn((std.qo*)l, _Capacity);
+        osg.kj* m = Allocate((std.qo*)l, _Capacity);
 
         *((int*)l + 1) = (int)m;
         *((int*)l + 2) = (int)m;
@@ -314,7 +314,7 @@ internal unsafe partial class Module1
         return true;
     }
 
-    internal static void ccc(std.kk* l, osg.kj* _First, osg.kj* _Last)
+    internal static void DestroyRange(std.kk* l, osg.kj* _First, osg.kj* _Last)
     {
         osg.kj* m = _First;
         if ((nint)_First != (nint)_Last)
@@ -330,7 +330,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void ccd(std.kk* l)
+    internal static void TidyVector(std.kk* l)
     {
         osg.kj* m;
         uint r;
@@ -359,19 +359,19 @@ internal unsafe partial class Module1
         *((int*)l + 3) = 0;
     }
 
-    internal static std.tk* cce(std.tk* l, std.qo* _Al)
+    internal static std.tk* InitContainerBase(std.tk* l, std.qo* _Al)
     {
         return l;
     }
 
     [SpecialName]
-    internal static std.qo* ccf(std.qo* l, std.qo* m)
+    internal static std.qo* AssignAllocator(std.qo* l, std.qo* m)
     {
         return l;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool cch(std.km* l, uint _Capacity)
+    internal static bool AllocateVector(std.km* l, uint _Capacity)
     {
         *((int*)l + 1) = 0;
         *((int*)l + 2) = 0;
@@ -383,7 +383,7 @@ internal unsafe partial class Module1
         if (4294967292U / 4 < _Capacity)
             VectorTooLong();
 
-        int* m = cjw((std.qq*)l, _Capacity);
+        int* m = Allocate((std.qq*)l, _Capacity);
 
         *((int*)l + 1) = (int)m;
         *((int*)l + 2) = (int)m;
@@ -391,7 +391,7 @@ internal unsafe partial class Module1
         return true;
     }
 
-    internal static void cci(std.km* l)
+    internal static void TidyVector(std.km* l)
     {
         uint m = (uint)*((int*)l + 1);
         if (m != 0)
@@ -402,18 +402,18 @@ internal unsafe partial class Module1
         *((int*)l + 3) = 0;
     }
 
-    internal static std.tl* ccj(std.tl* l, std.qq* _Al)
+    internal static std.tl* InitContainerBase(std.tl* l, std.qq* _Al)
     {
         return l;
     }
 
     [SpecialName]
-    internal static std.qq* cck(std.qq* l, std.qq* m)
+    internal static std.qq* AssignAllocator(std.qq* l, std.qq* m)
     {
         return l;
     }
 
-    internal static uint ccm(std.tn* l)
+    internal static uint GetVectorSize(std.tn* l)
     {
         uint m = (uint)*((int*)l + 1);
         uint r;
@@ -425,7 +425,7 @@ internal unsafe partial class Module1
     }
 
     [SpecialName]
-    internal static osg.kw* ccn(osg.kw* l, osg.kw* rp)
+    internal static osg.kw* CopyRefPtr(osg.kw* l, osg.kw* rp)
     {
         int m = *(int*)rp;
         *(int*)l = m;
@@ -434,7 +434,7 @@ internal unsafe partial class Module1
         return l;
     }
 
-    internal static void cco(osg.kw* l)
+    internal static void DestroyRefPtr(osg.kw* l)
     {
         uint m = (uint)*((int*)l);
         if (m != 0)
@@ -443,7 +443,7 @@ internal unsafe partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool ccp(std.kz* l, uint _Capacity)
+    internal static bool AllocateVector(std.kz* l, uint _Capacity)
     {
         *((int*)l + 1) = 0;
         *((int*)l + 2) = 0;
@@ -455,7 +455,7 @@ internal unsafe partial class Module1
         if (4294967292U / 40 < _Capacity)
             VectorTooLong();
 
-        osg.Plane* m = ckl((std.qs*)l, _Capacity);
+        osg.Plane* m = Allocate((std.qs*)l, _Capacity);
 
         *((int*)l + 1) = (int)m;
         *((int*)l + 2) = (int)m;
@@ -463,11 +463,11 @@ internal unsafe partial class Module1
         return true;
     }
 
-    internal static void ccq(std.kz* l, osg.Plane* _First, osg.Plane* _Last)
+    internal static void DestroyRange(std.kz* l, osg.Plane* _First, osg.Plane* _Last)
     {
     }
 
-    internal static void ccr(std.kz* l)
+    internal static void TidyVector(std.kz* l)
     {
         uint m = (uint)*((int*)l + 1);
         if (m != 0)
@@ -478,23 +478,23 @@ internal unsafe partial class Module1
         *((int*)l + 3) = 0;
     }
 
-    internal static std.tv* ccs(std.tv* l, std.qs* _Al)
+    internal static std.tv* InitContainerBase(std.tv* l, std.qs* _Al)
     {
         return l;
     }
 
     [SpecialName]
-    internal static std.qs* cct(std.qs* l, std.qs* m)
+    internal static std.qs* AssignAllocator(std.qs* l, std.qs* m)
     {
         return l;
     }
 
-    internal static void ccu(std.qs* l, osg.Plane* _Ptr, uint __unnamed001)
+    internal static void Deallocate(std.qs* l, osg.Plane* _Ptr, uint __unnamed001)
     {
         delete((void*)_Ptr);
     }
 
-    internal static std.bp* ccv(std.bp* l, osg.Plane* _Ptr, std._Container_base* _Pvector)
+    internal static std.bp* InitIterator(std.bp* l, osg.Plane* _Ptr, std._Container_base* _Pvector)
     {
         *(int*)l = 0;
         if (_Pvector != null &&
@@ -509,7 +509,7 @@ internal unsafe partial class Module1
         return null;
     }
 
-    internal static void ccx(osg.lj* l)
+    internal static void DestroyRefPtr(osg.lj* l)
     {
         uint m = (uint)*((int*)l);
         if (m != 0)
@@ -517,7 +517,7 @@ internal unsafe partial class Module1
         *((int*)l) = 0;
     }
 
-    internal static uint ccy(std.ln* l)
+    internal static uint GetVectorSize(std.ln* l)
     {
         uint m = (uint)*((int*)l + 1);
         uint r;
@@ -529,7 +529,7 @@ internal unsafe partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool ccz(std.ln* l, uint _Capacity)
+    internal static bool AllocateVector(std.ln* l, uint _Capacity)
     {
         *((int*)l + 1) = 0;
         *((int*)l + 2) = 0;
@@ -541,7 +541,7 @@ internal unsafe partial class Module1
         if (4294967292U / 8 < _Capacity)
             VectorTooLong();
 
-        std.lo* m = cks((std.qv*)l, _Capacity);
+        std.lo* m = Allocate((std.qv*)l, _Capacity);
 
         *((int*)l + 1) = (int)m;
         *((int*)l + 2) = (int)m;
@@ -549,11 +549,11 @@ internal unsafe partial class Module1
         return true;
     }
 
-    internal static void cda(std.ln* l, std.lo* _First, std.lo* _Last)
+    internal static void DestroyRange(std.ln* l, std.lo* _First, std.lo* _Last)
     {
     }
 
-    internal static void cdb(std.ln* l)
+    internal static void TidyVector(std.ln* l)
     {
         uint m = (uint)*((int*)l + 1);
         if (m != 0)
@@ -564,18 +564,18 @@ internal unsafe partial class Module1
         *((int*)l + 3) = 0;
     }
 
-    internal static std.tw* cdc(std.tw* l, std.qv* _Al)
+    internal static std.tw* InitContainerBase(std.tw* l, std.qv* _Al)
     {
         return l;
     }
 
     [SpecialName]
-    internal static std.qv* cdd(std.qv* l, std.qv* m)
+    internal static std.qv* AssignAllocator(std.qv* l, std.qv* m)
     {
         return l;
     }
 
-    internal static uint cde(std.lp* l)
+    internal static uint GetVectorSize(std.lp* l)
     {
         uint m = (uint)*((int*)l + 1);
         uint r;
@@ -587,7 +587,7 @@ internal unsafe partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool cdf(std.lp* l, uint _Capacity)
+    internal static bool AllocateVector(std.lp* l, uint _Capacity)
     {
         *((int*)l + 1) = 0;
         *((int*)l + 2) = 0;
@@ -599,7 +599,7 @@ internal unsafe partial class Module1
         if (4294967292U / 8 < _Capacity)
             VectorTooLong();
 
-        std.lq* m = ckx((std.qx*)l, _Capacity);
+        std.lq* m = Allocate((std.qx*)l, _Capacity);
 
         *((int*)l + 1) = (int)m;
         *((int*)l + 2) = (int)m;
@@ -607,11 +607,11 @@ internal unsafe partial class Module1
         return true;
     }
 
-    internal static void cdg(std.lp* l, std.lq* _First, std.lq* _Last)
+    internal static void DestroyRange(std.lp* l, std.lq* _First, std.lq* _Last)
     {
     }
 
-    internal static void cdh(std.lp* l)
+    internal static void TidyVector(std.lp* l)
     {
         uint m = (uint)*((int*)l + 1);
         if (m != 0)
@@ -622,28 +622,28 @@ internal unsafe partial class Module1
         *((int*)l + 3) = 0;
     }
 
-    internal static std.tx* cdi(std.tx* l, std.qx* _Al)
+    internal static std.tx* InitContainerBase(std.tx* l, std.qx* _Al)
     {
         return l;
     }
 
     [SpecialName]
-    internal static std.qx* cdj(std.qx* l, std.qx* m)
+    internal static std.qx* AssignAllocator(std.qx* l, std.qx* m)
     {
         return l;
     }
 
-    internal static std.ty._Node** cdm(std.bu* l)
+    internal static std.ty._Node** FirstNodeLink(std.bu* l)
     {
         return (std.ty._Node**)*((int*)l + 1);
     }
 
-    internal static std.tz._Node** cdp(std.bv* l)
+    internal static std.tz._Node** FirstNodeLink(std.bv* l)
     {
         return (std.tz._Node**)*((int*)l + 1);
     }
 
-    internal static std.bi.const_iterator* cdq(std.bi.const_iterator* l, std.ss._Node* _Pnode, std.bi* _Plist)
+    internal static std.bi.const_iterator* InitIterator(std.bi.const_iterator* l, std.ss._Node* _Pnode, std.bi* _Plist)
     {
         *(int*)l = 0;
         *((int*)l + 1) = (int)_Pnode;
@@ -654,7 +654,7 @@ internal unsafe partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool cdr(std.bi.const_iterator* l, std.bi.const_iterator* _Right)
+    internal static bool IteratorEquals(std.bi.const_iterator* l, std.bi.const_iterator* _Right)
     {
         uint m = (uint)*(int*)l;
         if (m != 0 && (int)m == *(int*)_Right)
@@ -663,7 +663,7 @@ internal unsafe partial class Module1
         return false;
     }
 
-    internal static std.bj.const_iterator* cdt(std.bj.const_iterator* l, std.st._Node* _Pnode, std.bj* _Plist)
+    internal static std.bj.const_iterator* InitIterator(std.bj.const_iterator* l, std.st._Node* _Pnode, std.bj* _Plist)
     {
         *(int*)l = 0;
         *((int*)l + 1) = (int)_Pnode;
@@ -674,7 +674,7 @@ internal unsafe partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool cdu(std.bj.const_iterator* l, std.bj.const_iterator* _Right)
+    internal static bool IteratorEquals(std.bj.const_iterator* l, std.bj.const_iterator* _Right)
     {
         uint m = (uint)*(int*)l;
         if (m != 0 && (int)m == *(int*)_Right)
@@ -683,7 +683,7 @@ internal unsafe partial class Module1
         return false;
     }
 
-    internal static std.bu.iterator* cdw(std.bu.iterator* l, std.ty._Node* _Pnode, std.bu* _Plist)
+    internal static std.bu.iterator* InitIterator(std.bu.iterator* l, std.ty._Node* _Pnode, std.bu* _Plist)
     {
         *(int*)l = 0;
         *((int*)l + 1) = (int)_Pnode;
@@ -693,14 +693,14 @@ internal unsafe partial class Module1
         return l;
     }
 
-    internal static std.bu.const_iterator* cdx(std.bu.const_iterator* l)
+    internal static std.bu.const_iterator* IncrementIterator(std.bu.const_iterator* l)
     {
-        cmb(l);
+        StepListIterator(l);
         return l;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool cdy(std.bu.const_iterator* l, std.bu.const_iterator* _Right)
+    internal static bool IteratorEquals(std.bu.const_iterator* l, std.bu.const_iterator* _Right)
     {
         uint m = (uint)*(int*)l;
         if (m != 0 && (int)m == *(int*)_Right)
@@ -709,12 +709,12 @@ internal unsafe partial class Module1
         return false;
     }
 
-    internal static std.ty._Node* cdz(std.bu.const_iterator* l)
+    internal static std.ty._Node* IteratorNode(std.bu.const_iterator* l)
     {
         return (std.ty._Node*)*((int*)l + 1);
     }
 
-    internal static std.bv.iterator* cea(std.bv.iterator* l, std.tz._Node* _Pnode, std.bv* _Plist)
+    internal static std.bv.iterator* InitIterator(std.bv.iterator* l, std.tz._Node* _Pnode, std.bv* _Plist)
     {
         *(int*)l = 0;
         *((int*)l + 1) = (int)_Pnode;
@@ -724,14 +724,14 @@ internal unsafe partial class Module1
         return l;
     }
 
-    internal static std.bv.const_iterator* ceb(std.bv.const_iterator* l)
+    internal static std.bv.const_iterator* IncrementIterator(std.bv.const_iterator* l)
     {
-        cmd(l);
+        StepListIterator(l);
         return l;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool cec(std.bv.const_iterator* l, std.bv.const_iterator* _Right)
+    internal static bool IteratorEquals(std.bv.const_iterator* l, std.bv.const_iterator* _Right)
     {
         uint m = (uint)*(int*)l;
         if (m != 0 && (int)m == *(int*)_Right)
@@ -740,12 +740,12 @@ internal unsafe partial class Module1
         return false;
     }
 
-    internal static std.tz._Node* ced(std.bv.const_iterator* l)
+    internal static std.tz._Node* IteratorNode(std.bv.const_iterator* l)
     {
         return (std.tz._Node*)*((int*)l + 1);
     }
 
-    internal static std.bz* cee(std.mg* l, std.bz* m)
+    internal static std.bz* VectorBegin(std.mg* l, std.bz* m)
     {
         osg.Node** r = (osg.Node**)*((int*)l + 1);
         *((int*)m) = 0;
@@ -759,7 +759,7 @@ internal unsafe partial class Module1
         return null;
     }
 
-    internal static std.bz* cef(std.mg* l, std.bz* m)
+    internal static std.bz* VectorEnd(std.mg* l, std.bz* m)
     {
         osg.Node** r = (osg.Node**)*((int*)l + 2);
         *((int*)m) = 0;
@@ -774,7 +774,7 @@ internal unsafe partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool ceg(std.mg* l, uint _Capacity)
+    internal static bool AllocateVector(std.mg* l, uint _Capacity)
     {
         *((int*)l + 1) = 0;
         *((int*)l + 2) = 0;
@@ -786,7 +786,7 @@ internal unsafe partial class Module1
         if (4294967292U / 4 < _Capacity)
             VectorTooLong();
 
-        osg.Node** m = cmh((std.qz*)l, _Capacity);
+        osg.Node** m = Allocate((std.qz*)l, _Capacity);
 
         *((int*)l + 1) = (int)m;
         *((int*)l + 2) = (int)m;
@@ -794,11 +794,11 @@ internal unsafe partial class Module1
         return true;
     }
 
-    internal static void ceh(std.mg* l, osg.Node** _First, osg.Node** _Last)
+    internal static void DestroyRange(std.mg* l, osg.Node** _First, osg.Node** _Last)
     {
     }
 
-    internal static void cei(std.mg* l)
+    internal static void TidyVector(std.mg* l)
     {
         uint m = (uint)*((int*)l + 1);
         if (m != 0)
@@ -809,29 +809,29 @@ internal unsafe partial class Module1
         *((int*)l + 3) = 0;
     }
 
-    internal static std.uf* cej(std.uf* l, std.qz* _Al)
+    internal static std.uf* InitContainerBase(std.uf* l, std.qz* _Al)
     {
         return l;
     }
 
     [SpecialName]
-    internal static std.qz* cek(std.qz* l, std.qz* m)
+    internal static std.qz* AssignAllocator(std.qz* l, std.qz* m)
     {
         return l;
     }
 
     [SpecialName]
-    internal static std.rb* cel(std.rb* l, std.rb* m)
+    internal static std.rb* AssignAllocator(std.rb* l, std.rb* m)
     {
         return l;
     }
 
-    internal static void cem(std.rb* l, osg.Camera** _Ptr, uint __unnamed001)
+    internal static void Deallocate(std.rb* l, osg.Camera** _Ptr, uint __unnamed001)
     {
         delete((void*)_Ptr);
     }
 
-    internal static std.cb* cen(std.np* l, std.cb* m)
+    internal static std.cb* VectorBegin(std.np* l, std.cb* m)
     {
         osg.Camera** r = (osg.Camera**)*((int*)l + 1);
         *((int*)m) = 0;
@@ -845,7 +845,7 @@ internal unsafe partial class Module1
         return null;
     }
 
-    internal static std.cb* ceo(std.np* l, std.cb* m)
+    internal static std.cb* VectorEnd(std.np* l, std.cb* m)
     {
         osg.Camera** r = (osg.Camera**)*((int*)l + 2);
         *((int*)m) = 0;
@@ -859,7 +859,7 @@ internal unsafe partial class Module1
         return null;
     }
 
-    internal static uint cep(std.np* l)
+    internal static uint GetVectorSize(std.np* l)
     {
         uint m = (uint)*((int*)l + 1);
         uint r;
@@ -871,7 +871,7 @@ internal unsafe partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool ceq(std.np* l, uint _Capacity)
+    internal static bool AllocateVector(std.np* l, uint _Capacity)
     {
         *((int*)l + 1) = 0;
         *((int*)l + 2) = 0;
@@ -883,7 +883,7 @@ internal unsafe partial class Module1
         if (4294967292U / 4 < _Capacity)
             VectorTooLong();
 
-        osg.Camera** m = cmj((std.rb*)l, _Capacity);
+        osg.Camera** m = Allocate((std.rb*)l, _Capacity);
 
         *((int*)l + 1) = (int)m;
         *((int*)l + 2) = (int)m;
@@ -891,11 +891,11 @@ internal unsafe partial class Module1
         return true;
     }
 
-    internal static void cer(std.np* l, osg.Camera** _First, osg.Camera** _Last)
+    internal static void DestroyRange(std.np* l, osg.Camera** _First, osg.Camera** _Last)
     {
     }
 
-    internal static void ces(std.np* l)
+    internal static void TidyVector(std.np* l)
     {
         uint m = (uint)*((int*)l + 1);
         if (m != 0)
@@ -906,12 +906,12 @@ internal unsafe partial class Module1
         *((int*)l + 3) = 0;
     }
 
-    internal static std.uj* cet(std.uj* l, std.rb* _Al)
+    internal static std.uj* InitContainerBase(std.uj* l, std.rb* _Al)
     {
         return l;
     }
 
-    internal static std.ci.iterator* cey(std.ci.iterator* l, std.vq._Node* _Pnode, std.ci* _Plist)
+    internal static std.ci.iterator* InitIterator(std.ci.iterator* l, std.vq._Node* _Pnode, std.ci* _Plist)
     {
         *(int*)l = 0;
         *((int*)l + 1) = (int)_Pnode;
@@ -921,12 +921,12 @@ internal unsafe partial class Module1
         return l;
     }
 
-    internal static std.vq._Node* cez(std.ci.const_iterator* l)
+    internal static std.vq._Node* IteratorNode(std.ci.const_iterator* l)
     {
         return (std.vq._Node*)*((int*)l + 1);
     }
 
-    internal static std.ch.iterator* cfa(std.ch.iterator* l, std.vj._Node* _Pnode, std.ch* _Plist)
+    internal static std.ch.iterator* InitIterator(std.ch.iterator* l, std.vj._Node* _Pnode, std.ch* _Plist)
     {
         *(int*)l = 0;
         *((int*)l + 1) = (int)_Pnode;
@@ -936,30 +936,30 @@ internal unsafe partial class Module1
         return l;
     }
 
-    internal static std.vj._Node* cfb(std.ch.const_iterator* l)
+    internal static std.vj._Node* IteratorNode(std.ch.const_iterator* l)
     {
         return (std.vj._Node*)*((int*)l + 1);
     }
 
     [SpecialName]
-    internal static std.rn* cfc(std.rn* l, std.rn* m)
+    internal static std.rn* AssignAllocator(std.rn* l, std.rn* m)
     {
         return l;
     }
 
     [SpecialName]
-    internal static std.rq* cfd(std.rq* l, std.rq* m)
+    internal static std.rq* AssignAllocator(std.rq* l, std.rq* m)
     {
         return l;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool cfg(std.fm.sentry* l)
+    internal static bool IsSentryOk(std.fm.sentry* l)
     {
         return *(byte*)((nint)l + 4) != 0 ? true : false;
     }
 
-    internal static osg.Object* cfh(osg.fy* l)
+    internal static osg.Object* CloneType(osg.fy* l)
     {
         osg.fy* m = (osg.fy*)@new((uint)100u);
         bool t = false;
@@ -967,7 +967,7 @@ internal unsafe partial class Module1
         try
         {
             if (m != null)
-                r = coa(m);
+                r = InitArray(m);
             else
                 r = null;
             t = true;
@@ -980,7 +980,7 @@ internal unsafe partial class Module1
         return (osg.Object*)r;
     }
 
-    internal static osg.Object* cfi(osg.fy* l, osg.CopyOp* copyop)
+    internal static osg.Object* Clone(osg.fy* l, osg.CopyOp* copyop)
     {
         osg.fy* m = (osg.fy*)@new((uint)100u);
         bool t = false;
@@ -988,7 +988,7 @@ internal unsafe partial class Module1
         try
         {
             if (m != null)
-                r = coa(m, l, copyop);
+                r = InitArray(m, l, copyop);
             else
                 r = null;
             t = true;
@@ -1001,7 +1001,7 @@ internal unsafe partial class Module1
         return (osg.Object*)r;
     }
 
-    internal static int cfj(osg.fy* l, uint lhs, uint rhs)
+    internal static int Compare(osg.fy* l, uint lhs, uint rhs)
     {
         uint m, r;
         osg.Vec3f* t;

@@ -175,7 +175,7 @@ internal partial class Module1
 		{
 			VectorTooLong();
 		}
-		pelvitor.XString* ptr = fta((std.aph*)l, _Capacity);
+		pelvitor.XString* ptr = Allocate((std.aph*)l, _Capacity);
 		*(int*)((nint)l + 4) = (int)ptr;
 		*(int*)((nint)l + 8) = (int)ptr;
 		*(int*)((nint)l + 12) = (int)((int)_Capacity * 28 + (nint)ptr);

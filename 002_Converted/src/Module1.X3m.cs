@@ -811,7 +811,7 @@ internal partial class Module1
 
     internal static unsafe void DestroyContainer(std.jh* l)
     {
-        fhi(l);
+        TidyVector(l);
     }
 
     internal static unsafe std.ji* InitContainer(std.ji* l)
@@ -828,7 +828,7 @@ internal partial class Module1
         if (first != 0u)
         {
             std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-            fom(first, *(int*)((byte*)l + 8), (std.qg*)l, tag);
+            DestroyRange(first, *(int*)((byte*)l + 8), (std.qg*)l, tag);
             delete(*(int*)((byte*)l + 4));
         }
         *(int*)((byte*)l + 4) = 0;
@@ -846,7 +846,7 @@ internal partial class Module1
 
     internal static unsafe void DestroyContainer(std.aoc* l)
     {
-        fho(l);
+        TidyVector(l);
     }
 
     internal static unsafe uint ContainerSize(std.aoc* l)
@@ -884,7 +884,7 @@ internal partial class Module1
 
     internal static unsafe void DestroyContainer(std.aoe* l)
     {
-        fht(l);
+        TidyVector(l);
     }
 
     internal static unsafe uint ContainerSize(std.aoe* l)
@@ -922,7 +922,7 @@ internal partial class Module1
 
     internal static unsafe void DestroyContainer(std.aog* l)
     {
-        fhy(l);
+        TidyVector(l);
     }
 
     internal static unsafe uint ContainerSize(std.aog* l)

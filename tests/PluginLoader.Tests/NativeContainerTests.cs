@@ -31,33 +31,33 @@ public unsafe class NativeContainerTests
     public void Vec3fVectorReservesSizesAssignsAndDestroys()
     {
         std.gv* v = New<std.gv>(16);
-        Module1.bvv(v);
-        Assert.True(Module1.bwa(v));
-        Assert.False(Module1.cbc(v, 0u));
-        Assert.Throws<OverflowException>(() => Module1.cbc((std.gv*)Module1.@new(16), 357913942u));
-        Assert.True(Module1.cbc(v, 3u));
-        Assert.Equal(3u, Module1.caz(v));
-        Assert.Equal(0u, Module1.cba(v));
+        Module1.InitVector(v);
+        Assert.True(Module1.IsVectorEmpty(v));
+        Assert.False(Module1.AllocateVector(v, 0u));
+        Assert.Throws<OverflowException>(() => Module1.AllocateVector((std.gv*)Module1.@new(16), 357913942u));
+        Assert.True(Module1.AllocateVector(v, 3u));
+        Assert.Equal(3u, Module1.VectorCapacity(v));
+        Assert.Equal(0u, Module1.GetVectorSize(v));
 
         std.gv* source = New<std.gv>(16);
         Fill(source, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12);
-        Assert.Equal(4u, Module1.cba(source));
-        Module1.bvx(v, source);                                  // more than the capacity: a new buffer
-        Assert.Equal(4u, Module1.cba(v));
+        Assert.Equal(4u, Module1.GetVectorSize(source));
+        Module1.AssignVector(v, source);                                  // more than the capacity: a new buffer
+        Assert.Equal(4u, Module1.GetVectorSize(v));
         Assert.Equal(10, ((int*)Slot(v, 4))[9]);
         *(int*)((byte*)source + 8) -= 12;                        // fewer than the size: copied over
-        Module1.bvx(v, source);
-        Assert.Equal(3u, Module1.cba(v));
+        Module1.AssignVector(v, source);
+        Assert.Equal(3u, Module1.GetVectorSize(v));
         *(int*)((byte*)v + 8) -= 24;
-        Module1.bvx(v, source);                                  // more than the size, within the capacity
-        Assert.Equal(3u, Module1.cba(v));
+        Module1.AssignVector(v, source);                                  // more than the size, within the capacity
+        Assert.Equal(3u, Module1.GetVectorSize(v));
         Assert.Equal(new[] { 7, 8, 9 }, new[] { ((int*)Slot(v, 4))[6], ((int*)Slot(v, 4))[7], ((int*)Slot(v, 4))[8] });
         *(int*)((byte*)source + 8) = Slot(source, 4);
-        Module1.bvx(v, source);                                  // an empty one clears
-        Assert.True(Module1.bwa(v));
-        Assert.Equal(4u, Module1.caz(v));
+        Module1.AssignVector(v, source);                                  // an empty one clears
+        Assert.True(Module1.IsVectorEmpty(v));
+        Assert.Equal(4u, Module1.VectorCapacity(v));
 
-        Module1.bvw(v);
+        Module1.DestroyVector(v);
         Assert.Equal(new[] { 0, 0, 0 }, new[] { Slot(v, 4), Slot(v, 8), Slot(v, 12) });
     }
 
@@ -67,47 +67,47 @@ public unsafe class NativeContainerTests
         std.gv* v = New<std.gv>(16);
         Fill(v, 1, 2, 3);
         std.bn* begin = New<std.bn>(8), end = New<std.bn>(8), other = New<std.bn>(8);
-        Module1.bvy(v, begin);
-        Module1.bvz(v, end);
+        Module1.VectorBegin(v, begin);
+        Module1.VectorEnd(v, end);
         Assert.Equal((int)v, Slot(begin, 0));
         Assert.Equal(Slot(v, 8), Slot(end, 4));
-        Assert.True(Module1.bwc(begin, end));
-        Assert.False(Module1.cbj(begin, end));
-        Module1.cbi(other, (osg.Vec3f*)Slot(v, 8), (std._Container_base*)v);
-        Assert.True(Module1.cbj(other, end));
-        Assert.Throws<InvalidOperationException>(() => Module1.cbi(New<std.bn>(8), (osg.Vec3f*)(Slot(v, 8) + 12), (std._Container_base*)v));
-        Assert.Throws<InvalidOperationException>(() => Module1.bwc(New<std.bn>(8), end));
-        Module1.bvy(New<std.gv>(16), other);
-        Assert.Throws<InvalidOperationException>(() => Module1.bwc(other, end));
+        Assert.True(Module1.IteratorNotEquals(begin, end));
+        Assert.False(Module1.IteratorEquals(begin, end));
+        Module1.InitIterator(other, (osg.Vec3f*)Slot(v, 8), (std._Container_base*)v);
+        Assert.True(Module1.IteratorEquals(other, end));
+        Assert.Throws<InvalidOperationException>(() => Module1.InitIterator(New<std.bn>(8), (osg.Vec3f*)(Slot(v, 8) + 12), (std._Container_base*)v));
+        Assert.Throws<InvalidOperationException>(() => Module1.IteratorNotEquals(New<std.bn>(8), end));
+        Module1.VectorBegin(New<std.gv>(16), other);
+        Assert.Throws<InvalidOperationException>(() => Module1.IteratorNotEquals(other, end));
     }
 
     [Fact]
     public void FloatArraysGiveSizeElementsDataAndSwap()
     {
         osg.kh* a = New<osg.kh>(20), b = New<osg.kh>(20);
-        Assert.True(Module1.cbu(a));
+        Assert.True(Module1.IsArrayEmpty(a));
         Fill((byte*)a + 4, 10, 20, 30);
         Fill((byte*)b + 4, 40);
-        Assert.False(Module1.cbu(a));
-        Assert.Equal(3u, Module1.cbv(a));
-        Assert.Equal(30, *(int*)Module1.geo(a, 2u));
-        Assert.Equal(20, *(int*)Module1.bws(a, 1u));
-        Assert.Throws<IndexOutOfRangeException>(() => Module1.geo(a, 3u));
-        Assert.Throws<IndexOutOfRangeException>(() => Module1.bws(New<osg.kh>(20), 0u));
-        Assert.Equal(Slot(a, 8), (int)Module1.cbw(a));
-        Module1.cbt(a, b);
-        Assert.Equal(1u, Module1.cbv(a));
-        Assert.Equal(3u, Module1.cbv(b));
-        Assert.Equal(10, *(int*)Module1.geo(b, 0u));
+        Assert.False(Module1.IsArrayEmpty(a));
+        Assert.Equal(3u, Module1.GetArraySize(a));
+        Assert.Equal(30, *(int*)Module1.ArrayElementAt(a, 2u));
+        Assert.Equal(20, *(int*)Module1.GetArrayElement(a, 1u));
+        Assert.Throws<IndexOutOfRangeException>(() => Module1.ArrayElementAt(a, 3u));
+        Assert.Throws<IndexOutOfRangeException>(() => Module1.GetArrayElement(New<osg.kh>(20), 0u));
+        Assert.Equal(Slot(a, 8), (int)Module1.GetArrayData(a));
+        Module1.SwapArrayData(a, b);
+        Assert.Equal(1u, Module1.GetArraySize(a));
+        Assert.Equal(3u, Module1.GetArraySize(b));
+        Assert.Equal(10, *(int*)Module1.ArrayElementAt(b, 0u));
 
-        osg.fv* array = (osg.fv*)Module1.bwj(null);
-        Assert.True(Module1.bwn(array) == null);
-        Assert.True(Module1.bzh((std.ik*)((byte*)array + 84), 4u));
+        osg.fv* array = (osg.fv*)Module1.CloneType((osg.fv*)null);
+        Assert.True(Module1.GetDataPointer(array) == null);
+        Assert.True(Module1.AllocateVector((std.ik*)((byte*)array + 84), 4u));
         *(int*)((byte*)array + 92) = Slot(array, 88) + 8;
-        Assert.Equal(2u, Module1.bwp(array));
-        Assert.Equal(8u, Module1.bwo(array));
-        Assert.Equal(Slot(array, 88), (int)Module1.bwn(array));
-        Assert.Throws<OverflowException>(() => Module1.bzh(New<std.ik>(16), 1073741824u));
+        Assert.Equal(2u, Module1.GetNumElements(array));
+        Assert.Equal(8u, Module1.GetTotalDataSize(array));
+        Assert.Equal(Slot(array, 88), (int)Module1.GetDataPointer(array));
+        Assert.Throws<OverflowException>(() => Module1.AllocateVector(New<std.ik>(16), 1073741824u));
     }
 
     [Fact]
@@ -116,25 +116,25 @@ public unsafe class NativeContainerTests
         osg.Image* image = New<osg.Image>(16);
         BriteMex.al* held = New<BriteMex.al>(4);
         osg.ip* copy = New<osg.ip>(4);
-        Module1.bvp(held, image);
-        Module1.bvo((osg.je*)copy, (osg.je*)held);
+        Module1.InitRefPtr(held, image);
+        Module1.CopyRefPtr((osg.je*)copy, (osg.je*)held);
         Assert.Equal((int)image, Slot(copy, 0));
         Assert.Equal(2, Slot(image, 8));
-        Assert.Equal((IntPtr)image, (IntPtr)Module1.bvk(copy));
-        Module1.bvj(copy);
+        Assert.Equal((IntPtr)image, (IntPtr)Module1.GetPointer(copy));
+        Module1.DestroyRefPtr(copy);
         Assert.Equal(0, Slot(copy, 0));
         Assert.Equal(1, Slot(image, 8));
-        Module1.bvj((osg.ip*)held);
+        Module1.DestroyRefPtr((osg.ip*)held);
         Assert.Equal((IntPtr)image, (IntPtr)Module1.@new(16));   // its memory was given back
 
         std.kk* refs = New<std.kk>(16);
         osg.Referenced* node = New<osg.Referenced>(16);
-        Assert.True(Module1.ccb(refs, 2u));
-        Module1.ccn((osg.kw*)Slot(refs, 4), (osg.kw*)&node);
+        Assert.True(Module1.AllocateVector(refs, 2u));
+        Module1.CopyRefPtr((osg.kw*)Slot(refs, 4), (osg.kw*)&node);
         *(int*)((byte*)refs + 8) += 4;
         Module1.Ref(node);
         Assert.Equal(2, Slot(node, 8));
-        Module1.ccd(refs);
+        Module1.TidyVector(refs);
         Assert.Equal(1, Slot(node, 8));
         Assert.Equal(0, Slot(refs, 4));
     }
@@ -142,29 +142,29 @@ public unsafe class NativeContainerTests
     [Fact]
     public void ArrayClonesCopyTheElementsAndCompareThem()
     {
-        osg.fy* points = (osg.fy*)Module1.cfh(null);
+        osg.fy* points = (osg.fy*)Module1.CloneType((osg.fy*)null);
         Module1.Ref((osg.Referenced*)points);
-        Assert.True(Module1.cbc((std.gv*)((byte*)points + 84), 3u));
+        Assert.True(Module1.AllocateVector((std.gv*)((byte*)points + 84), 3u));
         float* p = (float*)Slot(points, 88);
         float[] values = { 1, 2, 3, 1, 2, 4, 0, 9, 9 };
         for (int i = 0; i < 9; i++) p[i] = values[i];
         *(int*)((byte*)points + 92) = (int)(p + 9);
 
-        osg.fy* copy = (osg.fy*)Module1.cfi(points, null);
+        osg.fy* copy = (osg.fy*)Module1.Clone(points, null);
         Assert.Equal(0, Slot(copy, 8));
         Assert.NotEqual(Slot(points, 88), Slot(copy, 88));
         Assert.Equal(36, Slot(copy, 92) - Slot(copy, 88));
-        Assert.Equal(-1, Module1.cfj(copy, 0u, 1u));
-        Assert.Equal(1, Module1.cfj(copy, 1u, 2u));
-        Assert.Equal(0, Module1.cfj(copy, 2u, 2u));
-        Assert.Equal(-1, Module1.cfj(copy, 2u, 0u));
-        Assert.Throws<IndexOutOfRangeException>(() => Module1.cfj(copy, 0u, 3u));
+        Assert.Equal(-1, Module1.Compare(copy, 0u, 1u));
+        Assert.Equal(1, Module1.Compare(copy, 1u, 2u));
+        Assert.Equal(0, Module1.Compare(copy, 2u, 2u));
+        Assert.Equal(-1, Module1.Compare(copy, 2u, 0u));
+        Assert.Throws<IndexOutOfRangeException>(() => Module1.Compare(copy, 0u, 3u));
 
-        osg.fv* floats = (osg.fv*)Module1.bwj(null);
+        osg.fv* floats = (osg.fv*)Module1.CloneType((osg.fv*)null);
         Fill((byte*)floats + 84, 5, 6);
-        osg.fv* floatCopy = (osg.fv*)Module1.bwk(floats, null);
-        Assert.Equal(2u, Module1.bwp(floatCopy));
-        Assert.Equal(6, ((int*)Module1.bwn(floatCopy))[1]);
+        osg.fv* floatCopy = (osg.fv*)Module1.Clone(floats, null);
+        Assert.Equal(2u, Module1.GetNumElements(floatCopy));
+        Assert.Equal(6, ((int*)Module1.GetDataPointer(floatCopy))[1]);
     }
 
     //! A list of ints: a head node and the values' nodes, each { next, prev, value }.
@@ -190,20 +190,20 @@ public unsafe class NativeContainerTests
     {
         std.bi* list = List(7, 8);
         std.bi.iterator* end = New<std.bi.iterator>(8);
-        Module1.cah(list, end);
+        Module1.ListEnd(list, end);
         std.bi.const_iterator* it = New<std.bi.const_iterator>(8);
-        Module1.cdq(it, *(std.ss._Node**)Module1.cak(list), list);
+        Module1.InitIterator(it, *(std.ss._Node**)Module1.FirstNodeLink(list), list);
         Assert.Equal(7, *(int*)(Slot(it, 4) + 8));
-        Module1.bxi(it);
+        Module1.IncrementIterator(it);
         Assert.Equal(8, *(int*)(Slot(it, 4) + 8));
-        Assert.True(Module1.bxj(it, (std.bi.const_iterator*)end));
-        Module1.bxi(it);
-        Assert.True(Module1.cdr(it, (std.bi.const_iterator*)end));
-        Assert.Throws<InvalidOperationException>(() => Module1.bxi(it));
-        Assert.Throws<InvalidOperationException>(() => Module1.cdq(New<std.bi.const_iterator>(8), null, null));
+        Assert.True(Module1.IteratorNotEquals(it, (std.bi.const_iterator*)end));
+        Module1.IncrementIterator(it);
+        Assert.True(Module1.IteratorEquals(it, (std.bi.const_iterator*)end));
+        Assert.Throws<InvalidOperationException>(() => Module1.IncrementIterator(it));
+        Assert.Throws<InvalidOperationException>(() => Module1.InitIterator(New<std.bi.const_iterator>(8), null, null));
 
         std.bi* target = List(1, 2, 3);
-        Module1.bzb((std.gq*)target, (std.gq*)list);
+        Module1.AssignList((std.gq*)target, (std.gq*)list);
         Assert.Equal(2, Slot(target, 8));
         int* head = (int*)Slot(target, 4);
         int* first = (int*)head[0];
