@@ -17,7 +17,7 @@ internal unsafe partial class Module1
     //! XString destructor.
     internal static void DestroyXString(pelvitor.XString* l)
     {
-        DestroyString((std.ff*)l);
+        DestroyString((std.String*)l);
     }
 
     //! XString(const char*), from a .NET string in UTF-8.

@@ -71,15 +71,15 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static osg.fv* InitArray(osg.fv* l) { ConstructArray((byte*)l, null); return l; }
-    internal static osg.fv* InitArray(osg.fv* l, osg.fv* source, osg.CopyOp* copyop) { ConstructArray((byte*)l, (byte*)source); return l; }
-    internal static osg.fy* InitArray(osg.fy* l) { ConstructArray((byte*)l, null); return l; }
-    internal static osg.fy* InitArray(osg.fy* l, osg.fy* source, osg.CopyOp* copyop) { ConstructArray((byte*)l, (byte*)source); return l; }
+    internal static osg.FloatArray* InitArray(osg.FloatArray* l) { ConstructArray((byte*)l, null); return l; }
+    internal static osg.FloatArray* InitArray(osg.FloatArray* l, osg.FloatArray* source, osg.CopyOp* copyop) { ConstructArray((byte*)l, (byte*)source); return l; }
+    internal static osg.Vec3Array* InitArray(osg.Vec3Array* l) { ConstructArray((byte*)l, null); return l; }
+    internal static osg.Vec3Array* InitArray(osg.Vec3Array* l, osg.Vec3Array* source, osg.CopyOp* copyop) { ConstructArray((byte*)l, (byte*)source); return l; }
 
     //! State::AttributeStack destructor: its attribute vector at +12 and its global default at +8.
     internal static void DestroyAttributeStack(osg.State.AttributeStack* l)
     {
-        TidyVector((std.kc*)((byte*)l + 12));
-        DestroyRefPtr((osg.ip*)((byte*)l + 8));
+        TidyVector((std.GroupPtrVector*)((byte*)l + 12));
+        DestroyRefPtr((osg.ImageRefPtr*)((byte*)l + 8));
     }
 }

@@ -12,22 +12,22 @@ internal unsafe partial class Module1
     private static void SubscriptOutOfRange() => throw new IndexOutOfRangeException("invalid vector<T> subscript");
     private static void InvalidIterator() => throw new InvalidOperationException("invalid iterator or range");
 
-    internal static osg.Group** Allocate(std.qk* al, uint count) => (osg.Group**)@new(count * 4u);
-    internal static osg.Vec3f* Allocate(std.qm* al, uint count) => (osg.Vec3f*)@new(count * 12u);
+    internal static osg.Group** Allocate(std.GroupPtrAllocator* al, uint count) => (osg.Group**)@new(count * 4u);
+    internal static osg.Vec3f* Allocate(std.Vec3fAllocator* al, uint count) => (osg.Vec3f*)@new(count * 12u);
     internal static osg.kj* Allocate(std.qo* al, uint count) => (osg.kj*)@new(count * 4u);
-    internal static int* Allocate(std.qq* al, uint count) => (int*)@new(count * 4u);
-    internal static osg.Plane* Allocate(std.qs* al, uint count) => (osg.Plane*)@new(count * 40u);
+    internal static int* Allocate(std.IntAllocator* al, uint count) => (int*)@new(count * 4u);
+    internal static osg.Plane* Allocate(std.PlaneAllocator* al, uint count) => (osg.Plane*)@new(count * 40u);
     internal static std.lo* Allocate(std.qv* al, uint count) => (std.lo*)@new(count * 8u);
     internal static std.lq* Allocate(std.qx* al, uint count) => (std.lq*)@new(count * 8u);
-    internal static osg.Node** Allocate(std.qz* al, uint count) => (osg.Node**)@new(count * 4u);
-    internal static osg.Camera** Allocate(std.rb* al, uint count) => (osg.Camera**)@new(count * 4u);
-    internal static uint* Allocate(std.qa* al, uint count) => (uint*)@new(count * 4u);
-    internal static osg.StateSet** Allocate(std.qc* al, uint count) => (osg.StateSet**)@new(count * 4u);
-    internal static osg.Object** Allocate(std.qi* al, uint count) => (osg.Object**)@new(count * 4u);
-    internal static pelvitor.XString* Allocate(std.aph* al, uint count) => (pelvitor.XString*)@new(count * 28u);
+    internal static osg.Node** Allocate(std.NodePtrAllocator* al, uint count) => (osg.Node**)@new(count * 4u);
+    internal static osg.Camera** Allocate(std.CameraPtrAllocator* al, uint count) => (osg.Camera**)@new(count * 4u);
+    internal static uint* Allocate(std.UIntAllocator* al, uint count) => (uint*)@new(count * 4u);
+    internal static osg.StateSet** Allocate(std.StateSetPtrAllocator* al, uint count) => (osg.StateSet**)@new(count * 4u);
+    internal static osg.Object** Allocate(std.ObjectPtrAllocator* al, uint count) => (osg.Object**)@new(count * 4u);
+    internal static pelvitor.XString* Allocate(std.XStringAllocator* al, uint count) => (pelvitor.XString*)@new(count * 28u);
 
     //! vector<Vec3f>::clear
-    internal static void EraseAll(std.gv* l)
+    internal static void EraseAll(std.Vec3fVector* l)
     {
         *(int*)((byte*)l + 8) = *(int*)((byte*)l + 4);
     }
@@ -41,43 +41,43 @@ internal unsafe partial class Module1
     }
 
     //! Copies [first, last) into the vector's raw storage at dest.
-    internal static osg.Vec3f* UninitializedCopy(std.gv* l, osg.Vec3f* first, osg.Vec3f* last, osg.Vec3f* dest)
+    internal static osg.Vec3f* UninitializedCopy(std.Vec3fVector* l, osg.Vec3f* first, osg.Vec3f* last, osg.Vec3f* dest)
     {
         return CopyRange(first, last, dest);
     }
 
     //! Tidies a vector of component handles: frees each handle, the buffer, and zeroes the vector.
-    internal static void TidyVector(std.aoc* l)
+    internal static void TidyVector(std.ComponentHandleVector* l)
     {
-        for (aod* p = (aod*)*(int*)((byte*)l + 4); p != (aod*)*(int*)((byte*)l + 8); p = (aod*)((byte*)p + 4))
+        for (ComponentHandle* p = (ComponentHandle*)*(int*)((byte*)l + 4); p != (ComponentHandle*)*(int*)((byte*)l + 8); p = (ComponentHandle*)((byte*)p + 4))
         {
             DeleteComponentHandle(p, 0u);
         }
-        TidyVector((std.kc*)l);
+        TidyVector((std.GroupPtrVector*)l);
     }
 
-    internal static void TidyVector(std.aoe* l)
+    internal static void TidyVector(std.ImageHandleVector* l)
     {
-        for (aof* p = (aof*)*(int*)((byte*)l + 4); p != (aof*)*(int*)((byte*)l + 8); p = (aof*)((byte*)p + 4))
+        for (ImageHandle* p = (ImageHandle*)*(int*)((byte*)l + 4); p != (ImageHandle*)*(int*)((byte*)l + 8); p = (ImageHandle*)((byte*)p + 4))
         {
             DeleteImageHandle(p, 0u);
         }
-        TidyVector((std.kc*)l);
+        TidyVector((std.GroupPtrVector*)l);
     }
 
-    internal static void TidyVector(std.aog* l)
+    internal static void TidyVector(std.ArrayHandleVector* l)
     {
-        for (aoh* p = (aoh*)*(int*)((byte*)l + 4); p != (aoh*)*(int*)((byte*)l + 8); p = (aoh*)((byte*)p + 4))
+        for (ArrayHandle* p = (ArrayHandle*)*(int*)((byte*)l + 4); p != (ArrayHandle*)*(int*)((byte*)l + 8); p = (ArrayHandle*)((byte*)p + 4))
         {
             DestroyArrayHandle(p);
         }
-        TidyVector((std.kc*)l);
+        TidyVector((std.GroupPtrVector*)l);
     }
 
     //! Tidies a vector whose elements need no destructor.
     internal static void TidyVector(std.jh* l)
     {
-        TidyVector((std.kc*)l);
+        TidyVector((std.GroupPtrVector*)l);
     }
 
     //! Destroys a range of elements that need no destructor.
@@ -128,7 +128,7 @@ internal unsafe partial class Module1
     }
 
     //! std::string destructor.
-    internal static void DestroyString(std.ff* l)
+    internal static void DestroyString(std.String* l)
     {
         if (*(uint*)((byte*)l + 24) >= 16u)
         {

@@ -1,7 +1,7 @@
 using System.Runtime.InteropServices;
 internal unsafe partial class Module1
 {
-    internal static void SwapArrayData(global::osg.ahf* l, global::osg.ahf* other)
+    internal static void SwapArrayData(global::osg.Vec4ubMixinVector* l, global::osg.Vec4ubMixinVector* other)
     {
         global::osg.Vec4ub* _Tmp;
         global::osg.Vec4ub* _Tmp_1;
@@ -16,16 +16,16 @@ internal unsafe partial class Module1
         *(global::System.UInt32*)((byte*)other + 4 + 12) = (global::System.UInt32)_Tmp;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsArrayEmpty(global::osg.ahf* l)
+    internal static bool IsArrayEmpty(global::osg.Vec4ubMixinVector* l)
     {
         return ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 4)) == 0 || ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)) - (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 4))) >> 2 == 0) ? 1 != 0 : 0 != 0;
     }
-    internal static global::System.UInt32 GetArraySize(global::osg.ahf* l)
+    internal static global::System.UInt32 GetArraySize(global::osg.Vec4ubMixinVector* l)
     {
         global::System.UInt32 _Myfirst;
         return ((_Myfirst = (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 4))) == 0 ? 0 : ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)) - _Myfirst) >> 2);
     }
-    internal static global::osg.Vec4ub* GetArrayElement(global::osg.ahf* l, global::System.UInt32 index)
+    internal static global::osg.Vec4ub* GetArrayElement(global::osg.Vec4ubMixinVector* l, global::System.UInt32 index)
     {
         global::System.UInt32 _Myfirst;
         if ((_Myfirst = (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 4))) == 0 || index >= (global::System.UInt32)(((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)) - _Myfirst) >> 2))
@@ -34,7 +34,7 @@ internal unsafe partial class Module1
         }
         return (global::osg.Vec4ub*)(_Myfirst + index * 4);
     }
-    internal static global::osg.Vec4ub* GetArrayData(global::osg.ahf* l)
+    internal static global::osg.Vec4ub* GetArrayData(global::osg.Vec4ubMixinVector* l)
     {
         global::osg.Vec4ub* _Tmp;
         if ((global::System.UInt32)(_Tmp = (global::osg.Vec4ub*)*(global::System.UInt32*)((byte*)l + 4 + 4)) > (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)))
@@ -51,7 +51,7 @@ internal unsafe partial class Module1
             return _Tmp;
         }
     }
-    internal static void ClearVector(global::std.ahv* l)
+    internal static void ClearVector(global::std.Vec4ubVector* l)
     {
         global::System.UInt32 _Tmp;
         if ((_Tmp = (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4))) != 0)
@@ -62,7 +62,7 @@ internal unsafe partial class Module1
         *(global::System.UInt32*)((byte*)l + 8) = 0;
         *(global::System.UInt32*)((byte*)l + 12) = 0;
     }
-    internal static void SwapArrayData(global::osg.ahg* l, global::osg.ahg* other)
+    internal static void SwapArrayData(global::osg.Vec4fMixinVector* l, global::osg.Vec4fMixinVector* other)
     {
         global::osg.Vec4f* _Tmp;
         global::osg.Vec4f* _Tmp_1;
@@ -77,16 +77,16 @@ internal unsafe partial class Module1
         *(global::System.UInt32*)((byte*)other + 4 + 12) = (global::System.UInt32)_Tmp;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsArrayEmpty(global::osg.ahg* l)
+    internal static bool IsArrayEmpty(global::osg.Vec4fMixinVector* l)
     {
         return ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 4)) == 0 || ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)) - (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 4))) >> 4 == 0) ? 1 != 0 : 0 != 0;
     }
-    internal static global::System.UInt32 GetArraySize(global::osg.ahg* l)
+    internal static global::System.UInt32 GetArraySize(global::osg.Vec4fMixinVector* l)
     {
         global::System.UInt32 _Myfirst;
         return ((_Myfirst = (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 4))) == 0 ? 0 : ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)) - _Myfirst) >> 4);
     }
-    internal static global::osg.Vec4f* GetArrayElement(global::osg.ahg* l, global::System.UInt32 index)
+    internal static global::osg.Vec4f* GetArrayElement(global::osg.Vec4fMixinVector* l, global::System.UInt32 index)
     {
         global::System.UInt32 _Myfirst;
         if ((_Myfirst = (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 4))) == 0 || index >= (global::System.UInt32)(((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)) - _Myfirst) >> 4))
@@ -95,7 +95,7 @@ internal unsafe partial class Module1
         }
         return (global::osg.Vec4f*)(_Myfirst + index * 16);
     }
-    internal static global::osg.Vec4f* GetArrayData(global::osg.ahg* l)
+    internal static global::osg.Vec4f* GetArrayData(global::osg.Vec4fMixinVector* l)
     {
         global::osg.Vec4f* _Tmp;
         if ((global::System.UInt32)(_Tmp = (global::osg.Vec4f*)*(global::System.UInt32*)((byte*)l + 4 + 4)) > (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)))
@@ -112,7 +112,7 @@ internal unsafe partial class Module1
             return _Tmp;
         }
     }
-    internal static void SwapArrayData(global::osg.ahh* l, global::osg.ahh* other)
+    internal static void SwapArrayData(global::osg.Vec2fMixinVector* l, global::osg.Vec2fMixinVector* other)
     {
         global::osg.Vec2f* _Tmp;
         global::osg.Vec2f* _Tmp_1;
@@ -127,16 +127,16 @@ internal unsafe partial class Module1
         *(global::System.UInt32*)((byte*)other + 4 + 12) = (global::System.UInt32)_Tmp;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsArrayEmpty(global::osg.ahh* l)
+    internal static bool IsArrayEmpty(global::osg.Vec2fMixinVector* l)
     {
         return ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 4)) == 0 || ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)) - (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 4))) >> 3 == 0) ? 1 != 0 : 0 != 0;
     }
-    internal static global::System.UInt32 GetArraySize(global::osg.ahh* l)
+    internal static global::System.UInt32 GetArraySize(global::osg.Vec2fMixinVector* l)
     {
         global::System.UInt32 _Myfirst;
         return ((_Myfirst = (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 4))) == 0 ? 0 : ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)) - _Myfirst) >> 3);
     }
-    internal static global::osg.Vec2f* GetArrayElement(global::osg.ahh* l, global::System.UInt32 index)
+    internal static global::osg.Vec2f* GetArrayElement(global::osg.Vec2fMixinVector* l, global::System.UInt32 index)
     {
         global::System.UInt32 _Myfirst;
         if ((_Myfirst = (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 4))) == 0 || index >= (global::System.UInt32)(((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)) - _Myfirst) >> 3))
@@ -145,7 +145,7 @@ internal unsafe partial class Module1
         }
         return (global::osg.Vec2f*)(_Myfirst + index * 8);
     }
-    internal static global::osg.Vec2f* GetArrayData(global::osg.ahh* l)
+    internal static global::osg.Vec2f* GetArrayData(global::osg.Vec2fMixinVector* l)
     {
         global::osg.Vec2f* _Tmp;
         if ((global::System.UInt32)(_Tmp = (global::osg.Vec2f*)*(global::System.UInt32*)((byte*)l + 4 + 4)) > (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)))
@@ -162,7 +162,7 @@ internal unsafe partial class Module1
             return _Tmp;
         }
     }
-    internal static void ClearVector(global::std.ahw* l)
+    internal static void ClearVector(global::std.Vec2fVector* l)
     {
         global::System.UInt32 _Tmp;
         if ((_Tmp = (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4))) != 0)
@@ -173,7 +173,7 @@ internal unsafe partial class Module1
         *(global::System.UInt32*)((byte*)l + 8) = 0;
         *(global::System.UInt32*)((byte*)l + 12) = 0;
     }
-    internal static void SwapArrayData(global::osg.ahi* l, global::osg.ahi* other)
+    internal static void SwapArrayData(global::osg.DoubleMixinVector* l, global::osg.DoubleMixinVector* other)
     {
         global::System.Double* _Tmp;
         global::System.Double* _Tmp_1;
@@ -188,16 +188,16 @@ internal unsafe partial class Module1
         *(global::System.UInt32*)((byte*)other + 4 + 12) = (global::System.UInt32)_Tmp;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsArrayEmpty(global::osg.ahi* l)
+    internal static bool IsArrayEmpty(global::osg.DoubleMixinVector* l)
     {
         return ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 4)) == 0 || ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)) - (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 4))) >> 3 == 0) ? 1 != 0 : 0 != 0;
     }
-    internal static global::System.UInt32 GetArraySize(global::osg.ahi* l)
+    internal static global::System.UInt32 GetArraySize(global::osg.DoubleMixinVector* l)
     {
         global::System.UInt32 _Myfirst;
         return ((_Myfirst = (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 4))) == 0 ? 0 : ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)) - _Myfirst) >> 3);
     }
-    internal static global::System.Double* GetArrayElement(global::osg.ahi* l, global::System.UInt32 index)
+    internal static global::System.Double* GetArrayElement(global::osg.DoubleMixinVector* l, global::System.UInt32 index)
     {
         global::System.UInt32 _Myfirst;
         if ((_Myfirst = (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 4))) == 0 || index >= (global::System.UInt32)(((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)) - _Myfirst) >> 3))
@@ -206,7 +206,7 @@ internal unsafe partial class Module1
         }
         return (global::System.Double*)(_Myfirst + index * 8);
     }
-    internal static global::System.Double* GetArrayData(global::osg.ahi* l)
+    internal static global::System.Double* GetArrayData(global::osg.DoubleMixinVector* l)
     {
         global::System.Double* _Tmp;
         if ((global::System.UInt32)(_Tmp = (global::System.Double*)*(global::System.UInt32*)((byte*)l + 4 + 4)) > (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)))
@@ -223,7 +223,7 @@ internal unsafe partial class Module1
             return _Tmp;
         }
     }
-    internal static void ClearVector(global::std.ahx* l)
+    internal static void ClearVector(global::std.DoubleVector* l)
     {
         global::System.UInt32 _Tmp;
         if ((_Tmp = (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4))) != 0)
@@ -234,7 +234,7 @@ internal unsafe partial class Module1
         *(global::System.UInt32*)((byte*)l + 8) = 0;
         *(global::System.UInt32*)((byte*)l + 12) = 0;
     }
-    internal static void SwapArrayData(global::osg.ahj* l, global::osg.ahj* other)
+    internal static void SwapArrayData(global::osg.ShortMixinVector* l, global::osg.ShortMixinVector* other)
     {
         short* _Tmp;
         short* _Tmp_1;
@@ -249,16 +249,16 @@ internal unsafe partial class Module1
         *(global::System.UInt32*)((byte*)other + 4 + 12) = (global::System.UInt32)_Tmp;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsArrayEmpty(global::osg.ahj* l)
+    internal static bool IsArrayEmpty(global::osg.ShortMixinVector* l)
     {
         return ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 4)) == 0 || ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)) - (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 4))) >> 1 == 0) ? 1 != 0 : 0 != 0;
     }
-    internal static global::System.UInt32 GetArraySize(global::osg.ahj* l)
+    internal static global::System.UInt32 GetArraySize(global::osg.ShortMixinVector* l)
     {
         global::System.UInt32 _Myfirst;
         return ((_Myfirst = (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 4))) == 0 ? 0 : ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)) - _Myfirst) >> 1);
     }
-    internal static short* GetArrayElement(global::osg.ahj* l, global::System.UInt32 index)
+    internal static short* GetArrayElement(global::osg.ShortMixinVector* l, global::System.UInt32 index)
     {
         global::System.UInt32 _Myfirst;
         if ((_Myfirst = (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 4))) == 0 || index >= (global::System.UInt32)(((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)) - _Myfirst) >> 1))
@@ -267,7 +267,7 @@ internal unsafe partial class Module1
         }
         return (short*)(_Myfirst + index * 2);
     }
-    internal static short* GetArrayData(global::osg.ahj* l)
+    internal static short* GetArrayData(global::osg.ShortMixinVector* l)
     {
         short* _Tmp;
         if ((global::System.UInt32)(_Tmp = (short*)*(global::System.UInt32*)((byte*)l + 4 + 4)) > (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)))
@@ -284,7 +284,7 @@ internal unsafe partial class Module1
             return _Tmp;
         }
     }
-    internal static void ClearVector(global::std.ahy* l)
+    internal static void ClearVector(global::std.ShortVector* l)
     {
         global::System.UInt32 _Tmp;
         if ((_Tmp = (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4))) != 0)
@@ -295,7 +295,7 @@ internal unsafe partial class Module1
         *(global::System.UInt32*)((byte*)l + 8) = 0;
         *(global::System.UInt32*)((byte*)l + 12) = 0;
     }
-    internal static void SwapArrayData(global::osg.ahk* l, global::osg.ahk* other)
+    internal static void SwapArrayData(global::osg.SByteMixinVector* l, global::osg.SByteMixinVector* other)
     {
         sbyte* _Tmp;
         sbyte* _Tmp_1;
@@ -310,16 +310,16 @@ internal unsafe partial class Module1
         *(global::System.UInt32*)((byte*)other + 4 + 12) = (global::System.UInt32)_Tmp;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsArrayEmpty(global::osg.ahk* l)
+    internal static bool IsArrayEmpty(global::osg.SByteMixinVector* l)
     {
         return ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 4)) == 0 || ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)) - (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 4))) == 0) ? 1 != 0 : 0 != 0;
     }
-    internal static global::System.UInt32 GetArraySize(global::osg.ahk* l)
+    internal static global::System.UInt32 GetArraySize(global::osg.SByteMixinVector* l)
     {
         global::System.UInt32 _Myfirst;
         return ((_Myfirst = (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 4))) == 0 ? 0 : ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)) - _Myfirst));
     }
-    internal static sbyte* GetArrayElement(global::osg.ahk* l, global::System.UInt32 index)
+    internal static sbyte* GetArrayElement(global::osg.SByteMixinVector* l, global::System.UInt32 index)
     {
         global::System.UInt32 _Myfirst;
         if ((_Myfirst = (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 4))) == 0 || index >= (global::System.UInt32)((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)) - _Myfirst))
@@ -328,7 +328,7 @@ internal unsafe partial class Module1
         }
         return (sbyte*)(_Myfirst + index);
     }
-    internal static sbyte* GetArrayData(global::osg.ahk* l)
+    internal static sbyte* GetArrayData(global::osg.SByteMixinVector* l)
     {
         sbyte* _Tmp;
         if ((global::System.UInt32)(_Tmp = (sbyte*)*(global::System.UInt32*)((byte*)l + 4 + 4)) > (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)))
@@ -345,7 +345,7 @@ internal unsafe partial class Module1
             return _Tmp;
         }
     }
-    internal static void ClearVector(global::std.ahz* l)
+    internal static void ClearVector(global::std.SByteVector* l)
     {
         global::System.UInt32 _Tmp;
         if ((_Tmp = (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4))) != 0)
@@ -356,7 +356,7 @@ internal unsafe partial class Module1
         *(global::System.UInt32*)((byte*)l + 8) = 0;
         *(global::System.UInt32*)((byte*)l + 12) = 0;
     }
-    internal static global::osg.Vec3d* GetVectorElement(global::std.kf* l, global::System.UInt32 _Pos)
+    internal static global::osg.Vec3d* GetVectorElement(global::std.Vec3dVector* l, global::System.UInt32 _Pos)
     {
         global::System.UInt32 _Myfirst;
         if ((_Myfirst = (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4))) == 0 || _Pos >= (global::System.UInt32)(((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)) - _Myfirst) / 24))
@@ -365,7 +365,7 @@ internal unsafe partial class Module1
         }
         return (global::osg.Vec3d*)(_Myfirst + _Pos * 24);
     }
-    internal static global::osg.Vec3d* GetVectorData(global::std.kf* l)
+    internal static global::osg.Vec3d* GetVectorData(global::std.Vec3dVector* l)
     {
         global::osg.Vec3d* _Tmp;
         if ((global::System.UInt32)(_Tmp = (global::osg.Vec3d*)*(global::System.UInt32*)((byte*)l + 4)) > (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)))
@@ -382,7 +382,7 @@ internal unsafe partial class Module1
             return _Tmp;
         }
     }
-    internal static void SwapVector(global::std.kf* l, global::std.kf* _Right)
+    internal static void SwapVector(global::std.Vec3dVector* l, global::std.Vec3dVector* _Right)
     {
         global::osg.Vec3d* _Tmp;
         global::osg.Vec3d* _Tmp_1;
@@ -396,7 +396,7 @@ internal unsafe partial class Module1
         *(global::System.UInt32*)((byte*)l + 12) = *(global::System.UInt32*)((byte*)_Right + 12);
         *(global::System.UInt32*)((byte*)_Right + 12) = (global::System.UInt32)_Tmp;
     }
-    internal static void ClearVector(global::std.kf* l)
+    internal static void ClearVector(global::std.Vec3dVector* l)
     {
         global::System.UInt32 _Tmp;
         if ((_Tmp = (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4))) != 0)
@@ -407,17 +407,17 @@ internal unsafe partial class Module1
         *(global::System.UInt32*)((byte*)l + 8) = 0;
         *(global::System.UInt32*)((byte*)l + 12) = 0;
     }
-    internal static global::System.UInt32 GetVectorSize(global::std.ahl* l)
+    internal static global::System.UInt32 GetVectorSize(global::std.Vec4fVector* l)
     {
         global::System.UInt32 _Myfirst;
         return ((_Myfirst = (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4))) == 0 ? 0 : ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)) - _Myfirst) >> 4);
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsVectorEmpty(global::std.ahl* l)
+    internal static bool IsVectorEmpty(global::std.Vec4fVector* l)
     {
         return ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4)) == 0 || ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)) - (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4))) >> 4 == 0) ? 1 != 0 : 0 != 0;
     }
-    internal static global::osg.Vec4f* GetVectorElement(global::std.ahl* l, global::System.UInt32 _Pos)
+    internal static global::osg.Vec4f* GetVectorElement(global::std.Vec4fVector* l, global::System.UInt32 _Pos)
     {
         global::System.UInt32 _Myfirst;
         if ((_Myfirst = (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4))) == 0 || _Pos >= (global::System.UInt32)(((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)) - _Myfirst) >> 4))
@@ -426,7 +426,7 @@ internal unsafe partial class Module1
         }
         return (global::osg.Vec4f*)(_Myfirst + _Pos * 16);
     }
-    internal static global::osg.Vec4f* GetVectorData(global::std.ahl* l)
+    internal static global::osg.Vec4f* GetVectorData(global::std.Vec4fVector* l)
     {
         global::osg.Vec4f* _Tmp;
         if ((global::System.UInt32)(_Tmp = (global::osg.Vec4f*)*(global::System.UInt32*)((byte*)l + 4)) > (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)))
@@ -443,7 +443,7 @@ internal unsafe partial class Module1
             return _Tmp;
         }
     }
-    internal static void SwapVector(global::std.ahl* l, global::std.ahl* _Right)
+    internal static void SwapVector(global::std.Vec4fVector* l, global::std.Vec4fVector* _Right)
     {
         global::osg.Vec4f* _Tmp;
         global::osg.Vec4f* _Tmp_1;
@@ -457,7 +457,7 @@ internal unsafe partial class Module1
         *(global::System.UInt32*)((byte*)l + 12) = *(global::System.UInt32*)((byte*)_Right + 12);
         *(global::System.UInt32*)((byte*)_Right + 12) = (global::System.UInt32)_Tmp;
     }
-    internal static void ClearVector(global::std.ahl* l)
+    internal static void ClearVector(global::std.Vec4fVector* l)
     {
         global::System.UInt32 _Tmp;
         if ((_Tmp = (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4))) != 0)
@@ -468,17 +468,17 @@ internal unsafe partial class Module1
         *(global::System.UInt32*)((byte*)l + 8) = 0;
         *(global::System.UInt32*)((byte*)l + 12) = 0;
     }
-    internal static global::System.UInt32 GetVectorSize(global::std.ahm* l)
+    internal static global::System.UInt32 GetVectorSize(global::std.MatrixfVector* l)
     {
         global::System.UInt32 _Myfirst;
         return ((_Myfirst = (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4))) == 0 ? 0 : ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)) - _Myfirst) >> 6);
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsVectorEmpty(global::std.ahm* l)
+    internal static bool IsVectorEmpty(global::std.MatrixfVector* l)
     {
         return ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4)) == 0 || ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)) - (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4))) >> 6 == 0) ? 1 != 0 : 0 != 0;
     }
-    internal static global::osg.Matrixf* GetVectorElement(global::std.ahm* l, global::System.UInt32 _Pos)
+    internal static global::osg.Matrixf* GetVectorElement(global::std.MatrixfVector* l, global::System.UInt32 _Pos)
     {
         global::System.UInt32 _Myfirst;
         if ((_Myfirst = (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4))) == 0 || _Pos >= (global::System.UInt32)(((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)) - _Myfirst) >> 6))
@@ -487,7 +487,7 @@ internal unsafe partial class Module1
         }
         return (global::osg.Matrixf*)(_Myfirst + _Pos * 64);
     }
-    internal static global::osg.Matrixf* GetVectorData(global::std.ahm* l)
+    internal static global::osg.Matrixf* GetVectorData(global::std.MatrixfVector* l)
     {
         global::osg.Matrixf* _Tmp;
         if ((global::System.UInt32)(_Tmp = (global::osg.Matrixf*)*(global::System.UInt32*)((byte*)l + 4)) > (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)))
@@ -504,7 +504,7 @@ internal unsafe partial class Module1
             return _Tmp;
         }
     }
-    internal static void SwapVector(global::std.ahm* l, global::std.ahm* _Right)
+    internal static void SwapVector(global::std.MatrixfVector* l, global::std.MatrixfVector* _Right)
     {
         global::osg.Matrixf* _Tmp;
         global::osg.Matrixf* _Tmp_1;
@@ -518,7 +518,7 @@ internal unsafe partial class Module1
         *(global::System.UInt32*)((byte*)l + 12) = *(global::System.UInt32*)((byte*)_Right + 12);
         *(global::System.UInt32*)((byte*)_Right + 12) = (global::System.UInt32)_Tmp;
     }
-    internal static void ClearVector(global::std.ahm* l)
+    internal static void ClearVector(global::std.MatrixfVector* l)
     {
         global::osg.Matrixf* _Tmp;
         global::osg.Matrixf* _Tmp_1;
@@ -541,17 +541,17 @@ internal unsafe partial class Module1
         *(global::System.UInt32*)((byte*)l + 8) = 0;
         *(global::System.UInt32*)((byte*)l + 12) = 0;
     }
-    internal static global::System.UInt32 GetVectorSize(global::std.ahn* l)
+    internal static global::System.UInt32 GetVectorSize(global::std.Vec4dVector* l)
     {
         global::System.UInt32 _Myfirst;
         return ((_Myfirst = (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4))) == 0 ? 0 : ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)) - _Myfirst) >> 5);
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsVectorEmpty(global::std.ahn* l)
+    internal static bool IsVectorEmpty(global::std.Vec4dVector* l)
     {
         return ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4)) == 0 || ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)) - (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4))) >> 5 == 0) ? 1 != 0 : 0 != 0;
     }
-    internal static global::osg.Vec4d* GetVectorElement(global::std.ahn* l, global::System.UInt32 _Pos)
+    internal static global::osg.Vec4d* GetVectorElement(global::std.Vec4dVector* l, global::System.UInt32 _Pos)
     {
         global::System.UInt32 _Myfirst;
         if ((_Myfirst = (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4))) == 0 || _Pos >= (global::System.UInt32)(((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)) - _Myfirst) >> 5))
@@ -560,7 +560,7 @@ internal unsafe partial class Module1
         }
         return (global::osg.Vec4d*)(_Myfirst + _Pos * 32);
     }
-    internal static global::osg.Vec4d* GetVectorData(global::std.ahn* l)
+    internal static global::osg.Vec4d* GetVectorData(global::std.Vec4dVector* l)
     {
         global::osg.Vec4d* _Tmp;
         if ((global::System.UInt32)(_Tmp = (global::osg.Vec4d*)*(global::System.UInt32*)((byte*)l + 4)) > (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)))
@@ -577,7 +577,7 @@ internal unsafe partial class Module1
             return _Tmp;
         }
     }
-    internal static void SwapVector(global::std.ahn* l, global::std.ahn* _Right)
+    internal static void SwapVector(global::std.Vec4dVector* l, global::std.Vec4dVector* _Right)
     {
         global::osg.Vec4d* _Tmp;
         global::osg.Vec4d* _Tmp_1;
@@ -591,7 +591,7 @@ internal unsafe partial class Module1
         *(global::System.UInt32*)((byte*)l + 12) = *(global::System.UInt32*)((byte*)_Right + 12);
         *(global::System.UInt32*)((byte*)_Right + 12) = (global::System.UInt32)_Tmp;
     }
-    internal static void ClearVector(global::std.ahn* l)
+    internal static void ClearVector(global::std.Vec4dVector* l)
     {
         global::System.UInt32 _Tmp;
         if ((_Tmp = (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4))) != 0)
@@ -602,17 +602,17 @@ internal unsafe partial class Module1
         *(global::System.UInt32*)((byte*)l + 8) = 0;
         *(global::System.UInt32*)((byte*)l + 12) = 0;
     }
-    internal static global::System.UInt32 GetVectorSize(global::std.aho* l)
+    internal static global::System.UInt32 GetVectorSize(global::std.Vec2dVector* l)
     {
         global::System.UInt32 _Myfirst;
         return ((_Myfirst = (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4))) == 0 ? 0 : ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)) - _Myfirst) >> 4);
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsVectorEmpty(global::std.aho* l)
+    internal static bool IsVectorEmpty(global::std.Vec2dVector* l)
     {
         return ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4)) == 0 || ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)) - (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4))) >> 4 == 0) ? 1 != 0 : 0 != 0;
     }
-    internal static global::osg.Vec2d* GetVectorElement(global::std.aho* l, global::System.UInt32 _Pos)
+    internal static global::osg.Vec2d* GetVectorElement(global::std.Vec2dVector* l, global::System.UInt32 _Pos)
     {
         global::System.UInt32 _Myfirst;
         if ((_Myfirst = (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4))) == 0 || _Pos >= (global::System.UInt32)(((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)) - _Myfirst) >> 4))
@@ -621,7 +621,7 @@ internal unsafe partial class Module1
         }
         return (global::osg.Vec2d*)(_Myfirst + _Pos * 16);
     }
-    internal static global::osg.Vec2d* GetVectorData(global::std.aho* l)
+    internal static global::osg.Vec2d* GetVectorData(global::std.Vec2dVector* l)
     {
         global::osg.Vec2d* _Tmp;
         if ((global::System.UInt32)(_Tmp = (global::osg.Vec2d*)*(global::System.UInt32*)((byte*)l + 4)) > (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)))
@@ -638,7 +638,7 @@ internal unsafe partial class Module1
             return _Tmp;
         }
     }
-    internal static void SwapVector(global::std.aho* l, global::std.aho* _Right)
+    internal static void SwapVector(global::std.Vec2dVector* l, global::std.Vec2dVector* _Right)
     {
         global::osg.Vec2d* _Tmp;
         global::osg.Vec2d* _Tmp_1;
@@ -652,7 +652,7 @@ internal unsafe partial class Module1
         *(global::System.UInt32*)((byte*)l + 12) = *(global::System.UInt32*)((byte*)_Right + 12);
         *(global::System.UInt32*)((byte*)_Right + 12) = (global::System.UInt32)_Tmp;
     }
-    internal static void ClearVector(global::std.aho* l)
+    internal static void ClearVector(global::std.Vec2dVector* l)
     {
         global::System.UInt32 _Tmp;
         if ((_Tmp = (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4))) != 0)
@@ -663,17 +663,17 @@ internal unsafe partial class Module1
         *(global::System.UInt32*)((byte*)l + 8) = 0;
         *(global::System.UInt32*)((byte*)l + 12) = 0;
     }
-    internal static global::System.UInt32 GetVectorSize(global::std.ahp* l)
+    internal static global::System.UInt32 GetVectorSize(global::std.Vec4sVector* l)
     {
         global::System.UInt32 _Myfirst;
         return ((_Myfirst = (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4))) == 0 ? 0 : ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)) - _Myfirst) >> 3);
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsVectorEmpty(global::std.ahp* l)
+    internal static bool IsVectorEmpty(global::std.Vec4sVector* l)
     {
         return ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4)) == 0 || ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)) - (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4))) >> 3 == 0) ? 1 != 0 : 0 != 0;
     }
-    internal static global::osg.Vec4s* GetVectorElement(global::std.ahp* l, global::System.UInt32 _Pos)
+    internal static global::osg.Vec4s* GetVectorElement(global::std.Vec4sVector* l, global::System.UInt32 _Pos)
     {
         global::System.UInt32 _Myfirst;
         if ((_Myfirst = (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4))) == 0 || _Pos >= (global::System.UInt32)(((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)) - _Myfirst) >> 3))
@@ -682,7 +682,7 @@ internal unsafe partial class Module1
         }
         return (global::osg.Vec4s*)(_Myfirst + _Pos * 8);
     }
-    internal static global::osg.Vec4s* GetVectorData(global::std.ahp* l)
+    internal static global::osg.Vec4s* GetVectorData(global::std.Vec4sVector* l)
     {
         global::osg.Vec4s* _Tmp;
         if ((global::System.UInt32)(_Tmp = (global::osg.Vec4s*)*(global::System.UInt32*)((byte*)l + 4)) > (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)))
@@ -699,7 +699,7 @@ internal unsafe partial class Module1
             return _Tmp;
         }
     }
-    internal static void SwapVector(global::std.ahp* l, global::std.ahp* _Right)
+    internal static void SwapVector(global::std.Vec4sVector* l, global::std.Vec4sVector* _Right)
     {
         global::osg.Vec4s* _Tmp;
         global::osg.Vec4s* _Tmp_1;
@@ -713,7 +713,7 @@ internal unsafe partial class Module1
         *(global::System.UInt32*)((byte*)l + 12) = *(global::System.UInt32*)((byte*)_Right + 12);
         *(global::System.UInt32*)((byte*)_Right + 12) = (global::System.UInt32)_Tmp;
     }
-    internal static void ClearVector(global::std.ahp* l)
+    internal static void ClearVector(global::std.Vec4sVector* l)
     {
         global::System.UInt32 _Tmp;
         if ((_Tmp = (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4))) != 0)
@@ -724,17 +724,17 @@ internal unsafe partial class Module1
         *(global::System.UInt32*)((byte*)l + 8) = 0;
         *(global::System.UInt32*)((byte*)l + 12) = 0;
     }
-    internal static global::System.UInt32 GetVectorSize(global::std.ahq* l)
+    internal static global::System.UInt32 GetVectorSize(global::std.Vec3sVector* l)
     {
         global::System.UInt32 _Myfirst;
         return ((_Myfirst = (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4))) == 0 ? 0 : ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)) - _Myfirst) / 6);
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsVectorEmpty(global::std.ahq* l)
+    internal static bool IsVectorEmpty(global::std.Vec3sVector* l)
     {
         return ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4)) == 0 || ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)) - (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4))) / 6 == 0) ? 1 != 0 : 0 != 0;
     }
-    internal static global::osg.Vec3s* GetVectorElement(global::std.ahq* l, global::System.UInt32 _Pos)
+    internal static global::osg.Vec3s* GetVectorElement(global::std.Vec3sVector* l, global::System.UInt32 _Pos)
     {
         global::System.UInt32 _Myfirst;
         if ((_Myfirst = (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4))) == 0 || _Pos >= (global::System.UInt32)(((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)) - _Myfirst) / 6))
@@ -743,7 +743,7 @@ internal unsafe partial class Module1
         }
         return (global::osg.Vec3s*)(_Myfirst + _Pos * 6);
     }
-    internal static global::osg.Vec3s* GetVectorData(global::std.ahq* l)
+    internal static global::osg.Vec3s* GetVectorData(global::std.Vec3sVector* l)
     {
         global::osg.Vec3s* _Tmp;
         if ((global::System.UInt32)(_Tmp = (global::osg.Vec3s*)*(global::System.UInt32*)((byte*)l + 4)) > (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)))
@@ -760,7 +760,7 @@ internal unsafe partial class Module1
             return _Tmp;
         }
     }
-    internal static void SwapVector(global::std.ahq* l, global::std.ahq* _Right)
+    internal static void SwapVector(global::std.Vec3sVector* l, global::std.Vec3sVector* _Right)
     {
         global::osg.Vec3s* _Tmp;
         global::osg.Vec3s* _Tmp_1;
@@ -774,7 +774,7 @@ internal unsafe partial class Module1
         *(global::System.UInt32*)((byte*)l + 12) = *(global::System.UInt32*)((byte*)_Right + 12);
         *(global::System.UInt32*)((byte*)_Right + 12) = (global::System.UInt32)_Tmp;
     }
-    internal static void ClearVector(global::std.ahq* l)
+    internal static void ClearVector(global::std.Vec3sVector* l)
     {
         global::System.UInt32 _Tmp;
         if ((_Tmp = (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4))) != 0)

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 internal partial class Module1
 {
-    internal unsafe static void DestroyRefPtr(osg.ip* l)
+    internal unsafe static void DestroyRefPtr(osg.ImageRefPtr* l)
     {
         uint num = (uint)(*(int*)l);
         if (num != 0u)
@@ -13,12 +13,12 @@ internal partial class Module1
         *(int*)l = 0;
     }
 
-    internal unsafe static osg.Image* GetPointer(osg.ip* l)
+    internal unsafe static osg.Image* GetPointer(osg.ImageRefPtr* l)
     {
         return (osg.Image*)(*(int*)l);
     }
 
-    internal unsafe static uint GetVectorSize(std.iw* l)
+    internal unsafe static uint GetVectorSize(std.ByteVector* l)
     {
         uint num = (uint)(*(int*)((byte*)l + 4));
         uint result;
@@ -33,7 +33,7 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static uint GetVectorSize(std.jd* l)
+    internal unsafe static uint GetVectorSize(std.StateSetPtrVector* l)
     {
         uint num = (uint)(*(int*)((byte*)l + 4));
         uint result;
@@ -59,7 +59,7 @@ internal partial class Module1
         return l;
     }
 
-    internal unsafe static BriteMex.al* InitRefPtr(BriteMex.al* l, osg.Image* @ref)
+    internal unsafe static BriteMex.ImageRef* InitRefPtr(BriteMex.ImageRef* l, osg.Image* @ref)
     {
         *(int*)l = (int)@ref;
         if (@ref != null)
@@ -69,7 +69,7 @@ internal partial class Module1
         return l;
     }
 
-    internal unsafe static uint GetVectorSize(std.jv* l)
+    internal unsafe static uint GetVectorSize(std.ObjectPtrVector* l)
     {
         uint num = (uint)(*(int*)((byte*)l + 4));
         uint result;
@@ -84,7 +84,7 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static uint GetVectorSize(std.kc* l)
+    internal unsafe static uint GetVectorSize(std.GroupPtrVector* l)
     {
         uint num = (uint)(*(int*)((byte*)l + 4));
         uint result;
@@ -99,7 +99,7 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static std.gv* InitVector(std.gv* l)
+    internal unsafe static std.Vec3fVector* InitVector(std.Vec3fVector* l)
     {
         *(int*)((byte*)l + 4) = 0;
         *(int*)((byte*)l + 8) = 0;
@@ -107,7 +107,7 @@ internal partial class Module1
         return l;
     }
 
-    internal unsafe static void DestroyVector(std.gv* l)
+    internal unsafe static void DestroyVector(std.Vec3fVector* l)
     {
         uint num = (uint)(*(int*)((byte*)l + 4));
         if (num != 0u)
@@ -119,7 +119,7 @@ internal partial class Module1
         *(int*)((byte*)l + 12) = 0;
     }
 
-    internal unsafe static std.gv* AssignVector(std.gv* l, std.gv* _Right)
+    internal unsafe static std.Vec3fVector* AssignVector(std.Vec3fVector* l, std.Vec3fVector* _Right)
     {
         if (l != _Right)
         {
@@ -196,7 +196,7 @@ internal partial class Module1
         return l;
     }
 
-    internal unsafe static std.bn* VectorBegin(std.gv* l, std.bn* m)
+    internal unsafe static std.Vec3fVectorIterator* VectorBegin(std.Vec3fVector* l, std.Vec3fVectorIterator* m)
     {
         osg.Vec3f* ptr = (osg.Vec3f*)(*(int*)((byte*)l + 4));
         *(int*)m = 0;
@@ -210,7 +210,7 @@ internal partial class Module1
         return null;
     }
 
-    internal unsafe static std.bn* VectorEnd(std.gv* l, std.bn* m)
+    internal unsafe static std.Vec3fVectorIterator* VectorEnd(std.Vec3fVector* l, std.Vec3fVectorIterator* m)
     {
         osg.Vec3f* ptr = (osg.Vec3f*)(*(int*)((byte*)l + 8));
         *(int*)m = 0;
@@ -225,7 +225,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool IsVectorEmpty(std.gv* l)
+    internal unsafe static bool IsVectorEmpty(std.Vec3fVector* l)
     {
         bool result;
         if ((uint)(*(int*)((byte*)l + 4)) != 0u && (*(int*)((byte*)l + 8) - (int)(*(int*)((byte*)l + 4))) / 12 != 0)
@@ -240,7 +240,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool IteratorNotEquals(std.bn* l, std.bn* _Right)
+    internal unsafe static bool IteratorNotEquals(std.Vec3fVectorIterator* l, std.Vec3fVectorIterator* _Right)
     {
         uint num = (uint)(*(int*)l);
         bool result;
@@ -256,7 +256,7 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static std.dv* VectorBegin(std.kf* l, std.dv* m)
+    internal unsafe static std.Vec3dVectorIterator* VectorBegin(std.Vec3dVector* l, std.Vec3dVectorIterator* m)
     {
         osg.Vec3d* ptr = (osg.Vec3d*)(*(int*)((byte*)l + 4));
         *(int*)m = 0;
@@ -270,7 +270,7 @@ internal partial class Module1
         return null;
     }
 
-    internal unsafe static std.dv* VectorEnd(std.kf* l, std.dv* m)
+    internal unsafe static std.Vec3dVectorIterator* VectorEnd(std.Vec3dVector* l, std.Vec3dVectorIterator* m)
     {
         osg.Vec3d* ptr = (osg.Vec3d*)(*(int*)((byte*)l + 8));
         *(int*)m = 0;
@@ -285,7 +285,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool IsVectorEmpty(std.kf* l)
+    internal unsafe static bool IsVectorEmpty(std.Vec3dVector* l)
     {
         bool result;
         if ((uint)(*(int*)((byte*)l + 4)) != 0u && (*(int*)((byte*)l + 8) - (int)(*(int*)((byte*)l + 4))) / 24 != 0)
@@ -300,7 +300,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool IteratorNotEquals(std.dv* l, std.dv* _Right)
+    internal unsafe static bool IteratorNotEquals(std.Vec3dVectorIterator* l, std.Vec3dVectorIterator* _Right)
     {
         uint num = (uint)(*(int*)l);
         bool result;
@@ -327,11 +327,11 @@ internal partial class Module1
         return l;
     }
 
-    internal unsafe static osg.Object* CloneType(osg.fv* l)
+    internal unsafe static osg.Object* CloneType(osg.FloatArray* l)
     {
-        osg.fv* ptr = (osg.fv*)Module1.@new(100u);
+        osg.FloatArray* ptr = (osg.FloatArray*)Module1.@new(100u);
         bool flag = false;
-        osg.fv* result;
+        osg.FloatArray* result;
         try
         {
             if (ptr != null)
@@ -354,11 +354,11 @@ internal partial class Module1
         return (osg.Object*)result;
     }
 
-    internal unsafe static osg.Object* Clone(osg.fv* l, osg.CopyOp* copyop)
+    internal unsafe static osg.Object* Clone(osg.FloatArray* l, osg.CopyOp* copyop)
     {
-        osg.fv* ptr = (osg.fv*)Module1.@new(100u);
+        osg.FloatArray* ptr = (osg.FloatArray*)Module1.@new(100u);
         bool flag = false;
-        osg.fv* result;
+        osg.FloatArray* result;
         try
         {
             if (ptr != null)
@@ -381,10 +381,10 @@ internal partial class Module1
         return (osg.Object*)result;
     }
 
-    internal unsafe static void* GetDataPointer(osg.fv* l)
+    internal unsafe static void* GetDataPointer(osg.FloatArray* l)
     {
-        osg.fv* ptr = (osg.fv*)((byte*)l + 84);
-        std.ki* ptr2 = (std.ki*)ptr;
+        osg.FloatArray* ptr = (osg.FloatArray*)((byte*)l + 84);
+        std.FloatVector* ptr2 = (std.FloatVector*)ptr;
         int num = (int)(*(int*)((byte*)ptr2 + 4));
         int num2;
         if (num == 0 || (*(int*)((byte*)ptr2 + 8) - num) / 4 == 0)
@@ -397,8 +397,8 @@ internal partial class Module1
         }
         if (num2 == 0)
         {
-            ptr = (osg.fv*)((byte*)l + 84);
-            std.ki* ptr3 = (std.ki*)ptr;
+            ptr = (osg.FloatArray*)((byte*)l + 84);
+            std.FloatVector* ptr3 = (std.FloatVector*)ptr;
             float* ptr4 = (float*)(*(int*)((byte*)ptr3 + 4));
             int num3 = (int)(*(int*)((byte*)ptr3 + 8));
             if ((uint)ptr4 <= (uint)num3)
@@ -414,7 +414,7 @@ internal partial class Module1
         return null;
     }
 
-    internal unsafe static uint GetTotalDataSize(osg.fv* l)
+    internal unsafe static uint GetTotalDataSize(osg.FloatArray* l)
     {
         uint num = (uint)(*(int*)((byte*)l + 84 + 4));
         uint num2;
@@ -429,7 +429,7 @@ internal partial class Module1
         return num2 << 2;
     }
 
-    internal unsafe static uint GetNumElements(osg.fv* l)
+    internal unsafe static uint GetNumElements(osg.FloatArray* l)
     {
         uint num = (uint)(*(int*)((byte*)l + 84 + 4));
         uint result;
@@ -444,7 +444,7 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static float* GetArrayElement(osg.kh* l, uint index)
+    internal unsafe static float* GetArrayElement(osg.FloatMixinVector* l, uint index)
     {
         uint num = (uint)(*(int*)((byte*)l + 4 + 4));
         bool outOfRange = true;
@@ -488,7 +488,7 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static std.bp* VectorBegin(std.kz* l, std.bp* m)
+    internal unsafe static std.PlaneVectorIterator* VectorBegin(std.PlaneVector* l, std.PlaneVectorIterator* m)
     {
         osg.Plane* ptr = (osg.Plane*)(*(int*)((byte*)l + 4));
         *(int*)m = 0;
@@ -502,7 +502,7 @@ internal partial class Module1
         return null;
     }
 
-    internal unsafe static std.bp* VectorEnd(std.kz* l, std.bp* m)
+    internal unsafe static std.PlaneVectorIterator* VectorEnd(std.PlaneVector* l, std.PlaneVectorIterator* m)
     {
         osg.Plane* ptr = (osg.Plane*)(*(int*)((byte*)l + 8));
         *(int*)m = 0;
@@ -516,7 +516,7 @@ internal partial class Module1
         return null;
     }
 
-    internal unsafe static uint GetVectorSize(std.kz* l)
+    internal unsafe static uint GetVectorSize(std.PlaneVector* l)
     {
         uint num = (uint)(*(int*)((byte*)l + 4));
         uint result;
@@ -671,7 +671,7 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static uint GetVectorSize(std.mg* l)
+    internal unsafe static uint GetVectorSize(std.NodePtrVector* l)
     {
         uint num = (uint)(*(int*)((byte*)l + 4));
         uint result;
@@ -750,7 +750,7 @@ internal partial class Module1
         return l;
     }
 
-    internal unsafe static void DestroyVector(std.np* l)
+    internal unsafe static void DestroyVector(std.CameraPtrVector* l)
     {
         uint num = (uint)(*(int*)((byte*)l + 4));
         if (num != 0u)
@@ -860,7 +860,7 @@ internal partial class Module1
 
     internal unsafe static void DestroyModeStack(osg.State.ModeStack* l)
     {
-        std.ik* ptr = (std.ik*)((byte*)l + 4);
+        std.UIntVector* ptr = (std.UIntVector*)((byte*)l + 4);
         uint num = (uint)(*(int*)((byte*)ptr + 4));
         if (num != 0u)
         {
@@ -871,10 +871,10 @@ internal partial class Module1
         *(int*)((byte*)ptr + 12) = 0;
     }
 
-    internal unsafe static void DestroyPair(std.md* l)
+    internal unsafe static void DestroyPair(std.ModeMapEntry* l)
     {
         osg.State.ModeStack* ptr = (osg.State.ModeStack*)((byte*)l + 4);
-        std.ik* ptr2 = (std.ik*)((byte*)ptr + 4);
+        std.UIntVector* ptr2 = (std.UIntVector*)((byte*)ptr + 4);
         uint num = (uint)(*(int*)((byte*)ptr2 + 4));
         if (num != 0u)
         {
@@ -885,7 +885,7 @@ internal partial class Module1
         *(int*)((byte*)ptr2 + 12) = 0;
     }
 
-    internal unsafe static void DestroyPair(std.me* l)
+    internal unsafe static void DestroyPair(std.AttributeMapEntry* l)
     {
         osg.State.AttributeStack* l2 = (osg.State.AttributeStack*)((byte*)l + 8);
         Module1.DestroyAttributeStack(l2);
@@ -914,12 +914,12 @@ internal partial class Module1
 
     internal unsafe static void DestroyPair(std.pj* l)
     {
-        Module1.DestroyString((std.ff*)l);
+        Module1.DestroyString((std.String*)l);
     }
 
     internal unsafe static void DestroyPair(std.pi* l)
     {
-        Module1.DestroyString((std.ff*)((byte*)l + 4));
+        Module1.DestroyString((std.String*)((byte*)l + 4));
     }
 
     internal unsafe static std.gq* AssignList(std.gq* l, std.gq* m)
@@ -947,7 +947,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool AllocateVector(std.ik* l, uint _Capacity)
+    internal unsafe static bool AllocateVector(std.UIntVector* l, uint _Capacity)
     {
         *(int*)((byte*)l + 4) = 0;
         *(int*)((byte*)l + 8) = 0;
@@ -963,7 +963,7 @@ internal partial class Module1
             {
                 Module1.VectorTooLong();
             }
-            uint* ptr = Module1.Allocate((std.qa*)l, _Capacity);
+            uint* ptr = Module1.Allocate((std.UIntAllocator*)l, _Capacity);
             *(int*)((byte*)l + 4) = (int)ptr;
             *(int*)((byte*)l + 8) = (int)ptr;
             *(int*)((byte*)l + 12) = (int)(_Capacity * 4 + (uint)((UIntPtr)((void*)ptr)));
@@ -972,11 +972,11 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static void DestroyRange(std.ik* l, uint* _First, uint* _Last)
+    internal unsafe static void DestroyRange(std.UIntVector* l, uint* _First, uint* _Last)
     {
     }
 
-    internal unsafe static void TidyVector(std.ik* l)
+    internal unsafe static void TidyVector(std.UIntVector* l)
     {
         uint num = (uint)(*(int*)((byte*)l + 4));
         if (num != 0u)
@@ -988,22 +988,22 @@ internal partial class Module1
         *(int*)((byte*)l + 12) = 0;
     }
 
-    internal unsafe static std.rz* InitContainerBase(std.rz* l, std.qa* _Al)
+    internal unsafe static std.UIntVectorVal* InitContainerBase(std.UIntVectorVal* l, std.UIntAllocator* _Al)
     {
         return l;
     }
 
-    internal unsafe static std.qa* AssignAllocator(std.qa* l, std.qa* m)
+    internal unsafe static std.UIntAllocator* AssignAllocator(std.UIntAllocator* l, std.UIntAllocator* m)
     {
         return l;
     }
 
-    internal unsafe static void Deallocate(std.qa* l, uint* _Ptr, uint _unnamed)
+    internal unsafe static void Deallocate(std.UIntAllocator* l, uint* _Ptr, uint _unnamed)
     {
         Module1.delete((void*)_Ptr);
     }
 
-    internal unsafe static std.co* VectorBegin(std.iw* l, std.co* m)
+    internal unsafe static std.ByteVectorIterator* VectorBegin(std.ByteVector* l, std.ByteVectorIterator* m)
     {
         byte* ptr = (byte*)(*(int*)((byte*)l + 4));
         *(int*)m = 0;
@@ -1017,7 +1017,7 @@ internal partial class Module1
         return null;
     }
 
-    internal unsafe static void DestroyVector(std.iw* l)
+    internal unsafe static void DestroyVector(std.ByteVector* l)
     {
         uint num = (uint)(*(int*)((byte*)l + 4));
         if (num != 0u)
@@ -1029,7 +1029,7 @@ internal partial class Module1
         *(int*)((byte*)l + 12) = 0;
     }
 
-    internal unsafe static std.bg* VectorBegin(std.jd* l, std.bg* m)
+    internal unsafe static std.StateSetPtrVectorIterator* VectorBegin(std.StateSetPtrVector* l, std.StateSetPtrVectorIterator* m)
     {
         osg.StateSet** ptr = (osg.StateSet**)(*(int*)((byte*)l + 4));
         *(int*)m = 0;
@@ -1043,7 +1043,7 @@ internal partial class Module1
         return null;
     }
 
-    internal unsafe static std.bg* VectorEnd(std.jd* l, std.bg* m)
+    internal unsafe static std.StateSetPtrVectorIterator* VectorEnd(std.StateSetPtrVector* l, std.StateSetPtrVectorIterator* m)
     {
         osg.StateSet** ptr = (osg.StateSet**)(*(int*)((byte*)l + 8));
         *(int*)m = 0;
@@ -1058,7 +1058,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool AllocateVector(std.jd* l, uint _Capacity)
+    internal unsafe static bool AllocateVector(std.StateSetPtrVector* l, uint _Capacity)
     {
         *(int*)((byte*)l + 4) = 0;
         *(int*)((byte*)l + 8) = 0;
@@ -1074,7 +1074,7 @@ internal partial class Module1
             {
                 Module1.VectorTooLong();
             }
-            osg.StateSet** ptr = Module1.Allocate((std.qc*)l, _Capacity);
+            osg.StateSet** ptr = Module1.Allocate((std.StateSetPtrAllocator*)l, _Capacity);
             *(int*)((byte*)l + 4) = (int)ptr;
             *(int*)((byte*)l + 8) = (int)ptr;
             *(int*)((byte*)l + 12) = (int)(_Capacity * 4 + (uint)((UIntPtr)((void*)ptr)));
@@ -1083,7 +1083,7 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static void TidyVector(std.jd* l)
+    internal unsafe static void TidyVector(std.StateSetPtrVector* l)
     {
         uint num = (uint)(*(int*)((byte*)l + 4));
         if (num != 0u)
@@ -1095,12 +1095,12 @@ internal partial class Module1
         *(int*)((byte*)l + 12) = 0;
     }
 
-    internal unsafe static std.sb* InitContainerBase(std.sb* l, std.qc* _Al)
+    internal unsafe static std.StateSetPtrVectorVal* InitContainerBase(std.StateSetPtrVectorVal* l, std.StateSetPtrAllocator* _Al)
     {
         return l;
     }
 
-    internal unsafe static std.qc* AssignAllocator(std.qc* l, std.qc* m)
+    internal unsafe static std.StateSetPtrAllocator* AssignAllocator(std.StateSetPtrAllocator* l, std.StateSetPtrAllocator* m)
     {
         return l;
     }
@@ -1115,7 +1115,7 @@ internal partial class Module1
         return l;
     }
 
-    internal unsafe static std.bh* VectorBegin(std.jv* l, std.bh* m)
+    internal unsafe static std.ObjectPtrVectorIterator* VectorBegin(std.ObjectPtrVector* l, std.ObjectPtrVectorIterator* m)
     {
         osg.Object** ptr = (osg.Object**)(*(int*)((byte*)l + 4));
         *(int*)m = 0;
@@ -1129,7 +1129,7 @@ internal partial class Module1
         return null;
     }
 
-    internal unsafe static std.bh* VectorEnd(std.jv* l, std.bh* m)
+    internal unsafe static std.ObjectPtrVectorIterator* VectorEnd(std.ObjectPtrVector* l, std.ObjectPtrVectorIterator* m)
     {
         osg.Object** ptr = (osg.Object**)(*(int*)((byte*)l + 8));
         *(int*)m = 0;
@@ -1144,7 +1144,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool AllocateVector(std.jv* l, uint _Capacity)
+    internal unsafe static bool AllocateVector(std.ObjectPtrVector* l, uint _Capacity)
     {
         *(int*)((byte*)l + 4) = 0;
         *(int*)((byte*)l + 8) = 0;
@@ -1160,7 +1160,7 @@ internal partial class Module1
             {
                 Module1.VectorTooLong();
             }
-            osg.Object** ptr = Module1.Allocate((std.qi*)l, _Capacity);
+            osg.Object** ptr = Module1.Allocate((std.ObjectPtrAllocator*)l, _Capacity);
             *(int*)((byte*)l + 4) = (int)ptr;
             *(int*)((byte*)l + 8) = (int)ptr;
             *(int*)((byte*)l + 12) = (int)(_Capacity * 4 + (uint)((UIntPtr)((void*)ptr)));
@@ -1169,7 +1169,7 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static void TidyVector(std.jv* l)
+    internal unsafe static void TidyVector(std.ObjectPtrVector* l)
     {
         uint num = (uint)(*(int*)((byte*)l + 4));
         if (num != 0u)
@@ -1181,12 +1181,12 @@ internal partial class Module1
         *(int*)((byte*)l + 12) = 0;
     }
 
-    internal unsafe static std.sr* InitContainerBase(std.sr* l, std.qi* _Al)
+    internal unsafe static std.ObjectPtrVectorVal* InitContainerBase(std.ObjectPtrVectorVal* l, std.ObjectPtrAllocator* _Al)
     {
         return l;
     }
 
-    internal unsafe static std.qi* AssignAllocator(std.qi* l, std.qi* m)
+    internal unsafe static std.ObjectPtrAllocator* AssignAllocator(std.ObjectPtrAllocator* l, std.ObjectPtrAllocator* m)
     {
         return l;
     }
@@ -1220,7 +1220,7 @@ internal partial class Module1
         return l;
     }
 
-    internal unsafe static std.bl* VectorBegin(std.kc* l, std.bl* m)
+    internal unsafe static std.GroupPtrVectorIterator* VectorBegin(std.GroupPtrVector* l, std.GroupPtrVectorIterator* m)
     {
         osg.Group** ptr = (osg.Group**)(*(int*)((byte*)l + 4));
         *(int*)m = 0;
@@ -1234,7 +1234,7 @@ internal partial class Module1
         return null;
     }
 
-    internal unsafe static std.bl* VectorEnd(std.kc* l, std.bl* m)
+    internal unsafe static std.GroupPtrVectorIterator* VectorEnd(std.GroupPtrVector* l, std.GroupPtrVectorIterator* m)
     {
         osg.Group** ptr = (osg.Group**)(*(int*)((byte*)l + 8));
         *(int*)m = 0;

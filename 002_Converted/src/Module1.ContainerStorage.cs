@@ -5,7 +5,7 @@ using System.Runtime.CompilerServices;
 internal unsafe partial class Module1
 {
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool AllocateVector(std.kc* l, uint _Capacity)
+    internal static bool AllocateVector(std.GroupPtrVector* l, uint _Capacity)
     {
         *((int*)l + 1) = 0;
         *((int*)l + 2) = 0;
@@ -17,7 +17,7 @@ internal unsafe partial class Module1
         if (4294967292U / 4 < _Capacity)
             VectorTooLong();
 
-        osg.Group** m = Allocate((std.qk*)l, _Capacity);
+        osg.Group** m = Allocate((std.GroupPtrAllocator*)l, _Capacity);
 
         *((int*)l + 1) = (int)m;
         *((int*)l + 2) = (int)m;
@@ -25,7 +25,7 @@ internal unsafe partial class Module1
         return true;
     }
 
-    internal static void TidyVector(std.kc* l)
+    internal static void TidyVector(std.GroupPtrVector* l)
     {
         uint m = (uint)*((int*)l + 1);
         if (m != 0)
@@ -36,18 +36,18 @@ internal unsafe partial class Module1
         *((int*)l + 3) = 0;
     }
 
-    internal static std.sz* InitContainerBase(std.sz* l, std.qk* _Al)
+    internal static std.GroupPtrVectorVal* InitContainerBase(std.GroupPtrVectorVal* l, std.GroupPtrAllocator* _Al)
     {
         return l;
     }
 
     [SpecialName]
-    internal static std.qk* AssignAllocator(std.qk* l, std.qk* m)
+    internal static std.GroupPtrAllocator* AssignAllocator(std.GroupPtrAllocator* l, std.GroupPtrAllocator* m)
     {
         return l;
     }
 
-    internal static uint VectorCapacity(std.gv* l)
+    internal static uint VectorCapacity(std.Vec3fVector* l)
     {
         uint m = (uint)*((int*)l + 1);
         uint r;
@@ -58,7 +58,7 @@ internal unsafe partial class Module1
         return (uint)(r / 12);
     }
 
-    internal static uint GetVectorSize(std.gv* l)
+    internal static uint GetVectorSize(std.Vec3fVector* l)
     {
         uint m = (uint)*((int*)l + 1);
         uint r;
@@ -70,7 +70,7 @@ internal unsafe partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool AllocateVector(std.gv* l, uint _Capacity)
+    internal static bool AllocateVector(std.Vec3fVector* l, uint _Capacity)
     {
         *((int*)l + 1) = 0;
         *((int*)l + 2) = 0;
@@ -82,7 +82,7 @@ internal unsafe partial class Module1
         if (357913941U < _Capacity)
             VectorTooLong();
 
-        osg.Vec3f* m = Allocate((std.qm*)l, _Capacity);
+        osg.Vec3f* m = Allocate((std.Vec3fAllocator*)l, _Capacity);
 
         *((int*)l + 1) = (int)m;
         *((int*)l + 2) = (int)m;
@@ -90,11 +90,11 @@ internal unsafe partial class Module1
         return true;
     }
 
-    internal static void DestroyRange(std.gv* l, osg.Vec3f* _First, osg.Vec3f* _Last)
+    internal static void DestroyRange(std.Vec3fVector* l, osg.Vec3f* _First, osg.Vec3f* _Last)
     {
     }
 
-    internal static void TidyVector(std.gv* l)
+    internal static void TidyVector(std.Vec3fVector* l)
     {
         uint m = (uint)*((int*)l + 1);
         if (m != 0)
@@ -105,28 +105,28 @@ internal unsafe partial class Module1
         *((int*)l + 3) = 0;
     }
 
-    internal static std.tj* InitContainerBase(std.tj* l, std.qm* _Al)
+    internal static std.Vec3fVectorVal* InitContainerBase(std.Vec3fVectorVal* l, std.Vec3fAllocator* _Al)
     {
         return l;
     }
 
-    internal static std.qm* InitAllocator(std.qm* l)
+    internal static std.Vec3fAllocator* InitAllocator(std.Vec3fAllocator* l)
     {
         return l;
     }
 
     [SpecialName]
-    internal static std.qm* AssignAllocator(std.qm* l, std.qm* m)
+    internal static std.Vec3fAllocator* AssignAllocator(std.Vec3fAllocator* l, std.Vec3fAllocator* m)
     {
         return l;
     }
 
-    internal static void Deallocate(std.qm* l, osg.Vec3f* _Ptr, uint __unnamed001)
+    internal static void Deallocate(std.Vec3fAllocator* l, osg.Vec3f* _Ptr, uint __unnamed001)
     {
         delete((void*)_Ptr);
     }
 
-    internal static std.bn* InitIterator(std.bn* l, osg.Vec3f* _Ptr, std._Container_base* _Pvector)
+    internal static std.Vec3fVectorIterator* InitIterator(std.Vec3fVectorIterator* l, osg.Vec3f* _Ptr, std._Container_base* _Pvector)
     {
         *(int*)l = 0;
         if (_Pvector != null &&
@@ -142,7 +142,7 @@ internal unsafe partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IteratorEquals(std.bn* l, std.bn* _Right)
+    internal static bool IteratorEquals(std.Vec3fVectorIterator* l, std.Vec3fVectorIterator* _Right)
     {
         uint m = (uint)*(int*)l;
         if (m != 0 && (int)m == *(int*)_Right)
@@ -151,7 +151,7 @@ internal unsafe partial class Module1
         return false;
     }
 
-    internal static uint GetVectorSize(std.kf* l)
+    internal static uint GetVectorSize(std.Vec3dVector* l)
     {
         uint m = (uint)*((int*)l + 1);
         uint r;
@@ -162,7 +162,7 @@ internal unsafe partial class Module1
         return (uint)(r / 24);
     }
 
-    internal static std.dv* InitIterator(std.dv* l, osg.Vec3d* _Ptr, std._Container_base* _Pvector)
+    internal static std.Vec3dVectorIterator* InitIterator(std.Vec3dVectorIterator* l, osg.Vec3d* _Ptr, std._Container_base* _Pvector)
     {
         *(int*)l = 0;
         if (_Pvector != null &&
@@ -178,7 +178,7 @@ internal unsafe partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IteratorEquals(std.dv* l, std.dv* _Right)
+    internal static bool IteratorEquals(std.Vec3dVectorIterator* l, std.Vec3dVectorIterator* _Right)
     {
         uint m = (uint)*(int*)l;
         if (m != 0 && (int)m == *(int*)_Right)
@@ -187,7 +187,7 @@ internal unsafe partial class Module1
         return false;
     }
 
-    internal static void SwapArrayData(osg.kh* l, osg.kh* other)
+    internal static void SwapArrayData(osg.FloatMixinVector* l, osg.FloatMixinVector* other)
     {
         float* m, r;
         float* t = (float*)*(int*)((nint)l + 4 + 4);
@@ -202,7 +202,7 @@ internal unsafe partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsArrayEmpty(osg.kh* l)
+    internal static bool IsArrayEmpty(osg.FloatMixinVector* l)
     {
         int m;
         uint r = (uint)*((int*)((nint)l + 4) + 1);
@@ -213,7 +213,7 @@ internal unsafe partial class Module1
         return (byte)m != 0 ? true : false;
     }
 
-    internal static uint GetArraySize(osg.kh* l)
+    internal static uint GetArraySize(osg.FloatMixinVector* l)
     {
         uint m = (uint)*((int*)((nint)l + 4) + 1);
         uint r;
@@ -224,7 +224,7 @@ internal unsafe partial class Module1
         return (uint)(r / 4u);
     }
 
-    internal static float* ArrayElementAt(osg.kh* l, uint index)
+    internal static float* ArrayElementAt(osg.FloatMixinVector* l, uint index)
     {
         uint m = (uint)*((int*)((nint)l + 4) + 1);
         if (m == 0 || index >= ((uint)*((int*)((nint)l + 4) + 2) - m) / 4u)
@@ -232,7 +232,7 @@ internal unsafe partial class Module1
         return (float*)(index * 4u + m);
     }
 
-    internal static float* GetArrayData(osg.kh* l)
+    internal static float* GetArrayData(osg.FloatMixinVector* l)
     {
         float* m = (float*)*((int*)((nint)l + 4) + 1);
         uint r = (uint)*((int*)((nint)l + 4) + 2);
@@ -246,7 +246,7 @@ internal unsafe partial class Module1
         return null;
     }
 
-    internal static void TidyVector(std.ki* l)
+    internal static void TidyVector(std.FloatVector* l)
     {
         uint m = (uint)*((int*)l + 1);
         if (m != 0)
@@ -257,7 +257,7 @@ internal unsafe partial class Module1
         *((int*)l + 3) = 0;
     }
 
-    internal static float* GetVectorElement(std.ki* l, uint _Pos)
+    internal static float* GetVectorElement(std.FloatVector* l, uint _Pos)
     {
         uint m = (uint)*((int*)l + 1);
         if (m == 0 || _Pos >= ((uint)*((int*)l + 2) - m) / 4u)
@@ -371,7 +371,7 @@ internal unsafe partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool AllocateVector(std.km* l, uint _Capacity)
+    internal static bool AllocateVector(std.IntVector* l, uint _Capacity)
     {
         *((int*)l + 1) = 0;
         *((int*)l + 2) = 0;
@@ -383,7 +383,7 @@ internal unsafe partial class Module1
         if (4294967292U / 4 < _Capacity)
             VectorTooLong();
 
-        int* m = Allocate((std.qq*)l, _Capacity);
+        int* m = Allocate((std.IntAllocator*)l, _Capacity);
 
         *((int*)l + 1) = (int)m;
         *((int*)l + 2) = (int)m;
@@ -391,7 +391,7 @@ internal unsafe partial class Module1
         return true;
     }
 
-    internal static void TidyVector(std.km* l)
+    internal static void TidyVector(std.IntVector* l)
     {
         uint m = (uint)*((int*)l + 1);
         if (m != 0)
@@ -402,18 +402,18 @@ internal unsafe partial class Module1
         *((int*)l + 3) = 0;
     }
 
-    internal static std.tl* InitContainerBase(std.tl* l, std.qq* _Al)
+    internal static std.IntVectorVal* InitContainerBase(std.IntVectorVal* l, std.IntAllocator* _Al)
     {
         return l;
     }
 
     [SpecialName]
-    internal static std.qq* AssignAllocator(std.qq* l, std.qq* m)
+    internal static std.IntAllocator* AssignAllocator(std.IntAllocator* l, std.IntAllocator* m)
     {
         return l;
     }
 
-    internal static uint GetVectorSize(std.tn* l)
+    internal static uint GetVectorSize(std.UShortVector* l)
     {
         uint m = (uint)*((int*)l + 1);
         uint r;
@@ -443,7 +443,7 @@ internal unsafe partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool AllocateVector(std.kz* l, uint _Capacity)
+    internal static bool AllocateVector(std.PlaneVector* l, uint _Capacity)
     {
         *((int*)l + 1) = 0;
         *((int*)l + 2) = 0;
@@ -455,7 +455,7 @@ internal unsafe partial class Module1
         if (4294967292U / 40 < _Capacity)
             VectorTooLong();
 
-        osg.Plane* m = Allocate((std.qs*)l, _Capacity);
+        osg.Plane* m = Allocate((std.PlaneAllocator*)l, _Capacity);
 
         *((int*)l + 1) = (int)m;
         *((int*)l + 2) = (int)m;
@@ -463,11 +463,11 @@ internal unsafe partial class Module1
         return true;
     }
 
-    internal static void DestroyRange(std.kz* l, osg.Plane* _First, osg.Plane* _Last)
+    internal static void DestroyRange(std.PlaneVector* l, osg.Plane* _First, osg.Plane* _Last)
     {
     }
 
-    internal static void TidyVector(std.kz* l)
+    internal static void TidyVector(std.PlaneVector* l)
     {
         uint m = (uint)*((int*)l + 1);
         if (m != 0)
@@ -478,23 +478,23 @@ internal unsafe partial class Module1
         *((int*)l + 3) = 0;
     }
 
-    internal static std.tv* InitContainerBase(std.tv* l, std.qs* _Al)
+    internal static std.PlaneVectorVal* InitContainerBase(std.PlaneVectorVal* l, std.PlaneAllocator* _Al)
     {
         return l;
     }
 
     [SpecialName]
-    internal static std.qs* AssignAllocator(std.qs* l, std.qs* m)
+    internal static std.PlaneAllocator* AssignAllocator(std.PlaneAllocator* l, std.PlaneAllocator* m)
     {
         return l;
     }
 
-    internal static void Deallocate(std.qs* l, osg.Plane* _Ptr, uint __unnamed001)
+    internal static void Deallocate(std.PlaneAllocator* l, osg.Plane* _Ptr, uint __unnamed001)
     {
         delete((void*)_Ptr);
     }
 
-    internal static std.bp* InitIterator(std.bp* l, osg.Plane* _Ptr, std._Container_base* _Pvector)
+    internal static std.PlaneVectorIterator* InitIterator(std.PlaneVectorIterator* l, osg.Plane* _Ptr, std._Container_base* _Pvector)
     {
         *(int*)l = 0;
         if (_Pvector != null &&
@@ -745,7 +745,7 @@ internal unsafe partial class Module1
         return (std.tz._Node*)*((int*)l + 1);
     }
 
-    internal static std.bz* VectorBegin(std.mg* l, std.bz* m)
+    internal static std.NodePtrVectorIterator* VectorBegin(std.NodePtrVector* l, std.NodePtrVectorIterator* m)
     {
         osg.Node** r = (osg.Node**)*((int*)l + 1);
         *((int*)m) = 0;
@@ -759,7 +759,7 @@ internal unsafe partial class Module1
         return null;
     }
 
-    internal static std.bz* VectorEnd(std.mg* l, std.bz* m)
+    internal static std.NodePtrVectorIterator* VectorEnd(std.NodePtrVector* l, std.NodePtrVectorIterator* m)
     {
         osg.Node** r = (osg.Node**)*((int*)l + 2);
         *((int*)m) = 0;
@@ -774,7 +774,7 @@ internal unsafe partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool AllocateVector(std.mg* l, uint _Capacity)
+    internal static bool AllocateVector(std.NodePtrVector* l, uint _Capacity)
     {
         *((int*)l + 1) = 0;
         *((int*)l + 2) = 0;
@@ -786,7 +786,7 @@ internal unsafe partial class Module1
         if (4294967292U / 4 < _Capacity)
             VectorTooLong();
 
-        osg.Node** m = Allocate((std.qz*)l, _Capacity);
+        osg.Node** m = Allocate((std.NodePtrAllocator*)l, _Capacity);
 
         *((int*)l + 1) = (int)m;
         *((int*)l + 2) = (int)m;
@@ -794,11 +794,11 @@ internal unsafe partial class Module1
         return true;
     }
 
-    internal static void DestroyRange(std.mg* l, osg.Node** _First, osg.Node** _Last)
+    internal static void DestroyRange(std.NodePtrVector* l, osg.Node** _First, osg.Node** _Last)
     {
     }
 
-    internal static void TidyVector(std.mg* l)
+    internal static void TidyVector(std.NodePtrVector* l)
     {
         uint m = (uint)*((int*)l + 1);
         if (m != 0)
@@ -809,29 +809,29 @@ internal unsafe partial class Module1
         *((int*)l + 3) = 0;
     }
 
-    internal static std.uf* InitContainerBase(std.uf* l, std.qz* _Al)
+    internal static std.NodePtrVectorVal* InitContainerBase(std.NodePtrVectorVal* l, std.NodePtrAllocator* _Al)
     {
         return l;
     }
 
     [SpecialName]
-    internal static std.qz* AssignAllocator(std.qz* l, std.qz* m)
+    internal static std.NodePtrAllocator* AssignAllocator(std.NodePtrAllocator* l, std.NodePtrAllocator* m)
     {
         return l;
     }
 
     [SpecialName]
-    internal static std.rb* AssignAllocator(std.rb* l, std.rb* m)
+    internal static std.CameraPtrAllocator* AssignAllocator(std.CameraPtrAllocator* l, std.CameraPtrAllocator* m)
     {
         return l;
     }
 
-    internal static void Deallocate(std.rb* l, osg.Camera** _Ptr, uint __unnamed001)
+    internal static void Deallocate(std.CameraPtrAllocator* l, osg.Camera** _Ptr, uint __unnamed001)
     {
         delete((void*)_Ptr);
     }
 
-    internal static std.cb* VectorBegin(std.np* l, std.cb* m)
+    internal static std.CameraPtrVectorIterator* VectorBegin(std.CameraPtrVector* l, std.CameraPtrVectorIterator* m)
     {
         osg.Camera** r = (osg.Camera**)*((int*)l + 1);
         *((int*)m) = 0;
@@ -845,7 +845,7 @@ internal unsafe partial class Module1
         return null;
     }
 
-    internal static std.cb* VectorEnd(std.np* l, std.cb* m)
+    internal static std.CameraPtrVectorIterator* VectorEnd(std.CameraPtrVector* l, std.CameraPtrVectorIterator* m)
     {
         osg.Camera** r = (osg.Camera**)*((int*)l + 2);
         *((int*)m) = 0;
@@ -859,7 +859,7 @@ internal unsafe partial class Module1
         return null;
     }
 
-    internal static uint GetVectorSize(std.np* l)
+    internal static uint GetVectorSize(std.CameraPtrVector* l)
     {
         uint m = (uint)*((int*)l + 1);
         uint r;
@@ -871,7 +871,7 @@ internal unsafe partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool AllocateVector(std.np* l, uint _Capacity)
+    internal static bool AllocateVector(std.CameraPtrVector* l, uint _Capacity)
     {
         *((int*)l + 1) = 0;
         *((int*)l + 2) = 0;
@@ -883,7 +883,7 @@ internal unsafe partial class Module1
         if (4294967292U / 4 < _Capacity)
             VectorTooLong();
 
-        osg.Camera** m = Allocate((std.rb*)l, _Capacity);
+        osg.Camera** m = Allocate((std.CameraPtrAllocator*)l, _Capacity);
 
         *((int*)l + 1) = (int)m;
         *((int*)l + 2) = (int)m;
@@ -891,11 +891,11 @@ internal unsafe partial class Module1
         return true;
     }
 
-    internal static void DestroyRange(std.np* l, osg.Camera** _First, osg.Camera** _Last)
+    internal static void DestroyRange(std.CameraPtrVector* l, osg.Camera** _First, osg.Camera** _Last)
     {
     }
 
-    internal static void TidyVector(std.np* l)
+    internal static void TidyVector(std.CameraPtrVector* l)
     {
         uint m = (uint)*((int*)l + 1);
         if (m != 0)
@@ -906,7 +906,7 @@ internal unsafe partial class Module1
         *((int*)l + 3) = 0;
     }
 
-    internal static std.uj* InitContainerBase(std.uj* l, std.rb* _Al)
+    internal static std.CameraPtrVectorVal* InitContainerBase(std.CameraPtrVectorVal* l, std.CameraPtrAllocator* _Al)
     {
         return l;
     }
@@ -959,11 +959,11 @@ internal unsafe partial class Module1
         return *(byte*)((nint)l + 4) != 0 ? true : false;
     }
 
-    internal static osg.Object* CloneType(osg.fy* l)
+    internal static osg.Object* CloneType(osg.Vec3Array* l)
     {
-        osg.fy* m = (osg.fy*)@new((uint)100u);
+        osg.Vec3Array* m = (osg.Vec3Array*)@new((uint)100u);
         bool t = false;
-        osg.fy* r;
+        osg.Vec3Array* r;
         try
         {
             if (m != null)
@@ -980,11 +980,11 @@ internal unsafe partial class Module1
         return (osg.Object*)r;
     }
 
-    internal static osg.Object* Clone(osg.fy* l, osg.CopyOp* copyop)
+    internal static osg.Object* Clone(osg.Vec3Array* l, osg.CopyOp* copyop)
     {
-        osg.fy* m = (osg.fy*)@new((uint)100u);
+        osg.Vec3Array* m = (osg.Vec3Array*)@new((uint)100u);
         bool t = false;
-        osg.fy* r;
+        osg.Vec3Array* r;
         try
         {
             if (m != null)
@@ -1001,20 +1001,20 @@ internal unsafe partial class Module1
         return (osg.Object*)r;
     }
 
-    internal static int Compare(osg.fy* l, uint lhs, uint rhs)
+    internal static int Compare(osg.Vec3Array* l, uint lhs, uint rhs)
     {
         uint m, r;
         osg.Vec3f* t;
-        std.gv* v;
+        std.Vec3fVector* v;
         osg.Vec3f* w;
-        std.gv* x;
-        osg.fy* y = (osg.fy*)((nint)l + 84);
-        x = (std.gv*)y;
+        std.Vec3fVector* x;
+        osg.Vec3Array* y = (osg.Vec3Array*)((nint)l + 84);
+        x = (std.Vec3fVector*)y;
         r = (uint)*((int*)x + 1);
         if (r == 0 || lhs >= (uint)((*((int*)x + 2) - (int)r) / 12))
             SubscriptOutOfRange();
         w = (osg.Vec3f*)(lhs * 12u + r);
-        v = (std.gv*)y;
+        v = (std.Vec3fVector*)y;
         m = (uint)*((int*)v + 1);
         if (m == 0 || rhs >= (uint)((*((int*)v + 2) - (int)m) / 12))
             SubscriptOutOfRange();

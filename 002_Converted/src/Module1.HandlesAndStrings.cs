@@ -4,11 +4,11 @@ using System.Runtime.InteropServices;
 
 internal partial class Module1
 {
-	internal unsafe static void ConstructArrayHandle(aoh* _Ptr, aoh* _Val)
+	internal unsafe static void ConstructArrayHandle(ArrayHandle* _Ptr, ArrayHandle* _Val)
 	{
 		IntPtr intPtr;
-		aoh* ptr = _Ptr;
-		aoh* ptr2 = _Ptr;
+		ArrayHandle* ptr = _Ptr;
+		ArrayHandle* ptr2 = _Ptr;
 		bool flag = false;
 		try
 		{
@@ -34,14 +34,14 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void DestroyArrayHandle(aoh* _Ptr)
+	internal unsafe static void DestroyArrayHandle(ArrayHandle* _Ptr)
 	{
 		IntPtr value;
 		((GCHandle)(value = new IntPtr(*(int*)_Ptr))).Free();
 		*(int*)_Ptr = 0;
 	}
 
-	internal unsafe static void* DeleteNodeVisitorRef(osg.nv* l, uint m)
+	internal unsafe static void* DeleteNodeVisitorRef(osg.NodeVisitorRefPtr* l, uint m)
 	{
 		uint num = (uint)(*(int*)l);
 		if (num != 0)
@@ -56,7 +56,7 @@ internal partial class Module1
 		return l;
 	}
 
-	internal unsafe static void* DeleteComponentHandle(aod* l, uint m)
+	internal unsafe static void* DeleteComponentHandle(ComponentHandle* l, uint m)
 	{
 		IntPtr value;
 		((GCHandle)(value = new IntPtr(*(int*)l))).Free();
@@ -68,7 +68,7 @@ internal partial class Module1
 		return l;
 	}
 
-	internal unsafe static void* DeleteImageHandle(aof* l, uint m)
+	internal unsafe static void* DeleteImageHandle(ImageHandle* l, uint m)
 	{
 		IntPtr value;
 		((GCHandle)(value = new IntPtr(*(int*)l))).Free();
@@ -80,7 +80,7 @@ internal partial class Module1
 		return l;
 	}
 
-	internal unsafe static void* DeleteArrayHandle(aoh* l, uint m)
+	internal unsafe static void* DeleteArrayHandle(ArrayHandle* l, uint m)
 	{
 		IntPtr value;
 		((GCHandle)(value = new IntPtr(*(int*)l))).Free();
@@ -92,14 +92,14 @@ internal partial class Module1
 		return l;
 	}
 
-	internal unsafe static aod* CopyComponentsBackward(aod* _First, aod* _Last, aod* _Dest, std.forward_iterator_tag __unnamed003, std._Nonscalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
+	internal unsafe static ComponentHandle* CopyComponentsBackward(ComponentHandle* _First, ComponentHandle* _Last, ComponentHandle* _Dest, std.forward_iterator_tag __unnamed003, std._Nonscalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
 	{
 		if (_First != _Last)
 		{
 			do
 			{
-				_Last = (aod*)((nint)_Last - 4);
-				_Dest = (aod*)((nint)_Dest - 4);
+				_Last = (ComponentHandle*)((nint)_Last - 4);
+				_Dest = (ComponentHandle*)((nint)_Dest - 4);
 				IntPtr value;
 				IntPtr value2;
 				BriteMex.GeComponent target = (BriteMex.GeComponent)((GCHandle)(value = new IntPtr(*(int*)_Last))).Target;
@@ -111,14 +111,14 @@ internal partial class Module1
 		return _Dest;
 	}
 
-	internal unsafe static aof* CopyImagesBackward(aof* _First, aof* _Last, aof* _Dest, std.forward_iterator_tag __unnamed003, std._Nonscalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
+	internal unsafe static ImageHandle* CopyImagesBackward(ImageHandle* _First, ImageHandle* _Last, ImageHandle* _Dest, std.forward_iterator_tag __unnamed003, std._Nonscalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
 	{
 		if (_First != _Last)
 		{
 			do
 			{
-				_Last = (aof*)((nint)_Last - 4);
-				_Dest = (aof*)((nint)_Dest - 4);
+				_Last = (ImageHandle*)((nint)_Last - 4);
+				_Dest = (ImageHandle*)((nint)_Dest - 4);
 				IntPtr value;
 				IntPtr value2;
 				BriteMex.GeImage target = (BriteMex.GeImage)((GCHandle)(value = new IntPtr(*(int*)_Last))).Target;
@@ -130,14 +130,14 @@ internal partial class Module1
 		return _Dest;
 	}
 
-	internal unsafe static aoh* CopyArraysBackward(aoh* _First, aoh* _Last, aoh* _Dest, std.forward_iterator_tag __unnamed003, std._Nonscalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
+	internal unsafe static ArrayHandle* CopyArraysBackward(ArrayHandle* _First, ArrayHandle* _Last, ArrayHandle* _Dest, std.forward_iterator_tag __unnamed003, std._Nonscalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
 	{
 		if (_First != _Last)
 		{
 			do
 			{
-				_Last = (aoh*)((nint)_Last - 4);
-				_Dest = (aoh*)((nint)_Dest - 4);
+				_Last = (ArrayHandle*)((nint)_Last - 4);
+				_Dest = (ArrayHandle*)((nint)_Dest - 4);
 				IntPtr value;
 				IntPtr value2;
 				System.Array target = (System.Array)((GCHandle)(value = new IntPtr(*(int*)_Last))).Target;
@@ -149,7 +149,7 @@ internal partial class Module1
 		return _Dest;
 	}
 
-	internal unsafe static std.apf* InitStringVector(std.apf* l)
+	internal unsafe static std.XStringVector* InitStringVector(std.XStringVector* l)
 	{
 		*(int*)((nint)l + 4) = 0;
 		*(int*)((nint)l + 8) = 0;
@@ -157,12 +157,12 @@ internal partial class Module1
 		return l;
 	}
 
-	internal unsafe static void DestroyStringVector(std.apf* l)
+	internal unsafe static void DestroyStringVector(std.XStringVector* l)
 	{
 		TidyStringVector(l);
 	}
 
-	internal unsafe static bool AllocateStringVector(std.apf* l, uint _Capacity)
+	internal unsafe static bool AllocateStringVector(std.XStringVector* l, uint _Capacity)
 	{
 		*(int*)((nint)l + 4) = 0;
 		*(int*)((nint)l + 8) = 0;
@@ -175,14 +175,14 @@ internal partial class Module1
 		{
 			VectorTooLong();
 		}
-		pelvitor.XString* ptr = Allocate((std.aph*)l, _Capacity);
+		pelvitor.XString* ptr = Allocate((std.XStringAllocator*)l, _Capacity);
 		*(int*)((nint)l + 4) = (int)ptr;
 		*(int*)((nint)l + 8) = (int)ptr;
 		*(int*)((nint)l + 12) = (int)((int)_Capacity * 28 + (nint)ptr);
 		return true;
 	}
 
-	internal unsafe static void TidyStringVector(std.apf* l)
+	internal unsafe static void TidyStringVector(std.XStringVector* l)
 	{
 		uint num = (uint)(*(int*)((nint)l + 4));
 		if (num != 0)
@@ -199,28 +199,28 @@ internal partial class Module1
 		*(int*)((nint)l + 12) = 0;
 	}
 
-	internal unsafe static std.apj* InitContainerBase(std.apj* l, std.aph* _Al)
+	internal unsafe static std.XStringVectorVal* InitContainerBase(std.XStringVectorVal* l, std.XStringAllocator* _Al)
 	{
 		return l;
 	}
 
-	internal unsafe static std.aph* InitStringAllocator(std.aph* l)
+	internal unsafe static std.XStringAllocator* InitStringAllocator(std.XStringAllocator* l)
 	{
 		return l;
 	}
 
 	[SpecialName]
-	internal unsafe static std.aph* AssignStringAllocator(std.aph* l, std.aph* m)
+	internal unsafe static std.XStringAllocator* AssignStringAllocator(std.XStringAllocator* l, std.XStringAllocator* m)
 	{
 		return l;
 	}
 
-	internal unsafe static uint StringVectorMaxSize(std.apf* l)
+	internal unsafe static uint StringVectorMaxSize(std.XStringVector* l)
 	{
 		return 153391689u;
 	}
 
-	internal unsafe static void DestroyStringRange(std.apf* l, pelvitor.XString* _First, pelvitor.XString* _Last)
+	internal unsafe static void DestroyStringRange(std.XStringVector* l, pelvitor.XString* _First, pelvitor.XString* _Last)
 	{
 		for (pelvitor.XString* ptr = _First; ptr != _Last; ptr = (pelvitor.XString*)((nint)ptr + 28))
 		{
@@ -228,17 +228,17 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void DeallocateStrings(std.aph* l, pelvitor.XString* _Ptr, uint __unnamed001)
+	internal unsafe static void DeallocateStrings(std.XStringAllocator* l, pelvitor.XString* _Ptr, uint __unnamed001)
 	{
 		delete(_Ptr);
 	}
 
-	internal unsafe static uint StringAllocatorMaxSize(std.aph* l)
+	internal unsafe static uint StringAllocatorMaxSize(std.XStringAllocator* l)
 	{
 		return 153391689u;
 	}
 
-	internal unsafe static void DestroyStrings(pelvitor.XString* _First, pelvitor.XString* _Last, std.aph* _Al)
+	internal unsafe static void DestroyStrings(pelvitor.XString* _First, pelvitor.XString* _Last, std.XStringAllocator* _Al)
 	{
 		for (pelvitor.XString* ptr = _First; ptr != _Last; ptr = (pelvitor.XString*)((nint)ptr + 28))
 		{
@@ -251,7 +251,7 @@ internal partial class Module1
 		return default(std._Nonscalar_ptr_iterator_tag);
 	}
 
-	internal unsafe static void DestroyStrings(pelvitor.XString* _First, pelvitor.XString* _Last, std.aph* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003)
+	internal unsafe static void DestroyStrings(pelvitor.XString* _First, pelvitor.XString* _Last, std.XStringAllocator* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003)
 	{
 		if (_First != _Last)
 		{
@@ -264,7 +264,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void DestroyStringAt(std.aph* l, pelvitor.XString* _Ptr)
+	internal unsafe static void DestroyStringAt(std.XStringAllocator* l, pelvitor.XString* _Ptr)
 	{
 		DestroyXString(_Ptr);
 	}

@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 
 internal partial class Module1
 {
-    internal static unsafe void AllocatorConstructMatrix(std.aie* l, osg.Matrixf* _Ptr, osg.Matrixf* _Val)
+    internal static unsafe void AllocatorConstructMatrix(std.MatrixfAllocator* l, osg.Matrixf* _Ptr, osg.Matrixf* _Val)
     {
         osg.Matrixf* target = _Ptr;
         void* buffer = _Ptr;
@@ -30,82 +30,82 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe osg.Vec3d* Unchecked(std.dv* _It, std._Different_checked_iterator_base_type_tag tag)
+    internal static unsafe osg.Vec3d* Unchecked(std.Vec3dVectorIterator* _It, std._Different_checked_iterator_base_type_tag tag)
     {
         return (osg.Vec3d*)*(int*)((byte*)_It + 4);
     }
 
-    internal static unsafe osg.Vec4f* Unchecked(std.dw* _It, std._Different_checked_iterator_base_type_tag tag)
+    internal static unsafe osg.Vec4f* Unchecked(std.Vec4fVectorIterator* _It, std._Different_checked_iterator_base_type_tag tag)
     {
         return (osg.Vec4f*)*(int*)((byte*)_It + 4);
     }
 
-    internal static unsafe osg.Matrixf* Unchecked(std.dx* _It, std._Different_checked_iterator_base_type_tag tag)
+    internal static unsafe osg.Matrixf* Unchecked(std.MatrixfVectorIterator* _It, std._Different_checked_iterator_base_type_tag tag)
     {
         return (osg.Matrixf*)*(int*)((byte*)_It + 4);
     }
 
-    internal static unsafe osg.Vec4d* Unchecked(std.dy* _It, std._Different_checked_iterator_base_type_tag tag)
+    internal static unsafe osg.Vec4d* Unchecked(std.Vec4dVectorIterator* _It, std._Different_checked_iterator_base_type_tag tag)
     {
         return (osg.Vec4d*)*(int*)((byte*)_It + 4);
     }
 
-    internal static unsafe osg.Vec2d* Unchecked(std.dz* _It, std._Different_checked_iterator_base_type_tag tag)
+    internal static unsafe osg.Vec2d* Unchecked(std.Vec2dVectorIterator* _It, std._Different_checked_iterator_base_type_tag tag)
     {
         return (osg.Vec2d*)*(int*)((byte*)_It + 4);
     }
 
-    internal static unsafe osg.Vec4s* Unchecked(std.ea* _It, std._Different_checked_iterator_base_type_tag tag)
+    internal static unsafe osg.Vec4s* Unchecked(std.Vec4sVectorIterator* _It, std._Different_checked_iterator_base_type_tag tag)
     {
         return (osg.Vec4s*)*(int*)((byte*)_It + 4);
     }
 
-    internal static unsafe osg.Vec3s* Unchecked(std.eb* _It, std._Different_checked_iterator_base_type_tag tag)
+    internal static unsafe osg.Vec3s* Unchecked(std.Vec3sVectorIterator* _It, std._Different_checked_iterator_base_type_tag tag)
     {
         return (osg.Vec3s*)*(int*)((byte*)_It + 4);
     }
 
-    internal static unsafe osg.Vec2s* Unchecked(std.ec* _It, std._Different_checked_iterator_base_type_tag tag)
+    internal static unsafe osg.Vec2s* Unchecked(std.Vec2sVectorIterator* _It, std._Different_checked_iterator_base_type_tag tag)
     {
         return (osg.Vec2s*)*(int*)((byte*)_It + 4);
     }
 
-    internal static unsafe osg.Vec4b* Unchecked(std.ed* _It, std._Different_checked_iterator_base_type_tag tag)
+    internal static unsafe osg.Vec4b* Unchecked(std.Vec4bVectorIterator* _It, std._Different_checked_iterator_base_type_tag tag)
     {
         return (osg.Vec4b*)*(int*)((byte*)_It + 4);
     }
 
-    internal static unsafe osg.Vec3b* Unchecked(std.ee* _It, std._Different_checked_iterator_base_type_tag tag)
+    internal static unsafe osg.Vec3b* Unchecked(std.Vec3bVectorIterator* _It, std._Different_checked_iterator_base_type_tag tag)
     {
         return (osg.Vec3b*)*(int*)((byte*)_It + 4);
     }
 
-    internal static unsafe osg.Vec2b* Unchecked(std.ef* _It, std._Different_checked_iterator_base_type_tag tag)
+    internal static unsafe osg.Vec2b* Unchecked(std.Vec2bVectorIterator* _It, std._Different_checked_iterator_base_type_tag tag)
     {
         return (osg.Vec2b*)*(int*)((byte*)_It + 4);
     }
 
-    internal static unsafe osg.Vec4ub* Unchecked(std.eg* _It, std._Different_checked_iterator_base_type_tag tag)
+    internal static unsafe osg.Vec4ub* Unchecked(std.Vec4ubVectorIterator* _It, std._Different_checked_iterator_base_type_tag tag)
     {
         return (osg.Vec4ub*)*(int*)((byte*)_It + 4);
     }
 
-    internal static unsafe osg.Vec2f* Unchecked(std.eh* _It, std._Different_checked_iterator_base_type_tag tag)
+    internal static unsafe osg.Vec2f* Unchecked(std.Vec2fVectorIterator* _It, std._Different_checked_iterator_base_type_tag tag)
     {
         return (osg.Vec2f*)*(int*)((byte*)_It + 4);
     }
 
-    internal static unsafe double* Unchecked(std.ei* _It, std._Different_checked_iterator_base_type_tag tag)
+    internal static unsafe double* Unchecked(std.DoubleVectorIterator* _It, std._Different_checked_iterator_base_type_tag tag)
     {
         return (double*)*(int*)((byte*)_It + 4);
     }
 
-    internal static unsafe short* Unchecked(std.ej* _It, std._Different_checked_iterator_base_type_tag tag)
+    internal static unsafe short* Unchecked(std.ShortVectorIterator* _It, std._Different_checked_iterator_base_type_tag tag)
     {
         return (short*)*(int*)((byte*)_It + 4);
     }
 
-    internal static unsafe sbyte* Unchecked(std.ek* _It, std._Different_checked_iterator_base_type_tag tag)
+    internal static unsafe sbyte* Unchecked(std.SByteVectorIterator* _It, std._Different_checked_iterator_base_type_tag tag)
     {
         return (sbyte*)*(int*)((byte*)_It + 4);
     }
@@ -134,82 +134,82 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe osg.Vec3d* IteratorPointer(std.dv* l)
+    internal static unsafe osg.Vec3d* IteratorPointer(std.Vec3dVectorIterator* l)
     {
         return (osg.Vec3d*)*(int*)((byte*)l + 4);
     }
 
-    internal static unsafe osg.Vec4f* IteratorPointer(std.dw* l)
+    internal static unsafe osg.Vec4f* IteratorPointer(std.Vec4fVectorIterator* l)
     {
         return (osg.Vec4f*)*(int*)((byte*)l + 4);
     }
 
-    internal static unsafe osg.Matrixf* IteratorPointer(std.dx* l)
+    internal static unsafe osg.Matrixf* IteratorPointer(std.MatrixfVectorIterator* l)
     {
         return (osg.Matrixf*)*(int*)((byte*)l + 4);
     }
 
-    internal static unsafe osg.Vec4d* IteratorPointer(std.dy* l)
+    internal static unsafe osg.Vec4d* IteratorPointer(std.Vec4dVectorIterator* l)
     {
         return (osg.Vec4d*)*(int*)((byte*)l + 4);
     }
 
-    internal static unsafe osg.Vec2d* IteratorPointer(std.dz* l)
+    internal static unsafe osg.Vec2d* IteratorPointer(std.Vec2dVectorIterator* l)
     {
         return (osg.Vec2d*)*(int*)((byte*)l + 4);
     }
 
-    internal static unsafe osg.Vec4s* IteratorPointer(std.ea* l)
+    internal static unsafe osg.Vec4s* IteratorPointer(std.Vec4sVectorIterator* l)
     {
         return (osg.Vec4s*)*(int*)((byte*)l + 4);
     }
 
-    internal static unsafe osg.Vec3s* IteratorPointer(std.eb* l)
+    internal static unsafe osg.Vec3s* IteratorPointer(std.Vec3sVectorIterator* l)
     {
         return (osg.Vec3s*)*(int*)((byte*)l + 4);
     }
 
-    internal static unsafe osg.Vec2s* IteratorPointer(std.ec* l)
+    internal static unsafe osg.Vec2s* IteratorPointer(std.Vec2sVectorIterator* l)
     {
         return (osg.Vec2s*)*(int*)((byte*)l + 4);
     }
 
-    internal static unsafe osg.Vec4b* IteratorPointer(std.ed* l)
+    internal static unsafe osg.Vec4b* IteratorPointer(std.Vec4bVectorIterator* l)
     {
         return (osg.Vec4b*)*(int*)((byte*)l + 4);
     }
 
-    internal static unsafe osg.Vec3b* IteratorPointer(std.ee* l)
+    internal static unsafe osg.Vec3b* IteratorPointer(std.Vec3bVectorIterator* l)
     {
         return (osg.Vec3b*)*(int*)((byte*)l + 4);
     }
 
-    internal static unsafe osg.Vec2b* IteratorPointer(std.ef* l)
+    internal static unsafe osg.Vec2b* IteratorPointer(std.Vec2bVectorIterator* l)
     {
         return (osg.Vec2b*)*(int*)((byte*)l + 4);
     }
 
-    internal static unsafe osg.Vec4ub* IteratorPointer(std.eg* l)
+    internal static unsafe osg.Vec4ub* IteratorPointer(std.Vec4ubVectorIterator* l)
     {
         return (osg.Vec4ub*)*(int*)((byte*)l + 4);
     }
 
-    internal static unsafe osg.Vec2f* IteratorPointer(std.eh* l)
+    internal static unsafe osg.Vec2f* IteratorPointer(std.Vec2fVectorIterator* l)
     {
         return (osg.Vec2f*)*(int*)((byte*)l + 4);
     }
 
-    internal static unsafe double* IteratorPointer(std.ei* l)
+    internal static unsafe double* IteratorPointer(std.DoubleVectorIterator* l)
     {
         return (double*)*(int*)((byte*)l + 4);
     }
 
-    internal static unsafe short* IteratorPointer(std.ej* l)
+    internal static unsafe short* IteratorPointer(std.ShortVectorIterator* l)
     {
         return (short*)*(int*)((byte*)l + 4);
     }
 
-    internal static unsafe sbyte* IteratorPointer(std.ek* l)
+    internal static unsafe sbyte* IteratorPointer(std.SByteVectorIterator* l)
     {
         return (sbyte*)*(int*)((byte*)l + 4);
     }
@@ -367,7 +367,7 @@ internal partial class Module1
 
     internal static unsafe void DestroyWriteResult(osgDB.ReaderWriter.WriteResult* l)
     {
-        DestroyString((std.ff*)((byte*)l + 4));
+        DestroyString((std.String*)((byte*)l + 4));
     }
 
     internal static unsafe List<string> ReadStringList(BriteMex.GeBinaryIStream* l)
@@ -836,7 +836,7 @@ internal partial class Module1
         *(int*)((byte*)l + 12) = 0;
     }
 
-    internal static unsafe std.aoc* InitContainer(std.aoc* l)
+    internal static unsafe std.ComponentHandleVector* InitContainer(std.ComponentHandleVector* l)
     {
         *(int*)((byte*)l + 4) = 0;
         *(int*)((byte*)l + 8) = 0;
@@ -844,12 +844,12 @@ internal partial class Module1
         return l;
     }
 
-    internal static unsafe void DestroyContainer(std.aoc* l)
+    internal static unsafe void DestroyContainer(std.ComponentHandleVector* l)
     {
         TidyVector(l);
     }
 
-    internal static unsafe uint ContainerSize(std.aoc* l)
+    internal static unsafe uint ContainerSize(std.ComponentHandleVector* l)
     {
         uint first = (uint)(*(int*)((byte*)l + 4));
         int size;
@@ -864,17 +864,17 @@ internal partial class Module1
         return (uint)size;
     }
 
-    internal static unsafe aod* ContainerAt(std.aoc* l, uint _Pos)
+    internal static unsafe ComponentHandle* ContainerAt(std.ComponentHandleVector* l, uint _Pos)
     {
         uint first = (uint)(*(int*)((byte*)l + 4));
         if (first == 0u || _Pos >= (uint)(*(int*)((byte*)l + 8) - (int)first >> 2))
         {
             SubscriptOutOfRange();
         }
-        return (aod*)(_Pos * 4u + first);
+        return (ComponentHandle*)(_Pos * 4u + first);
     }
 
-    internal static unsafe std.aoe* InitContainer(std.aoe* l)
+    internal static unsafe std.ImageHandleVector* InitContainer(std.ImageHandleVector* l)
     {
         *(int*)((byte*)l + 4) = 0;
         *(int*)((byte*)l + 8) = 0;
@@ -882,12 +882,12 @@ internal partial class Module1
         return l;
     }
 
-    internal static unsafe void DestroyContainer(std.aoe* l)
+    internal static unsafe void DestroyContainer(std.ImageHandleVector* l)
     {
         TidyVector(l);
     }
 
-    internal static unsafe uint ContainerSize(std.aoe* l)
+    internal static unsafe uint ContainerSize(std.ImageHandleVector* l)
     {
         uint first = (uint)(*(int*)((byte*)l + 4));
         int size;
@@ -902,17 +902,17 @@ internal partial class Module1
         return (uint)size;
     }
 
-    internal static unsafe aof* ContainerAt(std.aoe* l, uint _Pos)
+    internal static unsafe ImageHandle* ContainerAt(std.ImageHandleVector* l, uint _Pos)
     {
         uint first = (uint)(*(int*)((byte*)l + 4));
         if (first == 0u || _Pos >= (uint)(*(int*)((byte*)l + 8) - (int)first >> 2))
         {
             SubscriptOutOfRange();
         }
-        return (aof*)(_Pos * 4u + first);
+        return (ImageHandle*)(_Pos * 4u + first);
     }
 
-    internal static unsafe std.aog* InitContainer(std.aog* l)
+    internal static unsafe std.ArrayHandleVector* InitContainer(std.ArrayHandleVector* l)
     {
         *(int*)((byte*)l + 4) = 0;
         *(int*)((byte*)l + 8) = 0;
@@ -920,12 +920,12 @@ internal partial class Module1
         return l;
     }
 
-    internal static unsafe void DestroyContainer(std.aog* l)
+    internal static unsafe void DestroyContainer(std.ArrayHandleVector* l)
     {
         TidyVector(l);
     }
 
-    internal static unsafe uint ContainerSize(std.aog* l)
+    internal static unsafe uint ContainerSize(std.ArrayHandleVector* l)
     {
         uint first = (uint)(*(int*)((byte*)l + 4));
         int size;

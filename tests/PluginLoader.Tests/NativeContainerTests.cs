@@ -30,16 +30,16 @@ public unsafe class NativeContainerTests
     [Fact]
     public void Vec3fVectorReservesSizesAssignsAndDestroys()
     {
-        std.gv* v = New<std.gv>(16);
+        std.Vec3fVector* v = New<std.Vec3fVector>(16);
         Module1.InitVector(v);
         Assert.True(Module1.IsVectorEmpty(v));
         Assert.False(Module1.AllocateVector(v, 0u));
-        Assert.Throws<OverflowException>(() => Module1.AllocateVector((std.gv*)Module1.@new(16), 357913942u));
+        Assert.Throws<OverflowException>(() => Module1.AllocateVector((std.Vec3fVector*)Module1.@new(16), 357913942u));
         Assert.True(Module1.AllocateVector(v, 3u));
         Assert.Equal(3u, Module1.VectorCapacity(v));
         Assert.Equal(0u, Module1.GetVectorSize(v));
 
-        std.gv* source = New<std.gv>(16);
+        std.Vec3fVector* source = New<std.Vec3fVector>(16);
         Fill(source, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12);
         Assert.Equal(4u, Module1.GetVectorSize(source));
         Module1.AssignVector(v, source);                                  // more than the capacity: a new buffer
@@ -64,9 +64,9 @@ public unsafe class NativeContainerTests
     [Fact]
     public void VectorIteratorsCompareOnlyWithinTheirVector()
     {
-        std.gv* v = New<std.gv>(16);
+        std.Vec3fVector* v = New<std.Vec3fVector>(16);
         Fill(v, 1, 2, 3);
-        std.bn* begin = New<std.bn>(8), end = New<std.bn>(8), other = New<std.bn>(8);
+        std.Vec3fVectorIterator* begin = New<std.Vec3fVectorIterator>(8), end = New<std.Vec3fVectorIterator>(8), other = New<std.Vec3fVectorIterator>(8);
         Module1.VectorBegin(v, begin);
         Module1.VectorEnd(v, end);
         Assert.Equal((int)v, Slot(begin, 0));
@@ -75,16 +75,16 @@ public unsafe class NativeContainerTests
         Assert.False(Module1.IteratorEquals(begin, end));
         Module1.InitIterator(other, (osg.Vec3f*)Slot(v, 8), (std._Container_base*)v);
         Assert.True(Module1.IteratorEquals(other, end));
-        Assert.Throws<InvalidOperationException>(() => Module1.InitIterator(New<std.bn>(8), (osg.Vec3f*)(Slot(v, 8) + 12), (std._Container_base*)v));
-        Assert.Throws<InvalidOperationException>(() => Module1.IteratorNotEquals(New<std.bn>(8), end));
-        Module1.VectorBegin(New<std.gv>(16), other);
+        Assert.Throws<InvalidOperationException>(() => Module1.InitIterator(New<std.Vec3fVectorIterator>(8), (osg.Vec3f*)(Slot(v, 8) + 12), (std._Container_base*)v));
+        Assert.Throws<InvalidOperationException>(() => Module1.IteratorNotEquals(New<std.Vec3fVectorIterator>(8), end));
+        Module1.VectorBegin(New<std.Vec3fVector>(16), other);
         Assert.Throws<InvalidOperationException>(() => Module1.IteratorNotEquals(other, end));
     }
 
     [Fact]
     public void FloatArraysGiveSizeElementsDataAndSwap()
     {
-        osg.kh* a = New<osg.kh>(20), b = New<osg.kh>(20);
+        osg.FloatMixinVector* a = New<osg.FloatMixinVector>(20), b = New<osg.FloatMixinVector>(20);
         Assert.True(Module1.IsArrayEmpty(a));
         Fill((byte*)a + 4, 10, 20, 30);
         Fill((byte*)b + 4, 40);
@@ -93,29 +93,29 @@ public unsafe class NativeContainerTests
         Assert.Equal(30, *(int*)Module1.ArrayElementAt(a, 2u));
         Assert.Equal(20, *(int*)Module1.GetArrayElement(a, 1u));
         Assert.Throws<IndexOutOfRangeException>(() => Module1.ArrayElementAt(a, 3u));
-        Assert.Throws<IndexOutOfRangeException>(() => Module1.GetArrayElement(New<osg.kh>(20), 0u));
+        Assert.Throws<IndexOutOfRangeException>(() => Module1.GetArrayElement(New<osg.FloatMixinVector>(20), 0u));
         Assert.Equal(Slot(a, 8), (int)Module1.GetArrayData(a));
         Module1.SwapArrayData(a, b);
         Assert.Equal(1u, Module1.GetArraySize(a));
         Assert.Equal(3u, Module1.GetArraySize(b));
         Assert.Equal(10, *(int*)Module1.ArrayElementAt(b, 0u));
 
-        osg.fv* array = (osg.fv*)Module1.CloneType((osg.fv*)null);
+        osg.FloatArray* array = (osg.FloatArray*)Module1.CloneType((osg.FloatArray*)null);
         Assert.True(Module1.GetDataPointer(array) == null);
-        Assert.True(Module1.AllocateVector((std.ik*)((byte*)array + 84), 4u));
+        Assert.True(Module1.AllocateVector((std.UIntVector*)((byte*)array + 84), 4u));
         *(int*)((byte*)array + 92) = Slot(array, 88) + 8;
         Assert.Equal(2u, Module1.GetNumElements(array));
         Assert.Equal(8u, Module1.GetTotalDataSize(array));
         Assert.Equal(Slot(array, 88), (int)Module1.GetDataPointer(array));
-        Assert.Throws<OverflowException>(() => Module1.AllocateVector(New<std.ik>(16), 1073741824u));
+        Assert.Throws<OverflowException>(() => Module1.AllocateVector(New<std.UIntVector>(16), 1073741824u));
     }
 
     [Fact]
     public void RefPointersCountReferencesAndTheLastReleaseDeletes()
     {
         osg.Image* image = New<osg.Image>(16);
-        BriteMex.al* held = New<BriteMex.al>(4);
-        osg.ip* copy = New<osg.ip>(4);
+        BriteMex.ImageRef* held = New<BriteMex.ImageRef>(4);
+        osg.ImageRefPtr* copy = New<osg.ImageRefPtr>(4);
         Module1.InitRefPtr(held, image);
         Module1.CopyRefPtr((osg.je*)copy, (osg.je*)held);
         Assert.Equal((int)image, Slot(copy, 0));
@@ -124,7 +124,7 @@ public unsafe class NativeContainerTests
         Module1.DestroyRefPtr(copy);
         Assert.Equal(0, Slot(copy, 0));
         Assert.Equal(1, Slot(image, 8));
-        Module1.DestroyRefPtr((osg.ip*)held);
+        Module1.DestroyRefPtr((osg.ImageRefPtr*)held);
         Assert.Equal((IntPtr)image, (IntPtr)Module1.@new(16));   // its memory was given back
 
         std.kk* refs = New<std.kk>(16);
@@ -142,15 +142,15 @@ public unsafe class NativeContainerTests
     [Fact]
     public void ArrayClonesCopyTheElementsAndCompareThem()
     {
-        osg.fy* points = (osg.fy*)Module1.CloneType((osg.fy*)null);
+        osg.Vec3Array* points = (osg.Vec3Array*)Module1.CloneType((osg.Vec3Array*)null);
         Module1.Ref((osg.Referenced*)points);
-        Assert.True(Module1.AllocateVector((std.gv*)((byte*)points + 84), 3u));
+        Assert.True(Module1.AllocateVector((std.Vec3fVector*)((byte*)points + 84), 3u));
         float* p = (float*)Slot(points, 88);
         float[] values = { 1, 2, 3, 1, 2, 4, 0, 9, 9 };
         for (int i = 0; i < 9; i++) p[i] = values[i];
         *(int*)((byte*)points + 92) = (int)(p + 9);
 
-        osg.fy* copy = (osg.fy*)Module1.Clone(points, null);
+        osg.Vec3Array* copy = (osg.Vec3Array*)Module1.Clone(points, null);
         Assert.Equal(0, Slot(copy, 8));
         Assert.NotEqual(Slot(points, 88), Slot(copy, 88));
         Assert.Equal(36, Slot(copy, 92) - Slot(copy, 88));
@@ -160,9 +160,9 @@ public unsafe class NativeContainerTests
         Assert.Equal(-1, Module1.Compare(copy, 2u, 0u));
         Assert.Throws<IndexOutOfRangeException>(() => Module1.Compare(copy, 0u, 3u));
 
-        osg.fv* floats = (osg.fv*)Module1.CloneType((osg.fv*)null);
+        osg.FloatArray* floats = (osg.FloatArray*)Module1.CloneType((osg.FloatArray*)null);
         Fill((byte*)floats + 84, 5, 6);
-        osg.fv* floatCopy = (osg.fv*)Module1.Clone(floats, null);
+        osg.FloatArray* floatCopy = (osg.FloatArray*)Module1.Clone(floats, null);
         Assert.Equal(2u, Module1.GetNumElements(floatCopy));
         Assert.Equal(6, ((int*)Module1.GetDataPointer(floatCopy))[1]);
     }
@@ -215,7 +215,7 @@ public unsafe class NativeContainerTests
     [Fact]
     public void ArrayDebugVisualizersUseFourByteSlots()
     {
-        osg.ahf* a = New<osg.ahf>(24), b = New<osg.ahf>(24);
+        osg.Vec4ubMixinVector* a = New<osg.Vec4ubMixinVector>(24), b = New<osg.Vec4ubMixinVector>(24);
         Assert.True(Module1.IsArrayEmpty(a));
         Fill((byte*)a + 4, 1, 2, 3);
         Fill((byte*)b + 4, 4);
@@ -230,7 +230,7 @@ public unsafe class NativeContainerTests
         Assert.Equal(slotsA, new[] { Slot(b, 8), Slot(b, 12), Slot(b, 16) });
         Assert.Equal(-1, Slot(a, 20));
 
-        std.ahm* matrices = New<std.ahm>(20), others = New<std.ahm>(20);
+        std.MatrixfVector* matrices = New<std.MatrixfVector>(20), others = New<std.MatrixfVector>(20);
         Fill(matrices, new int[32]);
         *(int*)((byte*)matrices + 16) = -1;
         Assert.Equal(2u, Module1.GetVectorSize(matrices));
@@ -253,12 +253,12 @@ public unsafe class NativeContainerTests
         int* source = New<int>(8), dest = New<int>(12);
         for (int i = 0; i < 2; i++) source[i] = Handle(items[i]).ToInt32();
         for (int i = 0; i < 3; i++) dest[i] = Handle(null).ToInt32();
-        Assert.Equal((IntPtr)(dest + 1), (IntPtr)Module1.CopyComponentsBackward((aod*)source, (aod*)(source + 2), (aod*)(dest + 3), default, default, default));
+        Assert.Equal((IntPtr)(dest + 1), (IntPtr)Module1.CopyComponentsBackward((ComponentHandle*)source, (ComponentHandle*)(source + 2), (ComponentHandle*)(dest + 3), default, default, default));
         Assert.Null(Target(dest));
         Assert.Same(items[0], Target(dest + 1));
         Assert.Same(items[1], Target(dest + 2));
 
-        aoh* array = New<aoh>(4), arrayCopy = New<aoh>(4);
+        ArrayHandle* array = New<ArrayHandle>(4), arrayCopy = New<ArrayHandle>(4);
         *(int*)array = Handle(new[] { 1, 2 }).ToInt32();
         Module1.ConstructArrayHandle(arrayCopy, array);
         Assert.NotEqual(Slot(array, 0), Slot(arrayCopy, 0));
@@ -266,7 +266,7 @@ public unsafe class NativeContainerTests
         Module1.DestroyArrayHandle(arrayCopy);
         Assert.Equal(0, Slot(arrayCopy, 0));
 
-        std.aoc* components = Module1.InitContainer(New<std.aoc>(16));
+        std.ComponentHandleVector* components = Module1.InitContainer(New<std.ComponentHandleVector>(16));
         Assert.Equal(0u, Module1.ContainerSize(components));
         Fill(components, source[0], source[1]);
         Assert.Equal(2u, Module1.ContainerSize(components));
@@ -286,9 +286,9 @@ public unsafe class NativeContainerTests
     [Fact]
     public void StringVectorsAllocateAndTidyAndStringEqualsComparesChars()
     {
-        std.apf* strings = Module1.InitStringVector(New<std.apf>(16));
+        std.XStringVector* strings = Module1.InitStringVector(New<std.XStringVector>(16));
         Assert.False(Module1.AllocateStringVector(strings, 0u));
-        Assert.Throws<OverflowException>(() => Module1.AllocateStringVector(New<std.apf>(16), 153391690u));
+        Assert.Throws<OverflowException>(() => Module1.AllocateStringVector(New<std.XStringVector>(16), 153391690u));
         Assert.True(Module1.AllocateStringVector(strings, 2u));
         Assert.Equal(56, Slot(strings, 12) - Slot(strings, 4));
         pelvitor.XString* first = (pelvitor.XString*)Slot(strings, 4), second = (pelvitor.XString*)(Slot(strings, 4) + 28);
