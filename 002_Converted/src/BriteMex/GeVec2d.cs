@@ -25,9 +25,7 @@ namespace BriteMex
 		{
 			get
 			{
-				double num = y;
-				double num2 = x;
-				return Math.Sqrt(num2 * num2 + num * num);
+				return Math.Sqrt(x * x + y * y);
 			}
 		}
 
@@ -35,9 +33,7 @@ namespace BriteMex
 		{
 			get
 			{
-				double num = y;
-				double num2 = x;
-				return num2 * num2 + num * num;
+				return x * x + y * y;
 			}
 		}
 
@@ -52,13 +48,11 @@ namespace BriteMex
 
 		public void Normalize()
 		{
-			double num = y;
-			double num2 = x;
-			double num3 = Math.Sqrt(num2 * num2 + num * num);
-			if (num3 > 0.0)
+			double length = Math.Sqrt(x * x + y * y);
+			if (length > 0.0)
 			{
-				x /= num3;
-				y /= num3;
+				x /= length;
+				y /= length;
 			}
 		}
 
@@ -163,10 +157,8 @@ namespace BriteMex
 
 		internal unsafe void @set(osg.Vec2f* v)
 		{
-			float num = *(float*)v;
-			x = num;
-			float num2 = *(float*)((nint)v + 4);
-			y = num2;
+			x = *(float*)v;
+			y = *(float*)((nint)v + 4);
 		}
 	}
 }

@@ -11,10 +11,8 @@ namespace BriteMex
 
 		internal unsafe GeVec2f(osg.Vec2f* v)
 		{
-			float num = *(float*)v;
-			x = num;
-			float num2 = *(float*)((nint)v + 4);
-			y = num2;
+			x = *(float*)v;
+			y = *(float*)((nint)v + 4);
 		}
 
 		public GeVec2f(float x, float y)
@@ -29,7 +27,7 @@ namespace BriteMex
 			{
 				double num = y;
 				double num2 = x;
-				return (float)Math.Sqrt((double)(float)(num2 * num2 + num * num));
+				return (float)Math.Sqrt((float)(num2 * num2 + num * num));
 			}
 		}
 
@@ -46,10 +44,8 @@ namespace BriteMex
 		public GeVec2f Normalized()
 		{
 			GeVec2f result = default(GeVec2f);
-			float num = x;
-			float num2 = y;
-			result.x = num;
-			result.y = num2;
+			result.x = x;
+			result.y = y;
 			result.Normalize();
 			return result;
 		}
@@ -59,14 +55,14 @@ namespace BriteMex
 			float length = Length;
 			if (length > 0f)
 			{
-				x = (float)((double)x / (double)length);
-				y = (float)((double)y / (double)length);
+				x /= length;
+				y /= length;
 			}
 		}
 
 		public bool IsSame(GeVec2f other, float tol)
 		{
-			if (Math.Abs((float)((double)other.x - (double)x)) < tol && Math.Abs((float)((double)other.y - (double)y)) < tol)
+			if (Math.Abs(other.x - x) < tol && Math.Abs(other.y - y) < tol)
 			{
 				return true;
 			}
@@ -76,99 +72,97 @@ namespace BriteMex
 		public static GeVec2f operator +(GeVec2f l, GeVec2f r)
 		{
 			GeVec2f result = default(GeVec2f);
-			result.x = (float)((double)l.x + (double)r.x);
-			result.y = (float)((double)l.y + (double)r.y);
+			result.x = l.x + r.x;
+			result.y = l.y + r.y;
 			return result;
 		}
 
 		public static GeVec2f operator -(GeVec2f l, GeVec2f r)
 		{
 			GeVec2f result = default(GeVec2f);
-			result.x = (float)((double)l.x - (double)r.x);
-			result.y = (float)((double)l.y - (double)r.y);
+			result.x = l.x - r.x;
+			result.y = l.y - r.y;
 			return result;
 		}
 
 		public static GeVec2f operator *(GeVec2f l, float r)
 		{
 			GeVec2f result = default(GeVec2f);
-			result.x = (float)((double)l.x * (double)r);
-			result.y = (float)((double)l.y * (double)r);
+			result.x = l.x * r;
+			result.y = l.y * r;
 			return result;
 		}
 
 		public static GeVec2f operator *(GeVec2f l, GeVec2f r)
 		{
 			GeVec2f result = default(GeVec2f);
-			result.x = (float)((double)l.x * (double)r.x);
-			result.y = (float)((double)l.y * (double)r.y);
+			result.x = l.x * r.x;
+			result.y = l.y * r.y;
 			return result;
 		}
 
 		public static GeVec2f operator /(GeVec2f l, float r)
 		{
 			GeVec2f result = default(GeVec2f);
-			result.x = (float)((double)l.x / (double)r);
-			result.y = (float)((double)l.y / (double)r);
+			result.x = l.x / r;
+			result.y = l.y / r;
 			return result;
 		}
 
 		public static GeVec2f operator /(GeVec2f l, GeVec2f r)
 		{
 			GeVec2f result = default(GeVec2f);
-			result.x = (float)((double)l.x / (double)r.x);
-			result.y = (float)((double)l.y / (double)r.y);
+			result.x = l.x / r.x;
+			result.y = l.y / r.y;
 			return result;
 		}
 
 		[SpecialName]
 		public void op_AdditionAssignment(GeVec2f r)
 		{
-			x = (float)((double)x + (double)r.x);
-			y = (float)((double)y + (double)r.y);
+			x += r.x;
+			y += r.y;
 		}
 
 		[SpecialName]
 		public void op_SubtractionAssignment(GeVec2f r)
 		{
-			x = (float)((double)x - (double)r.x);
-			y = (float)((double)y - (double)r.y);
+			x -= r.x;
+			y -= r.y;
 		}
 
 		[SpecialName]
 		public void op_MultiplicationAssignment(float r)
 		{
-			x = (float)((double)x * (double)r);
-			y = (float)((double)y * (double)r);
+			x *= r;
+			y *= r;
 		}
 
 		[SpecialName]
 		public void op_MultiplicationAssignment(GeVec2f r)
 		{
-			x = (float)((double)x * (double)r.x);
-			y = (float)((double)y * (double)r.y);
+			x *= r.x;
+			y *= r.y;
 		}
 
 		[SpecialName]
 		public void op_DivisionAssignment(float r)
 		{
-			x = (float)((double)x / (double)r);
-			y = (float)((double)y / (double)r);
+			x /= r;
+			y /= r;
 		}
 
 		[SpecialName]
 		public void op_DivisionAssignment(GeVec2f r)
 		{
-			x = (float)((double)x / (double)r.x);
-			y = (float)((double)y / (double)r.y);
+			x /= r.x;
+			y /= r.y;
 		}
 
 		internal unsafe void @set(osg.Vec2f* v)
 		{
-			float num = *(float*)v;
-			x = num;
-			float num2 = *(float*)((nint)v + 4);
-			y = num2;
+			x = *(float*)v;
+			y = *(float*)((nint)v + 4);
 		}
 	}
 }

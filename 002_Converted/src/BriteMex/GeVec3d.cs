@@ -29,10 +29,7 @@ namespace BriteMex
 		{
 			get
 			{
-				double num = y;
-				double num2 = x;
-				double num3 = z;
-				return Math.Sqrt(num2 * num2 + num * num + num3 * num3);
+				return Math.Sqrt(x * x + y * y + z * z);
 			}
 		}
 
@@ -40,10 +37,7 @@ namespace BriteMex
 		{
 			get
 			{
-				double num = y;
-				double num2 = x;
-				double num3 = z;
-				return num2 * num2 + num * num + num3 * num3;
+				return x * x + y * y + z * z;
 			}
 		}
 
@@ -59,15 +53,12 @@ namespace BriteMex
 
 		public void Normalize()
 		{
-			double num = y;
-			double num2 = x;
-			double num3 = z;
-			double num4 = Math.Sqrt(num2 * num2 + num * num + num3 * num3);
-			if (num4 > 0.0)
+			double length = Math.Sqrt(x * x + y * y + z * z);
+			if (length > 0.0)
 			{
-				x /= num4;
-				y /= num4;
-				z /= num4;
+				x /= length;
+				y /= length;
+				z /= length;
 			}
 		}
 
@@ -207,12 +198,9 @@ namespace BriteMex
 
 		internal unsafe void @set(osg.Vec3f* v)
 		{
-			float num = *(float*)v;
-			x = num;
-			float num2 = *(float*)((nint)v + 4);
-			y = num2;
-			float num3 = *(float*)((nint)v + 8);
-			z = num3;
+			x = *(float*)v;
+			y = *(float*)((nint)v + 4);
+			z = *(float*)((nint)v + 8);
 		}
 	}
 }

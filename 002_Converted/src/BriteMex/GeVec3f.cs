@@ -13,12 +13,9 @@ namespace BriteMex
 
 		internal unsafe GeVec3f(osg.Vec3f* v)
 		{
-			float num = *(float*)v;
-			x = num;
-			float num2 = *(float*)((nint)v + 4);
-			y = num2;
-			float num3 = *(float*)((nint)v + 8);
-			z = num3;
+			x = *(float*)v;
+			y = *(float*)((nint)v + 4);
+			z = *(float*)((nint)v + 8);
 		}
 
 		public GeVec3f(float x, float y, float z)
@@ -35,7 +32,7 @@ namespace BriteMex
 				double num = y;
 				double num2 = x;
 				double num3 = z;
-				return (float)Math.Sqrt((double)(float)(num2 * num2 + num * num + num3 * num3));
+				return (float)Math.Sqrt((float)(num2 * num2 + num * num + num3 * num3));
 			}
 		}
 
@@ -53,12 +50,9 @@ namespace BriteMex
 		public GeVec3f Normalized()
 		{
 			GeVec3f result = default(GeVec3f);
-			float num = x;
-			float num2 = y;
-			float num3 = z;
-			result.x = num;
-			result.y = num2;
-			result.z = num3;
+			result.x = x;
+			result.y = y;
+			result.z = z;
 			result.Normalize();
 			return result;
 		}
@@ -68,9 +62,9 @@ namespace BriteMex
 			float length = Length;
 			if (length > 0f)
 			{
-				x = (float)((double)x / (double)length);
-				y = (float)((double)y / (double)length);
-				z = (float)((double)z / (double)length);
+				x /= length;
+				y /= length;
+				z /= length;
 			}
 		}
 
@@ -90,7 +84,7 @@ namespace BriteMex
 
 		public bool IsSame(GeVec3f other, float tol)
 		{
-			if (Math.Abs((float)((double)other.x - (double)x)) < tol && Math.Abs((float)((double)other.y - (double)y)) < tol && Math.Abs((float)((double)other.z - (double)z)) < tol)
+			if (Math.Abs(other.x - x) < tol && Math.Abs(other.y - y) < tol && Math.Abs(other.z - z) < tol)
 			{
 				return true;
 			}
@@ -100,125 +94,119 @@ namespace BriteMex
 		public static GeVec3f operator +(GeVec3f l, GeVec3f r)
 		{
 			GeVec3f result = default(GeVec3f);
-			result.x = (float)((double)l.x + (double)r.x);
-			result.y = (float)((double)l.y + (double)r.y);
-			result.z = (float)((double)l.z + (double)r.z);
+			result.x = l.x + r.x;
+			result.y = l.y + r.y;
+			result.z = l.z + r.z;
 			return result;
 		}
 
 		public static GeVec3f operator -(GeVec3f v)
 		{
 			GeVec3f result = default(GeVec3f);
-			float num = -v.x;
-			float num2 = -v.y;
-			float num3 = -v.z;
-			result.x = num;
-			result.y = num2;
-			result.z = num3;
+			result.x = -v.x;
+			result.y = -v.y;
+			result.z = -v.z;
 			return result;
 		}
 
 		public static GeVec3f operator -(GeVec3f l, GeVec3f r)
 		{
 			GeVec3f result = default(GeVec3f);
-			result.x = (float)((double)l.x - (double)r.x);
-			result.y = (float)((double)l.y - (double)r.y);
-			result.z = (float)((double)l.z - (double)r.z);
+			result.x = l.x - r.x;
+			result.y = l.y - r.y;
+			result.z = l.z - r.z;
 			return result;
 		}
 
 		public static GeVec3f operator *(GeVec3f l, float r)
 		{
 			GeVec3f result = default(GeVec3f);
-			result.x = (float)((double)l.x * (double)r);
-			result.y = (float)((double)l.y * (double)r);
-			result.z = (float)((double)l.z * (double)r);
+			result.x = l.x * r;
+			result.y = l.y * r;
+			result.z = l.z * r;
 			return result;
 		}
 
 		public static GeVec3f operator *(GeVec3f l, GeVec3f r)
 		{
 			GeVec3f result = default(GeVec3f);
-			result.x = (float)((double)l.x * (double)r.x);
-			result.y = (float)((double)l.y * (double)r.y);
-			result.z = (float)((double)l.z * (double)r.z);
+			result.x = l.x * r.x;
+			result.y = l.y * r.y;
+			result.z = l.z * r.z;
 			return result;
 		}
 
 		public static GeVec3f operator /(GeVec3f l, float r)
 		{
 			GeVec3f result = default(GeVec3f);
-			result.x = (float)((double)l.x / (double)r);
-			result.y = (float)((double)l.y / (double)r);
-			result.z = (float)((double)l.z / (double)r);
+			result.x = l.x / r;
+			result.y = l.y / r;
+			result.z = l.z / r;
 			return result;
 		}
 
 		public static GeVec3f operator /(GeVec3f l, GeVec3f r)
 		{
 			GeVec3f result = default(GeVec3f);
-			result.x = (float)((double)l.x / (double)r.x);
-			result.y = (float)((double)l.y / (double)r.y);
-			result.z = (float)((double)l.z / (double)r.z);
+			result.x = l.x / r.x;
+			result.y = l.y / r.y;
+			result.z = l.z / r.z;
 			return result;
 		}
 
 		[SpecialName]
 		public void op_AdditionAssignment(GeVec3f r)
 		{
-			x = (float)((double)x + (double)r.x);
-			y = (float)((double)y + (double)r.y);
-			z = (float)((double)z + (double)r.z);
+			x += r.x;
+			y += r.y;
+			z += r.z;
 		}
 
 		[SpecialName]
 		public void op_SubtractionAssignment(GeVec3f r)
 		{
-			x = (float)((double)x - (double)r.x);
-			y = (float)((double)y - (double)r.y);
-			z = (float)((double)z - (double)r.z);
+			x -= r.x;
+			y -= r.y;
+			z -= r.z;
 		}
 
 		[SpecialName]
 		public void op_MultiplicationAssignment(float r)
 		{
-			x = (float)((double)x * (double)r);
-			y = (float)((double)y * (double)r);
-			z = (float)((double)z * (double)r);
+			x *= r;
+			y *= r;
+			z *= r;
 		}
 
 		[SpecialName]
 		public void op_MultiplicationAssignment(GeVec3f r)
 		{
-			x = (float)((double)x * (double)r.x);
-			y = (float)((double)y * (double)r.y);
-			z = (float)((double)z * (double)r.z);
+			x *= r.x;
+			y *= r.y;
+			z *= r.z;
 		}
 
 		[SpecialName]
 		public void op_DivisionAssignment(float r)
 		{
-			x = (float)((double)x / (double)r);
-			y = (float)((double)y / (double)r);
-			z = (float)((double)z / (double)r);
+			x /= r;
+			y /= r;
+			z /= r;
 		}
 
 		[SpecialName]
 		public void op_DivisionAssignment(GeVec3f r)
 		{
-			x = (float)((double)x / (double)r.x);
-			y = (float)((double)y / (double)r.y);
-			z = (float)((double)z / (double)r.z);
+			x /= r.x;
+			y /= r.y;
+			z /= r.z;
 		}
 
 		internal unsafe void @set(osg.Vec3f* v)
 		{
-			float num = *(float*)v;
-			x = num;
-			float num2 = *(float*)((nint)v + 4);
-			y = num2;
-			float num3 = *(float*)((nint)v + 8);
-			z = num3;
+			x = *(float*)v;
+			y = *(float*)((nint)v + 4);
+			z = *(float*)((nint)v + 8);
 		}
 	}
 }

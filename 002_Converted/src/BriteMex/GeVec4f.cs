@@ -14,14 +14,10 @@ namespace BriteMex
 
 		internal unsafe GeVec4f(osg.Vec4f* v)
 		{
-			float num = *(float*)v;
-			x = num;
-			float num2 = *(float*)((nint)v + 4);
-			y = num2;
-			float num3 = *(float*)((nint)v + 8);
-			z = num3;
-			float num4 = *(float*)((nint)v + 12);
-			w = num4;
+			x = *(float*)v;
+			y = *(float*)((nint)v + 4);
+			z = *(float*)((nint)v + 8);
+			w = *(float*)((nint)v + 12);
 		}
 
 		public GeVec4f(float x, float y, float z, float w)
@@ -34,7 +30,7 @@ namespace BriteMex
 
 		public bool IsSame(GeVec4f other, float tol)
 		{
-			if (Math.Abs((float)((double)other.x - (double)x)) < tol && Math.Abs((float)((double)other.y - (double)y)) < tol && Math.Abs((float)((double)other.z - (double)z)) < tol && Math.Abs((float)((double)other.w - (double)w)) < tol)
+			if (Math.Abs(other.x - x) < tol && Math.Abs(other.y - y) < tol && Math.Abs(other.z - z) < tol && Math.Abs(other.w - w) < tol)
 			{
 				return true;
 			}
@@ -43,14 +39,10 @@ namespace BriteMex
 
 		internal unsafe void @set(osg.Vec4f* v)
 		{
-			float num = *(float*)v;
-			x = num;
-			float num2 = *(float*)((nint)v + 4);
-			y = num2;
-			float num3 = *(float*)((nint)v + 8);
-			z = num3;
-			float num4 = *(float*)((nint)v + 12);
-			w = num4;
+			x = *(float*)v;
+			y = *(float*)((nint)v + 4);
+			z = *(float*)((nint)v + 8);
+			w = *(float*)((nint)v + 12);
 		}
 	}
 }
