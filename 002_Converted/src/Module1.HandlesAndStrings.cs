@@ -6,9 +6,6 @@ internal partial class Module1
 {
 	internal unsafe static void ConstructArrayHandle(ArrayHandle* _Ptr, ArrayHandle* _Val)
 	{
-		IntPtr intPtr;
-		ArrayHandle* ptr = _Ptr;
-		ArrayHandle* ptr2 = _Ptr;
 		bool flag = false;
 		try
 		{
@@ -18,10 +15,7 @@ internal partial class Module1
 			}
 			else
 			{
-				intPtr = new IntPtr(*(int*)_Val);
-				IntPtr value;
-				value = (IntPtr)GCHandle.Alloc(((GCHandle)intPtr).Target);
-				*(int*)_Ptr = value.ToInt32();
+				*(int*)_Ptr = ((IntPtr)GCHandle.Alloc(((GCHandle)new IntPtr(*(int*)_Val)).Target)).ToInt32();
 				flag = true;
 			}
 		}
@@ -29,15 +23,14 @@ internal partial class Module1
 		{
 			if (!flag)
 			{
-				delete(ptr, ptr2);
+				delete(_Ptr, _Ptr);
 			}
 		}
 	}
 
 	internal unsafe static void DestroyArrayHandle(ArrayHandle* _Ptr)
 	{
-		IntPtr value;
-		((GCHandle)(value = new IntPtr(*(int*)_Ptr))).Free();
+		((GCHandle)new IntPtr(*(int*)_Ptr)).Free();
 		*(int*)_Ptr = 0;
 	}
 
@@ -58,8 +51,7 @@ internal partial class Module1
 
 	internal unsafe static void* DeleteComponentHandle(ComponentHandle* l, uint m)
 	{
-		IntPtr value;
-		((GCHandle)(value = new IntPtr(*(int*)l))).Free();
+		((GCHandle)new IntPtr(*(int*)l)).Free();
 		*(int*)l = 0;
 		if ((m & 1) != 0)
 		{
@@ -70,8 +62,7 @@ internal partial class Module1
 
 	internal unsafe static void* DeleteImageHandle(ImageHandle* l, uint m)
 	{
-		IntPtr value;
-		((GCHandle)(value = new IntPtr(*(int*)l))).Free();
+		((GCHandle)new IntPtr(*(int*)l)).Free();
 		*(int*)l = 0;
 		if ((m & 1) != 0)
 		{
@@ -82,8 +73,7 @@ internal partial class Module1
 
 	internal unsafe static void* DeleteArrayHandle(ArrayHandle* l, uint m)
 	{
-		IntPtr value;
-		((GCHandle)(value = new IntPtr(*(int*)l))).Free();
+		((GCHandle)new IntPtr(*(int*)l)).Free();
 		*(int*)l = 0;
 		if ((m & 1) != 0)
 		{
@@ -100,10 +90,8 @@ internal partial class Module1
 			{
 				_Last = (ComponentHandle*)((nint)_Last - 4);
 				_Dest = (ComponentHandle*)((nint)_Dest - 4);
-				IntPtr value;
-				IntPtr value2;
-				BriteMex.GeComponent target = (BriteMex.GeComponent)((GCHandle)(value = new IntPtr(*(int*)_Last))).Target;
-				GCHandle handle = (GCHandle)(value2 = new IntPtr(*(int*)_Dest));
+				BriteMex.GeComponent target = (BriteMex.GeComponent)((GCHandle)new IntPtr(*(int*)_Last)).Target;
+				GCHandle handle = (GCHandle)new IntPtr(*(int*)_Dest);
 				handle.Target = target;
 			}
 			while (_Last != _First);
@@ -119,10 +107,8 @@ internal partial class Module1
 			{
 				_Last = (ImageHandle*)((nint)_Last - 4);
 				_Dest = (ImageHandle*)((nint)_Dest - 4);
-				IntPtr value;
-				IntPtr value2;
-				BriteMex.GeImage target = (BriteMex.GeImage)((GCHandle)(value = new IntPtr(*(int*)_Last))).Target;
-				GCHandle handle = (GCHandle)(value2 = new IntPtr(*(int*)_Dest));
+				BriteMex.GeImage target = (BriteMex.GeImage)((GCHandle)new IntPtr(*(int*)_Last)).Target;
+				GCHandle handle = (GCHandle)new IntPtr(*(int*)_Dest);
 				handle.Target = target;
 			}
 			while (_Last != _First);
@@ -138,10 +124,8 @@ internal partial class Module1
 			{
 				_Last = (ArrayHandle*)((nint)_Last - 4);
 				_Dest = (ArrayHandle*)((nint)_Dest - 4);
-				IntPtr value;
-				IntPtr value2;
-				System.Array target = (System.Array)((GCHandle)(value = new IntPtr(*(int*)_Last))).Target;
-				GCHandle handle = (GCHandle)(value2 = new IntPtr(*(int*)_Dest));
+				System.Array target = (System.Array)((GCHandle)new IntPtr(*(int*)_Last)).Target;
+				GCHandle handle = (GCHandle)new IntPtr(*(int*)_Dest);
 				handle.Target = target;
 			}
 			while (_Last != _First);
