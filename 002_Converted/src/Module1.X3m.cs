@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Drawing;
 using System.Runtime.InteropServices;
 
 internal partial class Module1
@@ -395,16 +394,14 @@ internal partial class Module1
     internal static unsafe void ReadGeometry(BriteMex.GeBinaryIStream* l, BriteMex.GeGeometry pGeometry)
     {
         pGeometry.Layer = ReadString(l);
-        Color color = ReadColor(l);
-        pGeometry.Color = color;
+        pGeometry.Color = ReadColor(l);
     }
 
     internal static unsafe BriteMex.GePoints ReadPoints(BriteMex.GeBinaryIStream* l)
     {
         BriteMex.GePoints result = new BriteMex.GePoints();
         result.Layer = ReadString(l);
-        Color color = ReadColor(l);
-        result.Color = color;
+        result.Color = ReadColor(l);
         result.Vertices = ReadVec3fList(l);
         return result;
     }
@@ -413,8 +410,7 @@ internal partial class Module1
     {
         BriteMex.GePolylines result = new BriteMex.GePolylines();
         result.Layer = ReadString(l);
-        Color color = ReadColor(l);
-        result.Color = color;
+        result.Color = ReadColor(l);
         result.Vertices = ReadVec3fList(l);
         result.Lengths = ReadIntList(l);
         return result;
@@ -424,8 +420,7 @@ internal partial class Module1
     {
         BriteMex.GeMesh result = new BriteMex.GeMesh();
         result.Layer = ReadString(l);
-        Color color = ReadColor(l);
-        result.Color = color;
+        result.Color = ReadColor(l);
         result.Material = ReadString(l);
         result.Vertices = ReadVec3fList(l);
         result.Normals = ReadVec3fList(l);
@@ -463,14 +458,10 @@ internal partial class Module1
         result.Name = ReadString(l);
         result.OfmlName = ReadString(l);
         result.OfmlLabel = ReadString(l);
-        Color color = ReadColor(l);
-        result.DiffuseColor = color;
-        color = ReadColor(l);
-        result.AmbientColor = color;
-        color = ReadColor(l);
-        result.EmissiveColor = color;
-        color = ReadColor(l);
-        result.SpecularColor = color;
+        result.DiffuseColor = ReadColor(l);
+        result.AmbientColor = ReadColor(l);
+        result.EmissiveColor = ReadColor(l);
+        result.SpecularColor = ReadColor(l);
         result.DiffuseTextureImage = ReadImage(l);
         result.DiffuseTextureMatrix = ReadMatrix(l);
         result.BumpTextureImage = ReadImage(l);
@@ -505,8 +496,7 @@ internal partial class Module1
     {
         BriteMex.DbLayer result = new BriteMex.DbLayer();
         result.Name = ReadString(l);
-        Color color = ReadColor(l);
-        result.Color = color;
+        result.Color = ReadColor(l);
         result.Visible = ReadBool((pelvitor.util.BinaryInStream*)l);
         return result;
     }
@@ -518,8 +508,7 @@ internal partial class Module1
         result.Method = (BriteMex.EntityColorMethod)num;
         if (num == 0)
         {
-            Color color = ReadColor(l);
-            result.Color = color;
+            result.Color = ReadColor(l);
         }
         return result;
     }
@@ -714,7 +703,7 @@ internal partial class Module1
 
     internal static unsafe void WriteMatrix(BriteMex.GeBinaryOStream* l, BriteMex.GeMatrix pMatrix)
     {
-        while (pMatrix == null)
+        if (pMatrix == null)
         {
             pMatrix = BriteMex.GeMatrix.Identity;
         }
