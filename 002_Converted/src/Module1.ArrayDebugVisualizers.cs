@@ -18,7 +18,7 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool IsArrayEmpty(global::osg.Vec4ubMixinVector* l)
     {
-        return ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 4)) == 0 || ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)) - (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 4))) >> 2 == 0) ? 1 != 0 : 0 != 0;
+        return ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 4)) == 0 || ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)) - (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 4))) >> 2 == 0);
     }
     internal static global::System.UInt32 GetArraySize(global::osg.Vec4ubMixinVector* l)
     {
@@ -79,7 +79,7 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool IsArrayEmpty(global::osg.Vec4fMixinVector* l)
     {
-        return ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 4)) == 0 || ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)) - (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 4))) >> 4 == 0) ? 1 != 0 : 0 != 0;
+        return ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 4)) == 0 || ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)) - (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 4))) >> 4 == 0);
     }
     internal static global::System.UInt32 GetArraySize(global::osg.Vec4fMixinVector* l)
     {
@@ -129,7 +129,7 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool IsArrayEmpty(global::osg.Vec2fMixinVector* l)
     {
-        return ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 4)) == 0 || ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)) - (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 4))) >> 3 == 0) ? 1 != 0 : 0 != 0;
+        return ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 4)) == 0 || ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)) - (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 4))) >> 3 == 0);
     }
     internal static global::System.UInt32 GetArraySize(global::osg.Vec2fMixinVector* l)
     {
@@ -190,7 +190,7 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool IsArrayEmpty(global::osg.DoubleMixinVector* l)
     {
-        return ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 4)) == 0 || ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)) - (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 4))) >> 3 == 0) ? 1 != 0 : 0 != 0;
+        return ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 4)) == 0 || ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)) - (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 4))) >> 3 == 0);
     }
     internal static global::System.UInt32 GetArraySize(global::osg.DoubleMixinVector* l)
     {
@@ -251,7 +251,7 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool IsArrayEmpty(global::osg.ShortMixinVector* l)
     {
-        return ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 4)) == 0 || ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)) - (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 4))) >> 1 == 0) ? 1 != 0 : 0 != 0;
+        return ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 4)) == 0 || ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)) - (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 4))) >> 1 == 0);
     }
     internal static global::System.UInt32 GetArraySize(global::osg.ShortMixinVector* l)
     {
@@ -312,7 +312,7 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool IsArrayEmpty(global::osg.SByteMixinVector* l)
     {
-        return ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 4)) == 0 || ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)) - (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 4))) == 0) ? 1 != 0 : 0 != 0;
+        return ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 4)) == 0 || ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 8)) - (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4 + 4))) == 0);
     }
     internal static global::System.UInt32 GetArraySize(global::osg.SByteMixinVector* l)
     {
@@ -415,7 +415,7 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool IsVectorEmpty(global::std.Vec4fVector* l)
     {
-        return ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4)) == 0 || ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)) - (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4))) >> 4 == 0) ? 1 != 0 : 0 != 0;
+        return ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4)) == 0 || ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)) - (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4))) >> 4 == 0);
     }
     internal static global::osg.Vec4f* GetVectorElement(global::std.Vec4fVector* l, global::System.UInt32 _Pos)
     {
@@ -476,7 +476,7 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool IsVectorEmpty(global::std.MatrixfVector* l)
     {
-        return ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4)) == 0 || ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)) - (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4))) >> 6 == 0) ? 1 != 0 : 0 != 0;
+        return ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4)) == 0 || ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)) - (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4))) >> 6 == 0);
     }
     internal static global::osg.Matrixf* GetVectorElement(global::std.MatrixfVector* l, global::System.UInt32 _Pos)
     {
@@ -549,7 +549,7 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool IsVectorEmpty(global::std.Vec4dVector* l)
     {
-        return ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4)) == 0 || ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)) - (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4))) >> 5 == 0) ? 1 != 0 : 0 != 0;
+        return ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4)) == 0 || ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)) - (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4))) >> 5 == 0);
     }
     internal static global::osg.Vec4d* GetVectorElement(global::std.Vec4dVector* l, global::System.UInt32 _Pos)
     {
@@ -610,7 +610,7 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool IsVectorEmpty(global::std.Vec2dVector* l)
     {
-        return ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4)) == 0 || ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)) - (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4))) >> 4 == 0) ? 1 != 0 : 0 != 0;
+        return ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4)) == 0 || ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)) - (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4))) >> 4 == 0);
     }
     internal static global::osg.Vec2d* GetVectorElement(global::std.Vec2dVector* l, global::System.UInt32 _Pos)
     {
@@ -671,7 +671,7 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool IsVectorEmpty(global::std.Vec4sVector* l)
     {
-        return ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4)) == 0 || ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)) - (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4))) >> 3 == 0) ? 1 != 0 : 0 != 0;
+        return ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4)) == 0 || ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)) - (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4))) >> 3 == 0);
     }
     internal static global::osg.Vec4s* GetVectorElement(global::std.Vec4sVector* l, global::System.UInt32 _Pos)
     {
@@ -732,7 +732,7 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool IsVectorEmpty(global::std.Vec3sVector* l)
     {
-        return ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4)) == 0 || ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)) - (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4))) / 6 == 0) ? 1 != 0 : 0 != 0;
+        return ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4)) == 0 || ((global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 8)) - (global::System.UInt32)(*(global::System.UInt32**)((byte*)l + 4))) / 6 == 0);
     }
     internal static global::osg.Vec3s* GetVectorElement(global::std.Vec3sVector* l, global::System.UInt32 _Pos)
     {

@@ -50,7 +50,7 @@ internal partial class Module1
 
     internal unsafe static osg.je* CopyRefPtr(osg.je* l, osg.je* rp)
     {
-        int num = (int)(*(int*)rp);
+        int num = *(int*)rp;
         *(int*)l = num;
         if (num != 0)
         {
@@ -318,7 +318,7 @@ internal partial class Module1
 
     internal unsafe static osg.kg* CopyRefPtr(osg.kg* l, osg.kg* rp)
     {
-        int num = (int)(*(int*)rp);
+        int num = *(int*)rp;
         *(int*)l = num;
         if (num != 0)
         {
@@ -688,7 +688,7 @@ internal partial class Module1
 
     internal unsafe static osg.mh* CopyRefPtr(osg.mh* l, osg.mh* rp)
     {
-        int num = (int)(*(int*)rp);
+        int num = *(int*)rp;
         *(int*)l = num;
         if (num != 0)
         {
@@ -709,7 +709,7 @@ internal partial class Module1
 
     internal unsafe static osg.ms* CopyRefPtr(osg.ms* l, osg.ms* rp)
     {
-        int num = (int)(*(int*)rp);
+        int num = *(int*)rp;
         *(int*)l = num;
         if (num != 0)
         {
@@ -720,7 +720,7 @@ internal partial class Module1
 
     internal unsafe static osg.mu* CopyRefPtr(osg.mu* l, osg.mu* rp)
     {
-        int num = (int)(*(int*)rp);
+        int num = *(int*)rp;
         *(int*)l = num;
         if (num != 0)
         {
@@ -741,7 +741,7 @@ internal partial class Module1
 
     internal unsafe static osg.nl* CopyRefPtr(osg.nl* l, osg.nl* rp)
     {
-        int num = (int)(*(int*)rp);
+        int num = *(int*)rp;
         *(int*)l = num;
         if (num != 0)
         {

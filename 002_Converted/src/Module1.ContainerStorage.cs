@@ -146,7 +146,7 @@ internal unsafe partial class Module1
     {
         uint m = (uint)*(int*)l;
         if (m != 0 && (int)m == *(int*)_Right)
-            return (*((int*)l + 1) == *((int*)_Right + 1)) ? true : false;
+            return *((int*)l + 1) == *((int*)_Right + 1);
         InvalidIterator();
         return false;
     }
@@ -182,7 +182,7 @@ internal unsafe partial class Module1
     {
         uint m = (uint)*(int*)l;
         if (m != 0 && (int)m == *(int*)_Right)
-            return (*((int*)l + 1) == *((int*)_Right + 1)) ? true : false;
+            return *((int*)l + 1) == *((int*)_Right + 1);
         InvalidIterator();
         return false;
     }
@@ -210,7 +210,7 @@ internal unsafe partial class Module1
             m = 1;
         else
             m = 0;
-        return (byte)m != 0 ? true : false;
+        return (byte)m != 0;
     }
 
     internal static uint GetArraySize(osg.FloatMixinVector* l)
@@ -658,7 +658,7 @@ internal unsafe partial class Module1
     {
         uint m = (uint)*(int*)l;
         if (m != 0 && (int)m == *(int*)_Right)
-            return (*((int*)l + 1) == *((int*)_Right + 1)) ? true : false;
+            return *((int*)l + 1) == *((int*)_Right + 1);
         InvalidIterator();
         return false;
     }
@@ -678,7 +678,7 @@ internal unsafe partial class Module1
     {
         uint m = (uint)*(int*)l;
         if (m != 0 && (int)m == *(int*)_Right)
-            return (*((int*)l + 1) == *((int*)_Right + 1)) ? true : false;
+            return *((int*)l + 1) == *((int*)_Right + 1);
         InvalidIterator();
         return false;
     }
@@ -704,7 +704,7 @@ internal unsafe partial class Module1
     {
         uint m = (uint)*(int*)l;
         if (m != 0 && (int)m == *(int*)_Right)
-            return (*((int*)l + 1) == *((int*)_Right + 1)) ? true : false;
+            return *((int*)l + 1) == *((int*)_Right + 1);
         InvalidIterator();
         return false;
     }
@@ -735,7 +735,7 @@ internal unsafe partial class Module1
     {
         uint m = (uint)*(int*)l;
         if (m != 0 && (int)m == *(int*)_Right)
-            return (*((int*)l + 1) == *((int*)_Right + 1)) ? true : false;
+            return *((int*)l + 1) == *((int*)_Right + 1);
         InvalidIterator();
         return false;
     }
@@ -956,12 +956,12 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool IsSentryOk(std.fm.sentry* l)
     {
-        return *(byte*)((nint)l + 4) != 0 ? true : false;
+        return *(byte*)((nint)l + 4) != 0;
     }
 
     internal static osg.Object* CloneType(osg.Vec3Array* l)
     {
-        osg.Vec3Array* m = (osg.Vec3Array*)@new((uint)100u);
+        osg.Vec3Array* m = (osg.Vec3Array*)@new(100u);
         bool t = false;
         osg.Vec3Array* r;
         try
@@ -982,7 +982,7 @@ internal unsafe partial class Module1
 
     internal static osg.Object* Clone(osg.Vec3Array* l, osg.CopyOp* copyop)
     {
-        osg.Vec3Array* m = (osg.Vec3Array*)@new((uint)100u);
+        osg.Vec3Array* m = (osg.Vec3Array*)@new(100u);
         bool t = false;
         osg.Vec3Array* r;
         try
