@@ -117,9 +117,10 @@ public unsafe class VectorTests
 
         GeQuat quat = default(GeQuat);
         quat.set((osg.Quat*)d);
-        foreach (int i in new[] { 0, 1, 2, 3 })
+        string[] components = { "x", "y", "z", "w" };
+        for (int i = 0; i < 4; i++)
         {
-            Assert.Equal(d[i], typeof(GeQuat).GetField("q" + (i + 1), BindingFlags.NonPublic | BindingFlags.Instance).GetValue(quat));
+            Assert.Equal(d[i], typeof(GeQuat).GetField(components[i], BindingFlags.NonPublic | BindingFlags.Instance).GetValue(quat));
         }
     }
 }

@@ -2,20 +2,20 @@ namespace BriteMex
 {
 	public struct GeQuat
 	{
-		private double q1;
+		private double x;
 
-		private double q2;
+		private double y;
 
-		private double q3;
+		private double z;
 
-		private double q4;
+		private double w;
 
 		internal unsafe void @set(osg.Quat* pQuat)
 		{
-			q1 = Module1.QuatX(pQuat);
-			q2 = Module1.QuatY(pQuat);
-			q3 = Module1.QuatZ(pQuat);
-			q4 = Module1.QuatW(pQuat);
+			x = Module1.QuatX(pQuat);
+			y = Module1.QuatY(pQuat);
+			z = Module1.QuatZ(pQuat);
+			w = Module1.QuatW(pQuat);
 		}
 	}
 }
